@@ -1,0 +1,656 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using MySql.Data.MySqlClient;
+using System.Data.SqlClient;
+using System.Data;
+using System.ComponentModel;
+using System.Threading;
+using TableModels;
+
+namespace MySqlDatabaseConverter
+{
+    public partial class Form1 : Form
+    {
+        private void LoadTables(object sender, DoWorkEventArgs e)
+        {
+            // Add a variable for a TreeNode object.
+            TreeNode child_parent;
+            if (tableTree.InvokeRequired)
+            {
+                tableTree.Invoke(new MethodInvoker(StartDatabaseLoad));
+            }
+            else
+            {
+                database_name = databaseNameTextBox2.Text;
+                progressPanel.Visible = true;
+                tableItems = new List<DatabaseItem>();
+                tableTree.Nodes.Clear();
+                rootNode = tableTree.Nodes.Add(database_name, database_name, 0, 0);
+                loadingLabel.Visible = true;
+                loadingLabel.Text = Resources.MainForm_Loading_Tables;
+                loadingLabel.Refresh();
+            }
+
+            LoadMySqlTableData();
+
+            if (tableItems != null)
+            {
+                //Add all tables to TreeView
+                try
+                {
+                    foreach (DatabaseItem myTable in tableItems)
+                    {
+                        try
+                        {
+                            if (tableTree.InvokeRequired)
+                            {
+                                tableTree.Invoke((MethodInvoker)delegate {
+                                    child_parent = rootNode.Nodes.Add(myTable.GetName(), myTable.GetName(), 1, 1);
+                                    child_parent.Checked = true;
+                                    myTable.SetNode(child_parent);
+                                    progressPanel.Refresh();
+                                });
+                            }
+                            else
+                            {
+                                child_parent = rootNode.Nodes.Add(myTable.GetName(), myTable.GetName(), 1, 1);
+                                child_parent.Checked = true;
+                                myTable.SetNode(child_parent);
+                                progressPanel.Refresh();
+                            }
+                        }
+                        catch
+                        {
+                        }
+                    }
+                }
+                catch
+                {
+                }
+
+
+            }
+
+            if (tableTree.InvokeRequired)
+            {
+                tableTree.Invoke(new MethodInvoker(CompleteLoadStep));
+                return;
+            }
+
+            if (! string.IsNullOrEmpty(errorLog))
+            {
+                selectionLabel.Text = Resources.MainForm_Error + errorLog;
+            }
+            loadingLabel.Visible = false;
+            isConverting = true;
+            rootNode.ExpandAll();
+        }
+
+        private void RunSelectedOperation(object sender, DoWorkEventArgs e)
+        {
+            if (tableTree.InvokeRequired)
+            {
+                tableTree.Invoke(new MethodInvoker(DisableWizardButtons));
+            }
+            else
+            {
+                wizard.BackButtonEnabled = false;
+                wizard.NextButtonEnabled = false;
+                wizard.FinishButtonEnabled = false;
+            }
+
+            if (initialStatus == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
+            {
+                ExportTablesToNewAccessDatabase();
+            }
+            else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
+            {
+                ExportToAccess();
+            }
+            else if (initialStatus == Resources.Source_rbSource_DatavaultCoreToMssql)
+            {
+                ExportTablesToExcel();
+            }
+            else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
+            {
+                ExportTablesToAccess();
+            }
+            else if (initialStatus == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
+            {
+                ExportToXml();
+            }
+            else if (initialStatus == Resources.Source_rbSource_Export_Mssql_All_Databases)
+            {
+                ExportToSqlServer();
+            }
+            else if (initialStatus == Resources.MainForm_ucSource_rbSource_MySql_Backup)
+            {
+                ExportTablesToSqlFiles();
+            }
+
+
+            if (tableTree.InvokeRequired)
+            {
+                tableTree.Invoke(new MethodInvoker(AdvanceWizard));
+                return;
+            }
+
+            if(! string.IsNullOrEmpty(errorLog))
+            {
+                selectionLabel.Text = Resources.MainForm_Error + errorLog;
+            }
+
+            isConverting = true;
+            wizard.BackButtonEnabled = false;
+            wizard.NextButtonEnabled = true;
+            wizard.FinishButtonEnabled = true;
+
+            wizard.ClickNext();
+            wizard.BackButtonEnabled = false;
+        }
+
+        private void OnOperationProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            conversionProgress.Value = e.ProgressPercentage;
+        }
+
+
+        private Boolean TestConnection()
+        {
+            isCancelled = false;
+            sqlServerConnection = new SqlConnection(exportFileName);
+            try
+            {
+                sqlServerConnection.Open();
+                isCancelled = true;
+            }
+            catch (Exception ex)
+            {
+                tablePrefix = ex.Message;
+            }
+            return isCancelled;
+        }
+
+
+        private void ConnectToServer()
+        {
+            string MyConString;
+            mySqlSourceEnabled = false;
+            string strServerName = "", strDatabaseName = "", strUserID = "", strPassword = "", strPort = "";
+            //Get Connection Info
+
+
+            MethodInvoker updateControls = delegate
+            {
+                strServerName = targetNameTextBox.Text;
+                strDatabaseName = databaseNameTextBox2.Text;
+                strUserID = portTextBox.Text;
+                strPassword = databaseNameTextBox.Text;
+                strPort = userTextBox.Text;
+            };
+
+            if (tableTree.InvokeRequired)
+            {
+                tableTree.Invoke(updateControls);
+            }
+            else
+            {
+                updateControls();
+            }
+
+            MyConString = "SERVER=" + strServerName +
+";DATABASE=" + strDatabaseName +
+";UID=" + strUserID +
+";PASSWORD=" + strPassword +
+";PORT=" + strPort + ";";
+
+            mySqlConnection = new MySqlConnection(MyConString);
+
+            try
+            {
+                mySqlConnection.Open();
+                mySqlSourceEnabled = true;
+                LoadTables(null, null);
+                createIndexes = true;
+            }
+            catch (Exception ex)
+            {
+                createIndexes = true;
+                tablePrefix = ex.Message;
+            }
+        }
+
+        private void OnWizardBeforeChange(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
+        {
+            lastWizardArgs = e;
+            selectedItem = sender;
+
+            string currentPageName = wizard.WizardPages[e.CurrentPageIndex].Name;
+            if (currentPageName == Resources.MainForm_OriginalMySql_FirmName)
+            {
+                wizard.FinishButtonEnabled = false;
+
+                if (!string.IsNullOrEmpty(selectedSource))
+                {
+                    //Reset all these values
+                    isConverting = false;
+                    dropExisting = false;
+                    System.Threading.Thread sql_thread = new System.Threading.Thread(LoadTableTree);
+                    sql_thread.Start();
+                    while (dropExisting == false)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                    }
+                    e.AllowPageChange = true;
+                }
+                else
+                {
+                    MessageBox.Show(Resources.MainForm_NoDatavaultCore, ProductInfo.pd_title);
+                    e.AllowPageChange = false;
+                }
+
+            }
+            else if (currentPageName == Resources.MainForm_ucSelectTable_Firmname)
+            {
+                wizard.FinishButtonEnabled = false;
+                if (tableItems.Count == 0)
+                {
+                    MessageBox.Show(Resources.MainForm_NoTableSelected, ProductInfo.pd_title);
+                    e.AllowPageChange = false;
+                }
+                else
+                {
+                    e.AllowPageChange = true;
+                }
+
+            }
+            else if (currentPageName == Resources.MainForm_ucSource_Firmname)
+            {
+                wizard.FinishButtonEnabled = false;
+                if (initialStatus == "")
+                {
+                    MessageBox.Show(Resources.MainForm_NoChoiceChecked, ProductInfo.pd_title);
+                    e.AllowPageChange = false;
+                    return;
+                }
+                else if (initialStatus == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
+                {
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(progressPage);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+
+                }
+                else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
+                {
+                    footerPanel.Visible = true;
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(progressPage);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+                }
+                else if (initialStatus == Resources.Source_rbSource_DatavaultCoreToMssql)
+                {
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(progressPage);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+                }
+                else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
+                {
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(progressPage);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+                }
+                else if (initialStatus == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
+                {
+                    if (activationState == Resources.MainForm_ActivationState_Restricted)
+                    {
+                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, ProductInfo.pd_title);
+                        e.AllowPageChange = false;
+                        return;
+                    }
+
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(progressPage);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+                }
+                else if (initialStatus == Resources.MainForm_ucSource_rbSource_MySql_Backup)
+                {
+                    ucDatabaseBackup1.Visible = true;
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(progressPage);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+                }
+                else if (initialStatus == Resources.Source_rbSource_MsSql_Backup)
+                {
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(wizardPage1);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+                }
+                else if (initialStatus == Resources.Source_rbSource_Export_Mssql_All_Databases)
+                {
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(SourcePage);
+                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(MySqlCustomConnectionPage);
+
+                    wizard.WizardPages.Add(finishPage);
+                    wizard.WizardPages.Add(ProgressPage);
+                }
+
+
+                e.AllowPageChange = true;
+            }
+            else if (currentPageName == Resources.MainForm_ucCustomConnection_Firmname)
+            {
+                wizard.FinishButtonEnabled = false;
+                if (string.IsNullOrEmpty(targetNameTextBox.Text))
+                {
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, ProductInfo.pd_title);
+                    targetNameTextBox.Focus();
+                    e.AllowPageChange = false;
+                    return;
+                }
+                if (string.IsNullOrEmpty(portTextBox.Text))
+                {
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_Port_Warning, ProductInfo.pd_title);
+                    portTextBox.Focus();
+                    e.AllowPageChange = false;
+                    return;
+                }
+                if (string.IsNullOrEmpty(databaseNameTextBox2.Text))
+                {
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, ProductInfo.pd_title);
+                    databaseNameTextBox2.Focus();
+                    e.AllowPageChange = false;
+                    return;
+                }
+                if (string.IsNullOrEmpty(userTextBox.Text))
+                {
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_UserName_Warning, ProductInfo.pd_title);
+                    userTextBox.Focus();
+                    e.AllowPageChange = false;
+                    return;
+                }
+
+
+                mySqlSourceEnabled = false;
+                createIndexes = false;
+
+                System.Threading.Thread sql_thread = new System.Threading.Thread(ConnectToServer);
+                sql_thread.Start();
+                while (createIndexes == false)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+
+                if (mySqlSourceEnabled)
+                {
+                    timeLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
+                    e.AllowPageChange = true;
+                }
+                else
+                {
+                    MessageBox.Show(Resources.MainForm_ConnecitonFailed + tablePrefix, ProductInfo.pd_title);
+                    e.AllowPageChange = false;
+                }
+
+
+
+
+            }
+            else if (currentPageName == Resources.MainForm_ucSqlCustomConnection_FirmName)
+            {
+                wizard.FinishButtonEnabled = false;
+                if (appendRadio.Checked)
+                {
+                    if (string.IsNullOrEmpty(prefixTextBox.Text))
+                    {
+                        MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, ProductInfo.pd_title);
+                        prefixTextBox.Focus();
+                        e.AllowPageChange = false;
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(destinationTextBox.Text))
+                    {
+                        MessageBox.Show(Resources.MainForm_ucSqlCustomConnection_DatabaseName_Warning, ProductInfo.pd_title);
+                        destinationTextBox.Focus();
+                        e.AllowPageChange = false;
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(filterTextBox.Text))
+                    {
+                        MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, ProductInfo.pd_title);
+                        filterTextBox.Focus();
+                        e.AllowPageChange = false;
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(sourceTextBox.Text))
+                    {
+                        MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_Password_Warning, ProductInfo.pd_title);
+                        sourceTextBox.Focus();
+                        e.AllowPageChange = false;
+                        return;
+                    }
+
+                    exportFileName = "Data Source=" + prefixTextBox.Text +
+";Initial Catalog=" + destinationTextBox.Text +
+";User ID=" + filterTextBox.Text +
+";Password=" + sourceTextBox.Text + ";";
+                }
+                else
+                {
+                    if (string.IsNullOrEmpty(suffixTextBox.Text))
+                    {
+                        MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_ConnecitonString_Warning, ProductInfo.pd_title);
+                        suffixTextBox.Focus();
+                        e.AllowPageChange = false;
+                        return;
+                    }
+                    exportFileName = suffixTextBox.Text;
+                }
+                //Check if a connection to MSSQL can be established
+                if (TestConnection())
+                {
+                    if (activationState == Resources.MainForm_ActivationState_Restricted)
+                    {
+                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, ProductInfo.pd_title);
+                    }
+                    suffixLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
+                    e.AllowPageChange = true;
+
+                    if (isCancelled)
+                    {
+                        worker = new BackgroundWorker();
+                        worker.DoWork += new DoWorkEventHandler(RunSelectedOperation);
+                        worker.ProgressChanged += new ProgressChangedEventHandler(OnOperationProgressChanged);
+                        worker.WorkerReportsProgress = true;
+                        worker.RunWorkerAsync();
+                    }
+                }
+                else
+                {
+                    MessageBox.Show(Resources.MainForm_CannotConnectToMSSQL + tablePrefix, ProductInfo.pd_title);
+                    e.AllowPageChange = false;
+                    return;
+                }
+
+
+            }
+            else if (currentPageName == Resources.MainForm_ucProcessing_FirmName)
+            {
+                wizard.FinishButtonEnabled = false;
+
+                if (!string.IsNullOrEmpty(outputFolder2))
+                {
+                    if (activationState == Resources.MainForm_ActivationState_Restricted)
+                    {
+                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, ProductInfo.pd_title);
+                    }
+                    e.AllowPageChange = true;
+                    if (isConverting) { 
+                    worker = new BackgroundWorker();
+                    worker.DoWork += new DoWorkEventHandler(RunSelectedOperation);
+                    worker.ProgressChanged += new ProgressChangedEventHandler(OnOperationProgressChanged);
+                    worker.WorkerReportsProgress = true;
+                    worker.RunWorkerAsync();
+                    }
+                }
+                else
+                {
+                    MessageBox.Show(Resources.MainForm_Processing_DBNotSelected, ProductInfo.pd_title);
+                    e.AllowPageChange = false;
+                }
+            }
+            else if (currentPageName == Resources.MainForm_ucFinish_Firmname)
+            {
+                wizard.FinishButtonEnabled = true;
+                isConverting = true;
+                wizard.BackButtonEnabled = false;
+                e.AllowPageChange = true;
+            }
+        }
+
+        private void OnDatabaseNodeSelected(object sender, TreeViewEventArgs e)
+        {
+            TreeNode newSelected = tableTree.SelectedNode;
+            DatabaseItem t = null;
+
+            foreach (DatabaseItem ta in tableItems)
+            {
+                if (ta.GetNode() == newSelected)
+                {
+                    t = ta;
+                }
+            }
+
+            if (t != null)
+            {
+                tableList.Columns.Clear();
+                tableList.ClearObjects();
+
+                DataTable table = t.GetTable();
+                DataColumnCollection dtCollection = table.Columns;
+
+                int fieldCount = dtCollection.Count;
+                for (int index = 0; index < fieldCount; index++)
+                {
+                    string dtc = dtCollection[index].ToString();
+
+                    try
+                    {
+                        string colName = dtc.ToString();
+
+                        BrightIdeasSoftware.OLVColumn myNewColumn = new BrightIdeasSoftware.OLVColumn();
+                        myNewColumn.Width = 100;
+                        myNewColumn.Text = colName;
+                        myNewColumn.AspectName = colName;
+                        myNewColumn.Groupable = true;
+                        Color myclr = Color.FromArgb(100, 150, 75);
+                        myNewColumn.HeaderForeColor = myclr;
+                        myNewColumn.Searchable = true;
+                        myNewColumn.UseFiltering = true;
+                        tableList.Columns.Add(myNewColumn);
+                    }
+                    catch
+                    {
+
+                    }
+
+                }
+
+                tableList.AddObjects(table.Rows);
+            }
+        }
+
+        private void OnPanelPaint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void OnWizardPageShown(object sender, AdvancedWizardControl.EventArguments.WizardPageEventArgs e)
+        {
+            MessageBox.Show(Resources.MainForm_WizardPage_Message);
+        }
+
+        private void OnWizardPageConfirm(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
+        {
+            if (e.CurrentPageIndex == 2)
+            {
+                DialogResult result = MessageBox.Show(Resources.MainForm_AdvancedWizard1_PageChanged_ConfirmDelete, ProductInfo.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (result == DialogResult.Cancel)
+                {
+                    e.AllowPageChange = false;
+                }
+                else
+                {
+                    e.AllowPageChange = true;
+                }
+            }
+        }
+
+        private void OnWizardFinishConfirm(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
+        {
+            DialogResult result = MessageBox.Show(Resources.MainForm_AdvancedWizard1_PageChanged_ConfirmDelete, ProductInfo.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            if (result == DialogResult.Cancel)
+            {
+                e.AllowPageChange = false;
+            }
+            else
+            {
+                e.AllowPageChange = true;
+            }
+        }
+
+        private void OnExitConfirmed(object sender, EventArgs e)
+        {
+            MessageBox.Show(Resources.MainForm_Finish_Message, ProductInfo.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            Close();
+        }
+    }
+}
