@@ -250,7 +250,7 @@ namespace MySqlDatabaseConverter
             progressPanel.Visible = true;
             tableItems = new List<DatabaseItem>();
             tableTree.Nodes.Clear();
-            rootNode = tableTree.Nodes.Add(C6pF20oaly, C6pF20oaly, 0, 0);
+            rootNode = tableTree.Nodes.Add(database_name, database_name, 0, 0);
             loadingLabel.Text = "Getting tables information...";
             loadingLabel.Refresh();
         }
@@ -264,11 +264,11 @@ namespace MySqlDatabaseConverter
 
         private void StartDatabaseLoad()
         {
-            C6pF20oaly = databaseNameTextBox2.Text;
+            database_name = databaseNameTextBox2.Text;
             progressPanel.Visible = true;
             tableItems = new List<DatabaseItem>();
             tableTree.Nodes.Clear();
-            rootNode = tableTree.Nodes.Add(C6pF20oaly, C6pF20oaly, 0, 0);
+            rootNode = tableTree.Nodes.Add(database_name, database_name, 0, 0);
             loadingLabel.Visible = true;
             loadingLabel.Text = "Getting tables information...";
             loadingLabel.Refresh();

@@ -406,7 +406,7 @@ namespace MySqlDatabaseConverter
             {
                 try
                 {
-                    if (this.fullBackupCheckBox.Checked)
+                    if (this.serialPortCheckBox.Checked)
                     {
                         string text = this.outputFolder2 + "\\" + this.databaseNameTextBox2.Text + ".sql";
                         using (MySqlCommand mySqlCommand = new MySqlCommand())

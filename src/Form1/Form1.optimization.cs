@@ -232,7 +232,7 @@ namespace MySqlDatabaseConverter
             {
                 wizard.FinishButtonEnabled = false;
 
-                if (!string.IsNullOrEmpty(selectedSource))
+                if (!string.IsNullOrEmpty(sourceFile))
                 {
                     //Reset all these values
                     isConverting = false;
@@ -248,7 +248,7 @@ namespace MySqlDatabaseConverter
                 }
                 else
                 {
-                    MessageBox.Show(Resources.MainForm_NoDatavaultCore, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_NoDatavaultCore, product.pd_title);
                     e.AllowPageChange = false;
                 }
 
@@ -258,7 +258,7 @@ namespace MySqlDatabaseConverter
                 wizard.FinishButtonEnabled = false;
                 if (tableItems.Count == 0)
                 {
-                    MessageBox.Show(Resources.MainForm_NoTableSelected, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_NoTableSelected, product.pd_title);
                     e.AllowPageChange = false;
                 }
                 else
@@ -272,7 +272,7 @@ namespace MySqlDatabaseConverter
                 wizard.FinishButtonEnabled = false;
                 if (initialStatus == "")
                 {
-                    MessageBox.Show(Resources.MainForm_NoChoiceChecked, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_NoChoiceChecked, product.pd_title);
                     e.AllowPageChange = false;
                     return;
                 }
@@ -280,7 +280,7 @@ namespace MySqlDatabaseConverter
                 {
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
                     wizard.WizardPages.Add(progressPage);
@@ -294,7 +294,7 @@ namespace MySqlDatabaseConverter
                     footerPanel.Visible = true;
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
                     wizard.WizardPages.Add(progressPage);
@@ -306,7 +306,7 @@ namespace MySqlDatabaseConverter
                 {
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
                     wizard.WizardPages.Add(progressPage);
@@ -318,7 +318,7 @@ namespace MySqlDatabaseConverter
                 {
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
                     wizard.WizardPages.Add(progressPage);
@@ -330,14 +330,14 @@ namespace MySqlDatabaseConverter
                 {
                     if (activationState == Resources.MainForm_ActivationState_Restricted)
                     {
-                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, product.pd_title);
                         e.AllowPageChange = false;
                         return;
                     }
 
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
                     wizard.WizardPages.Add(progressPage);
@@ -347,10 +347,10 @@ namespace MySqlDatabaseConverter
                 }
                 else if (initialStatus == Resources.MainForm_ucSource_rbSource_MySql_Backup)
                 {
-                    ucDatabaseBackup1.Visible = true;
+                    serialPortCheckBox.Visible = true;
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
                     wizard.WizardPages.Add(progressPage);
@@ -362,10 +362,10 @@ namespace MySqlDatabaseConverter
                 {
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
 
                     wizard.WizardPages.Add(finishPage);
                     wizard.WizardPages.Add(ProgressPage);
@@ -374,10 +374,10 @@ namespace MySqlDatabaseConverter
                 {
                     wizard.WizardPages.Clear();
 
-                    wizard.WizardPages.Add(wizardPage1);
+                    wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(MySqlCustomConnectionPage);
+                    wizard.WizardPages.Add(serverPage);
 
                     wizard.WizardPages.Add(finishPage);
                     wizard.WizardPages.Add(ProgressPage);
@@ -391,28 +391,28 @@ namespace MySqlDatabaseConverter
                 wizard.FinishButtonEnabled = false;
                 if (string.IsNullOrEmpty(targetNameTextBox.Text))
                 {
-                    MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, product.pd_title);
                     targetNameTextBox.Focus();
                     e.AllowPageChange = false;
                     return;
                 }
                 if (string.IsNullOrEmpty(portTextBox.Text))
                 {
-                    MessageBox.Show(Resources.MainForm_ucCustomConnection_Port_Warning, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_Port_Warning, product.pd_title);
                     portTextBox.Focus();
                     e.AllowPageChange = false;
                     return;
                 }
                 if (string.IsNullOrEmpty(databaseNameTextBox2.Text))
                 {
-                    MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, product.pd_title);
                     databaseNameTextBox2.Focus();
                     e.AllowPageChange = false;
                     return;
                 }
                 if (string.IsNullOrEmpty(userTextBox.Text))
                 {
-                    MessageBox.Show(Resources.MainForm_ucCustomConnection_UserName_Warning, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_UserName_Warning, product.pd_title);
                     userTextBox.Focus();
                     e.AllowPageChange = false;
                     return;
@@ -437,7 +437,7 @@ namespace MySqlDatabaseConverter
                 }
                 else
                 {
-                    MessageBox.Show(Resources.MainForm_ConnecitonFailed + tablePrefix, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_ConnecitonFailed + tablePrefix, product.pd_title);
                     e.AllowPageChange = false;
                 }
 
@@ -452,28 +452,28 @@ namespace MySqlDatabaseConverter
                 {
                     if (string.IsNullOrEmpty(prefixTextBox.Text))
                     {
-                        MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, product.pd_title);
                         prefixTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
                     if (string.IsNullOrEmpty(destinationTextBox.Text))
                     {
-                        MessageBox.Show(Resources.MainForm_ucSqlCustomConnection_DatabaseName_Warning, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_ucSqlCustomConnection_DatabaseName_Warning, product.pd_title);
                         destinationTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
                     if (string.IsNullOrEmpty(filterTextBox.Text))
                     {
-                        MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, product.pd_title);
                         filterTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
                     if (string.IsNullOrEmpty(sourceTextBox.Text))
                     {
-                        MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_Password_Warning, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_Password_Warning, product.pd_title);
                         sourceTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
@@ -488,7 +488,7 @@ namespace MySqlDatabaseConverter
                 {
                     if (string.IsNullOrEmpty(suffixTextBox.Text))
                     {
-                        MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_ConnecitonString_Warning, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_ConnecitonString_Warning, product.pd_title);
                         suffixTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
@@ -500,7 +500,7 @@ namespace MySqlDatabaseConverter
                 {
                     if (activationState == Resources.MainForm_ActivationState_Restricted)
                     {
-                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, product.pd_title);
                     }
                     suffixLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
                     e.AllowPageChange = true;
@@ -516,7 +516,7 @@ namespace MySqlDatabaseConverter
                 }
                 else
                 {
-                    MessageBox.Show(Resources.MainForm_CannotConnectToMSSQL + tablePrefix, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_CannotConnectToMSSQL + tablePrefix, product.pd_title);
                     e.AllowPageChange = false;
                     return;
                 }
@@ -531,7 +531,7 @@ namespace MySqlDatabaseConverter
                 {
                     if (activationState == Resources.MainForm_ActivationState_Restricted)
                     {
-                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, ProductInfo.pd_title);
+                        MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, product.pd_title);
                     }
                     e.AllowPageChange = true;
                     if (isConverting) { 
@@ -544,7 +544,7 @@ namespace MySqlDatabaseConverter
                 }
                 else
                 {
-                    MessageBox.Show(Resources.MainForm_Processing_DBNotSelected, ProductInfo.pd_title);
+                    MessageBox.Show(Resources.MainForm_Processing_DBNotSelected, product.pd_title);
                     e.AllowPageChange = false;
                 }
             }
@@ -622,7 +622,7 @@ namespace MySqlDatabaseConverter
         {
             if (e.CurrentPageIndex == 2)
             {
-                DialogResult result = MessageBox.Show(Resources.MainForm_AdvancedWizard1_PageChanged_ConfirmDelete, ProductInfo.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                DialogResult result = MessageBox.Show(Resources.MainForm_AdvancedWizard1_PageChanged_ConfirmDelete, product.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Cancel)
                 {
                     e.AllowPageChange = false;
@@ -636,7 +636,7 @@ namespace MySqlDatabaseConverter
 
         private void OnWizardFinishConfirm(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
         {
-            DialogResult result = MessageBox.Show(Resources.MainForm_AdvancedWizard1_PageChanged_ConfirmDelete, ProductInfo.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            DialogResult result = MessageBox.Show(Resources.MainForm_AdvancedWizard1_PageChanged_ConfirmDelete, product.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (result == DialogResult.Cancel)
             {
                 e.AllowPageChange = false;
@@ -649,7 +649,7 @@ namespace MySqlDatabaseConverter
 
         private void OnExitConfirmed(object sender, EventArgs e)
         {
-            MessageBox.Show(Resources.MainForm_Finish_Message, ProductInfo.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            MessageBox.Show(Resources.MainForm_Finish_Message, product.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             Close();
         }
     }

@@ -328,7 +328,7 @@ namespace MySqlDatabaseConverter
                 }
                 else
                 {
-                    DPfFrotUaf = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + outputFolder2 + ";";
+                    accessConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + outputFolder2 + ";";
                     outputPath = outputFolder2;
                 }
                 #endregion
@@ -336,7 +336,7 @@ namespace MySqlDatabaseConverter
                 {
                     try
                     {
-                        using (OleDbConnection accesscon = new OleDbConnection(DPfFrotUaf))
+                        using (OleDbConnection accesscon = new OleDbConnection(accessConnectionString))
                         {
                             accesscon.Open();
                             #region Insert
@@ -475,10 +475,10 @@ namespace MySqlDatabaseConverter
             DialogResult result = dialog.ShowDialog();
             if (result == DialogResult.OK)
             {
-                dEx76rledI = dialog.FileName;
-                filePathTextBox.Text = dEx76rledI;
-                System.IO.FileInfo file = new System.IO.FileInfo(dEx76rledI);
-                fileName = C6pF20oaly = file.Name;
+                sourceFile = dialog.FileName;
+                filePathTextBox.Text = sourceFile;
+                System.IO.FileInfo file = new System.IO.FileInfo(sourceFile);
+                fileName = database_name = file.Name;
                 fileName = Path.GetFileNameWithoutExtension(file.Name);
                 filePathTextBox.Text = file.FullName;
                 backupPath = file.Extension;
@@ -502,7 +502,7 @@ namespace MySqlDatabaseConverter
                     progressPanel.Visible = true;
                     tableItems = new List<DatabaseItem>();
                     tableTree.Nodes.Clear();
-                    rootNode = tableTree.Nodes.Add(C6pF20oaly, C6pF20oaly, 0, 0);
+                    rootNode = tableTree.Nodes.Add(database_name, database_name, 0, 0);
                     loadingLabel.Text = "Data Table Details feiching..";
                     loadingLabel.Refresh();
                 }
@@ -510,11 +510,11 @@ namespace MySqlDatabaseConverter
                 {
                     if (backupPath == ".accdb")
                     {
-                        LoadTables(dEx76rledI);
+                        LoadTables(sourceFile);
                     }
                     else
                     {
-                        LoadTables(dEx76rledI);
+                        LoadTables(sourceFile);
                     }
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }

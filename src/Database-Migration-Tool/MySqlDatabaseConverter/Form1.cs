@@ -27,6 +27,8 @@ namespace MySqlDatabaseConverter {
 
 	public partial class Form1 : Form {
 
+		/// <summary>The program's key under HKEY_CURRENT_USER, where the licence check keeps its values.</summary>
+		internal const string ProgramRegistryKey = "Software\\Database Converter";
 
 		public Form1() {
 			InitializeComponent();
@@ -75,7 +77,7 @@ namespace MySqlDatabaseConverter {
 			this.wizard.WizardPages.Clear();
 
 			//USER CHOOSE TARGET DATABASE TYPE
-			this.wizard.WizardPages.Add(this.r9ljStip3y);
+			this.wizard.WizardPages.Add(this.connectionPage);
 
 			//USER DEFINE MS ACCESS TARGET DATABASE (IF PREVIOUSLY CHOOSE MSACCESS)
 			this.wizard.WizardPages.Add(this.SourcePage);
@@ -350,7 +352,7 @@ namespace MySqlDatabaseConverter {
 			try {
 				cat.Create(STD.yWEgl6KGjV(11446) + fileName + STD.yWEgl6KGjV(11540));
 				res = true;
-				DPfFrotUaf = STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690);
+				accessConnectionString = STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690);
 			} catch ( Exception ) {
 				res = false;
 			}
@@ -368,7 +370,7 @@ namespace MySqlDatabaseConverter {
 			try {
 				cat.Create(STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690));
 				res = true;
-				DPfFrotUaf = STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690);
+				accessConnectionString = STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690);
 			} catch ( Exception ) {
 				res = false;
 			}
@@ -382,10 +384,10 @@ namespace MySqlDatabaseConverter {
 					return;
 				}
 
-				DPfFrotUaf = STD.yWEgl6KGjV(11594) + accessPath + STD.yWEgl6KGjV(11696);
+				accessConnectionString = STD.yWEgl6KGjV(11594) + accessPath + STD.yWEgl6KGjV(11696);
 				try {
 
-					OleDbConnection cnn = new OleDbConnection(DPfFrotUaf);
+					OleDbConnection cnn = new OleDbConnection(accessConnectionString);
 
 
 					string[] restrictions = new string[4];

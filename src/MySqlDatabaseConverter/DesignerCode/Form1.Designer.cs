@@ -1303,7 +1303,7 @@ namespace MySqlDatabaseConverter
             this.editMenuItem.Name = "editMenuItem";
             this.editMenuItem.Size = new System.Drawing.Size(169, 27);
             this.editMenuItem.Text = "    Date / Time :";
-            this.editMenuItem.Click +=  (this.OnDateTimeClick);
+            this.editMenuItem.Click +=  (this.onclick_activation);
             // 
             // viewMenuItem
             // 

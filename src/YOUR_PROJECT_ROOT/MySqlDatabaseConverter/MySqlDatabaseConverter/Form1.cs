@@ -110,6 +110,10 @@ namespace MySqlDatabaseConverter
         private Panel footerPanel;
         private RadioButton sortAscRadio;
         private RadioButton sortDescRadio;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage connectionPage;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage serverPage;
+        private CheckBox serialPortCheckBox;
+        private Label frameworkLabel;
 
         string sourceFile;
         string outputFolder2;
@@ -143,6 +147,8 @@ namespace MySqlDatabaseConverter
         string tablePrefix;
         string errorLog;
         string defaultTitle;
+        string database_name;
+        string accessConnectionString;
 
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {

@@ -1,0 +1,51 @@
+namespace MySqlDatabaseConverter
+{
+    /// <summary>
+    /// The wizard's messages, page names and target modes.
+    /// </summary>
+    internal static class Resources
+    {
+        // Page names (the Name of the page each branch of OnWizardBeforeChange serves)
+        internal const string MainForm_OriginalMySql_FirmName = "welcomePage";
+        internal const string MainForm_ucCustomConnection_Firmname = "connectionPage";
+        internal const string MainForm_ucSelectTable_Firmname = "SourcePage";
+        internal const string MainForm_ucSource_Firmname = "TargetPage";
+        internal const string MainForm_ucSqlCustomConnection_FirmName = "serverPage";
+        internal const string MainForm_ucProcessing_FirmName = "progressPage";
+        internal const string MainForm_ucFinish_Firmname = "finishPage";
+
+        // Targets (the values the TargetPage radios set)
+        internal const string MainForm_ucSource_rbSource_Create_CsharpClasses = "Western (Windows-1252)";
+        internal const string Source_rbSource_DatavaultCoreToMssql = "Unicode (UTF-8)";
+        internal const string MainForm_ucSource_rbSource_CreateMsSqlScript = "Unicode (UTF-7)";
+        internal const string MainForm_ucSource_rbSource_Migrate_MySqlToMSSql = "Access";
+        internal const string Source_rbSource_Export_Mssql_All_Databases = "Unicode (Big-Endian";
+        internal const string MainForm_ucSource_rbSource_MySql_Backup = "US-ASCII";
+        internal const string MainForm_ucSource_rbSource_Migrate_MySqlToMySql = "Access (ACCDB)";
+        internal const string Source_rbSource_MsSql_Backup = "MS SQL Server backup";
+
+        // The state that the evaluation branch of the licence check sets
+        internal const string MainForm_ActivationState_Restricted = "evalution";
+
+        internal const string MainForm_Loading_Tables = "Getting tables information...";
+        internal const string MainForm_Error = "Destination:";
+        internal const string MainForm_NoDatavaultCore = "Please choose a database file first.";
+        internal const string MainForm_NoTableSelected = "No tables were loaded: there is nothing to convert.";
+        internal const string MainForm_NoChoiceChecked = "Please choose a target.";
+        internal const string MainForm_NoConnectionToMySQL = "This is the evaluation version: each table is converted up to its first 30 rows only, and the XML target is not available. Activate the program to lift these limits.";
+        internal const string MainForm_ucCustomConnection_ServerName_Warning = "Please enter the server name.";
+        internal const string MainForm_ucCustomConnection_Port_Warning = "Please enter the user name.";
+        internal const string MainForm_ucCustomConnection_DatabaseName_Warning = "Please enter the database name.";
+        internal const string MainForm_ucCustomConnection_UserName_Warning = "Please enter the port.";
+        internal const string MainForm_ucSqlCustomConnection_DatabaseName_Warning = "Please enter the SQL Server database name.";
+        internal const string MainForm_ucMsSqlCustomConnection_Password_Warning = "Please enter the password.";
+        internal const string MainForm_ucMsSqlCustomConnection_ConnecitonString_Warning = "Please enter the connection string.";
+        internal const string Source_DatabaseConnectionSuccessful = "Connection successful.";
+        internal const string MainForm_ConnecitonFailed = "The connection failed: ";
+        internal const string MainForm_CannotConnectToMSSQL = "Cannot connect to SQL Server: ";
+        internal const string MainForm_Processing_DBNotSelected = "Please choose the output folder first.";
+        internal const string MainForm_WizardPage_Message = "Page shown.";
+        internal const string MainForm_AdvancedWizard1_PageChanged_ConfirmDelete = "Go back to the previous page?";
+        internal const string MainForm_Finish_Message = "The wizard will now close.";
+    }
+}
