@@ -73,7 +73,7 @@ namespace MySqlDatabaseConverter
                                         {
                                             rowsDone++;
                                             rowsInPart++;
-                                            if (this.activationState == "0" && rowsDone >= 30)
+                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
                                             {
                                                 break;
                                             }
@@ -200,7 +200,7 @@ namespace MySqlDatabaseConverter
                                         {
                                             rowsDone++;
                                             rowsInPart++;
-                                            if (this.activationState == "0" && rowsDone >= 30)
+                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
                                             {
                                                 break;
                                             }
@@ -341,7 +341,7 @@ namespace MySqlDatabaseConverter
                                         foreach (DataRow row in dataTable.Rows)
                                         {
                                             rowsDone++;
-                                            if (this.activationState == "0" && rowsDone >= 30)
+                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
                                             {
                                                 break;
                                             }
@@ -449,7 +449,7 @@ namespace MySqlDatabaseConverter
                                         int rowsDone = 0;
                                         int batchCount = 0;
                                         int rowCount = dataTable.Rows.Count;
-                                        if (this.activationState == "0" && rowCount > 30)
+                                        if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowCount > 30)
                                         {
                                             rowCount = 30;
                                         }
@@ -482,7 +482,7 @@ namespace MySqlDatabaseConverter
                                         {
                                             rowsDone++;
                                             batchCount++;
-                                            if (this.activationState == "0" && rowsDone > 30)
+                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone > 30)
                                             {
                                                 break;
                                             }

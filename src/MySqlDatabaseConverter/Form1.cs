@@ -197,7 +197,7 @@ namespace MySqlDatabaseConverter
                                 foreach (DataRow row in table.Rows)
                                 {
                                     rowsDone++;
-                                    if (activationState == "Trial" && rowsDone >= 30) { break; }
+                                    if (activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30) { break; }
                                     #region Record
                                     string rowin = "INSERT INTO [" + tableItem.GetName() + "] " + normalCol + " VALUES(";
                                     FindC.Parameters.Clear();
@@ -421,7 +421,7 @@ namespace MySqlDatabaseConverter
                                         foreach (DataRow row in table.Rows)
                                         {
                                             rowsDone++;
-                                            if (activationState == "Trial" && rowsDone >= 30) { break; }
+                                            if (activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30) { break; }
                                             string insertCommand = "INSERT INTO [" + col.GetName() + "] " + columnList + " VALUES(";
                                             command.Parameters.Clear();
                                             int index = 0;

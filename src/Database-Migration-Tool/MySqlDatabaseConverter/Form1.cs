@@ -32,6 +32,9 @@ namespace MySqlDatabaseConverter {
 
 		public Form1() {
 			InitializeComponent();
+			registryPath = ProgramRegistryKey;
+			product = new Product();
+			License = new Lisense();
 
 			ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 			Run();
@@ -138,9 +141,12 @@ namespace MySqlDatabaseConverter {
 		public bool software_activation() {
 			string hwmid = "";
 			string server_response = "";
-			ManagementObjectSearcher myProcessorObject = new ManagementObjectSearcher(STD.yWEgl6KGjV(8596));
-			foreach ( ManagementObject obj in myProcessorObject.Get() ) {
-				hwmid = obj[STD.yWEgl6KGjV(8658)].ToString();
+			try {
+				ManagementObjectSearcher myProcessorObject = new ManagementObjectSearcher(STD.yWEgl6KGjV(8596));
+				foreach ( ManagementObject obj in myProcessorObject.Get() ) {
+					hwmid = obj[STD.yWEgl6KGjV(8658)].ToString();
+				}
+			} catch {
 			}
 			string regpath = registryPath;
 			RegistryKey rkHKCU = Registry.CurrentUser;
