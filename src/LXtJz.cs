@@ -437,15 +437,15 @@ namespace MySqlDatabaseConverter
                                         {
                                             string columnName = dataColumn.ColumnName;
                                             string columnType = "VARCHAR(500)";
-                                            columnDefinitions = columnDefinitions + "`" + columnName + "` " + columnType + ", ";
-                                            columnList = columnList + "`" + columnName + ", ";
+                                            columnDefinitions = columnDefinitions + "`" + columnName + "` " + columnType + ",";
+                                            columnList = columnList + "`" + columnName + "`,";
                                         }
 
                                         columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
                                         columnDefinitions += " )";
                                         columnList = columnList.Remove(columnList.Length - 1);
                                         columnList += " )";
-                                        this.outputFolder = "DROP TABLE IF EXISTS `" + current.GetName() + columnDefinitions + "; ";
+                                        this.outputFolder = "DROP TABLE IF EXISTS `" + current.GetName() + "`; CREATE TABLE `" + current.GetName() + "`" + columnDefinitions + "; ";
                                         int rowsDone = 0;
                                         int batchCount = 0;
                                         int rowCount = dataTable.Rows.Count;
@@ -476,7 +476,7 @@ namespace MySqlDatabaseConverter
                                             this.finishPage.Refresh();
                                         }
 
-                                        string insertHeader = " INSERT INTO " + current.GetName() + "''" + columnList + " VALUES \n";
+                                        string insertHeader = " INSERT INTO `" + current.GetName() + "`" + columnList + " VALUES \n";
                                         writer.Write(insertHeader);
                                         foreach (DataRow row in dataTable.Rows)
                                         {

@@ -59,6 +59,15 @@ namespace AdvancedWizardControl.WizardPages
         public string SubTitle { get; set; }
         public Font SubTitleFont { get; set; }
 
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle area = base.DisplayRectangle;
+                return Header ? new Rectangle(area.X, area.Y + HeaderHeight, area.Width, area.Height - HeaderHeight) : area;
+            }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -203,9 +212,11 @@ namespace AdvancedWizardControl.Wizard
             buttonBar.SendToBack();
         }
 
-        protected override void OnHandleCreated(EventArgs e)
+        // Runs once every page and its controls have their handles (pages start visible), so that
+        // the form's threads can Invoke on controls of pages not shown yet.
+        protected override void OnCreateControl()
         {
-            base.OnHandleCreated(e);
+            base.OnCreateControl();
             if (WizardPages.Count > 0)
                 ShowPage(Math.Min(currentIndex, WizardPages.Count - 1));
         }

@@ -13,11 +13,39 @@ namespace MySqlDatabaseConverter.Tests
     {
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>Shows Form1 and lets its start-up licence check end, closing the evaluation notice it opens.</summary>
         public static Form1 Start()
         {
             Form1 form = new Form1();
+            bool noticeSeen = false;
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open is EvaluationsDlg)
+                    {
+                        noticeSeen = true;
+                        open.Close();
+                    }
+            };
+            closer.Start();
             form.Show();
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!noticeSeen && DateTime.Now < end)
+                Application.DoEvents();
+            closer.Stop();
+            Assert.True(noticeSeen, "the evaluation notice was not shown");
             return form;
+        }
+
+        /// <summary>Fills the MySQL connection page: server, user, password, database, port.</summary>
+        public static void EnterConnection(Form1 form, string password)
+        {
+            Get<TextBox>(form, "targetNameTextBox").Text = "localhost";
+            Get<TextBox>(form, "portTextBox").Text = "converter";
+            Get<TextBox>(form, "databaseNameTextBox").Text = password;
+            Get<TextBox>(form, "databaseNameTextBox2").Text = Database.Source;
+            Get<TextBox>(form, "userTextBox").Text = "3306";
         }
 
         public static T Get<T>(object owner, string name)

@@ -23,7 +23,7 @@ namespace MySqlDatabaseConverter
                     try
                     {
                         List<string> names = new List<string>();
-                        string query = "SELECT * FROM `information_schema`.`COLUMNS` WHERE TABLE_SCHEMA = '";
+                        string query = "SELECT TABLE_NAME FROM `information_schema`.`TABLES` WHERE TABLE_SCHEMA = '" + mySqlConnection.Database + "'";
                         names = MySqlCollectionQuery(mySqlConnection, query);
                         foreach (string name in names)
                         {
@@ -318,7 +318,7 @@ namespace MySqlDatabaseConverter
                 bool DatabaseExit = true;
                 string outputPath = "";
                 #region Access (ACCDB)
-                if (defaultTitle == "M.S Access (ACCDB)")
+                if (defaultTitle == "CreateFile")
                 {
                     #region Access Identification
                     if (string.IsNullOrEmpty(fileName)) { fileName = databaseNameTextBox2.Text; }

@@ -35,6 +35,9 @@ namespace MySqlDatabaseConverter {
 			registryPath = ProgramRegistryKey;
 			product = new Product();
 			License = new Lisense();
+			// the radios checked at start never raise CheckedChanged: take their state
+			SetSourceModeOne(modeSchemaRadio, EventArgs.Empty);
+			OnFileSourceSelected(sortDescRadio, EventArgs.Empty);
 
 			ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 			Run();
