@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using AdvancedWizardControl.Wizard;
 using Xunit;
 
@@ -9,12 +10,80 @@ namespace MySqlDatabaseConverter.Tests
         [Fact]
         public void LoadedFormShowsTheConnectionPageFirst()
         {
-            using (Form1 form = Program1.Start())
+            Program1.OnUiThread(() =>
             {
-                AdvancedWizard wizard = Program1.Get<AdvancedWizard>(form, "wizard");
-                Assert.Equal(new[] { "connectionPage", "SourcePage", "TargetPage", "ProgressPage" }, wizard.WizardPages.Select(p => p.Name));
-                Assert.True(wizard.WizardPages[0].Visible);
-            }
+                using (Form1 form = Program1.Start())
+                {
+                    AdvancedWizard wizard = Program1.Get<AdvancedWizard>(form, "wizard");
+                    Assert.Equal(new[] { "connectionPage", "SourcePage", "TargetPage", "ProgressPage" }, wizard.WizardPages.Select(p => p.Name));
+                    Assert.Equal("connectionPage", Program1.Shown(wizard));
+                }
+            });
+        }
+
+        [Fact]
+        public void TargetPageStartsOnTheCheckedRadioAndSqlServerGoesToTheServerPage()
+        {
+            Program1.OnUiThread(() =>
+            {
+                Database.MakeSource();
+                using (Form1 form = Program1.Start())
+                {
+                    AdvancedWizard wizard = Program1.ToTargetPage(form);
+                    Assert.Equal(Resources.MainForm_ucSource_rbSource_Create_CsharpClasses, Program1.Get<string>(form, "initialStatus"));
+                    Assert.Equal("CreateFile", Program1.Get<string>(form, "defaultTitle"));
+
+                    Program1.Get<RadioButton>(form, "engineInnoRadio").Checked = true;
+                    wizard.ClickNext();
+
+                    Assert.Equal(new[] { "connectionPage", "SourcePage", "TargetPage", "serverPage", "finishPage", "ProgressPage" }, wizard.WizardPages.Select(p => p.Name));
+                    Assert.Equal("serverPage", Program1.Shown(wizard));
+                }
+            });
+        }
+
+        [Fact]
+        public void SqlServerPageWantsItsFieldsAndStaysWhenTheServerFails()
+        {
+            Program1.OnUiThread(() =>
+            {
+                Database.MakeSource();
+                using (Form1 form = Program1.Start())
+                {
+                    AdvancedWizard wizard = Program1.ToTargetPage(form);
+                    Program1.Get<RadioButton>(form, "engineInnoRadio").Checked = true;
+                    wizard.ClickNext();
+
+                    Assert.Equal(new[] { Resources.MainForm_ucCustomConnection_ServerName_Warning }, Program1.Dialogs(wizard.ClickNext));
+
+                    Program1.Get<RadioButton>(form, "fileRadio").Checked = true;
+                    Program1.Get<TextBox>(form, "suffixTextBox").Text = "Data Source=localhost,1;Initial Catalog=shop;User ID=sa;Password=x;Connect Timeout=2";
+                    string message = Program1.Dialogs(wizard.ClickNext).Single();
+
+                    Assert.StartsWith(Resources.MainForm_CannotConnectToMSSQL, message);
+                    Assert.True(message.Length > Resources.MainForm_CannotConnectToMSSQL.Length);
+                    Assert.Equal("serverPage", Program1.Shown(wizard));
+                }
+            });
+        }
+
+        [Fact]
+        public void OutputPageWithoutAFolderStays()
+        {
+            Program1.OnUiThread(() =>
+            {
+                Database.MakeSource();
+                using (Form1 form = Program1.Start())
+                {
+                    AdvancedWizard wizard = Program1.ToTargetPage(form);
+                    Program1.Get<RadioButton>(form, "engineMyIsamRadio").Checked = true;
+                    wizard.ClickNext();
+                    Assert.True(Program1.Get<CheckBox>(form, "serialPortCheckBox").Visible);
+
+                    Assert.Equal(new[] { Resources.MainForm_Processing_DBNotSelected }, Program1.Dialogs(wizard.ClickNext));
+                    Assert.Equal("progressPage", Program1.Shown(wizard));
+                }
+            });
         }
     }
 }
