@@ -17,14 +17,10 @@ namespace BrightIdeasSoftware
         public bool Searchable { get; set; }
         public bool UseFiltering { get; set; }
 
-        /// <summary>The object's value under AspectName: for a DataRow, its column of that name.</summary>
+        /// <summary>The object's value under AspectName: for a DataRow (the only objects Form1 adds), its column of that name.</summary>
         public object GetValue(object rowObject)
         {
-            DataRow row = rowObject as DataRow;
-            if (row != null)
-                return row[AspectName];
-            PropertyDescriptor property = TypeDescriptor.GetProperties(rowObject)[AspectName];
-            return property == null ? null : property.GetValue(rowObject);
+            return ((DataRow)rowObject)[AspectName];
         }
     }
 
