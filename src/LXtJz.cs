@@ -85,7 +85,7 @@ namespace MySqlDatabaseConverter
                                                 rowsInPart = 0;
                                             }
 
-                                            insertSql = " INSERT INTO " + tableName + " VALUES ( ";
+                                            insertSql = " INSERT INTO [" + tableName + "] VALUES ( ";
                                             command.Parameters.Clear();
                                             foreach (object item in row.ItemArray)
                                             {
@@ -212,7 +212,7 @@ namespace MySqlDatabaseConverter
                                                 rowsInPart = 0;
                                             }
 
-                                            insertSql = " INSERT INTO " + tableName + " VALUES ( ";
+                                            insertSql = " INSERT INTO [" + tableName + "] VALUES ( ";
                                             command.Parameters.Clear();
                                             foreach (object item in row.ItemArray)
                                             {
@@ -304,18 +304,19 @@ namespace MySqlDatabaseConverter
                                         {
                                             string columnName = dataColumn.ColumnName;
                                             string columnType = "Text";
-                                            columnDefinitions = columnDefinitions + "[" + columnName + "] " + columnType + ", ";
+                                            columnDefinitions = columnDefinitions + "[" + columnName + "] " + columnType + ",";
                                         }
 
                                         columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
                                         columnDefinitions += " )";
-                                        oleDbCommand.CommandText = "DROP TABLE " + dataTable.TableName + columnDefinitions;
+                                        oleDbCommand.CommandText = "CREATE TABLE [" + current.GetName() + "]" + columnDefinitions;
                                         try
                                         {
                                             oleDbCommand.ExecuteNonQuery();
                                         }
-                                        catch
+                                        catch (Exception ex)
                                         {
+                                            this.errorLog += ex.Message;
                                         }
 
                                         int rowsDone = 0;
@@ -346,7 +347,7 @@ namespace MySqlDatabaseConverter
                                                 break;
                                             }
 
-                                            insertSql = " INSERT INTO " + dataTable.TableName + " VALUES ( ";
+                                            insertSql = " INSERT INTO [" + current.GetName() + "] VALUES ( ";
                                             oleDbCommand.Parameters.Clear();
                                             foreach (object item in row.ItemArray)
                                             {
@@ -388,8 +389,9 @@ namespace MySqlDatabaseConverter
                         oleDbConnection.Close();
                         oleDbConnection.Dispose();
                     }
-                    catch
+                    catch (Exception ex2)
                     {
+                        this.errorLog += ex2.Message;
                     }
                 }
 
@@ -477,7 +479,10 @@ namespace MySqlDatabaseConverter
                                         }
 
                                         string insertHeader = " INSERT INTO `" + current.GetName() + "`" + columnList + " VALUES \n";
-                                        writer.Write(insertHeader);
+                                        if (rowCount > 0)
+                                        {
+                                            writer.Write(insertHeader);
+                                        }
                                         foreach (DataRow row in dataTable.Rows)
                                         {
                                             rowsDone++;
@@ -491,7 +496,7 @@ namespace MySqlDatabaseConverter
                                             foreach (object item in row.ItemArray)
                                             {
                                                 string value = item.ToString();
-                                                value = value.Replace("'", "''");
+                                                value = value.Replace("\\", "\\\\").Replace("'", "''");
                                                 rowSql = rowSql + "'" + value + "',";
                                             }
 
@@ -541,8 +546,9 @@ namespace MySqlDatabaseConverter
                         }
                     }
                 }
-                catch
+                catch (Exception ex2)
                 {
+                    this.errorLog += ex2.Message;
                 }
 
                 Process.Start(this.outputFolder2);
@@ -558,14 +564,16 @@ namespace MySqlDatabaseConverter
         public List<string> MySqlCollectionQuery(MySqlConnection connection, string cmd)
         {
             List<string> list = new List<string>();
-            MySqlCommand mySqlCommand = new MySqlCommand(cmd, connection);
-            MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
-            while (mySqlDataReader.Read())
+            using (MySqlCommand mySqlCommand = new MySqlCommand(cmd, connection))
+            using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
             {
-                list.Add(mySqlDataReader.GetString(0));
-            }
+                while (mySqlDataReader.Read())
+                {
+                    list.Add(mySqlDataReader.GetString(0));
+                }
 
-            mySqlDataReader.Close();
+                mySqlDataReader.Close();
+            }
             return list;
         }
 
@@ -590,8 +598,9 @@ namespace MySqlDatabaseConverter
 
                 table.Load(reader);
             }
-            catch
+            catch (Exception ex)
             {
+                this.errorLog += ex.Message;
             }
         }
     }
