@@ -41,7 +41,7 @@ namespace MySqlDatabaseConverter
                                     MySqlCommand FindC = new MySqlCommand();
                                     FindC.Connection = mySqlConnection;
                                     FindC.CommandType = System.Data.CommandType.Text;
-                                    FindC.CommandText = "SELECT * FROM " + c.GetName();
+                                    FindC.CommandText = "SELECT * FROM `" + c.GetName() + "`";
                                     using (MySqlDataAdapter adapter = new MySqlDataAdapter(FindC)) { adapter.Fill(FetchTable); }
                                     c.SetTable(FetchTable);
                                 }
@@ -65,7 +65,7 @@ namespace MySqlDatabaseConverter
             string NewDatabaseName, SqlConnection sqlConnectionApplication)
         {
             bool Identity = false;
-            string DbQuery = "select name from sys.databases order by name;";
+            string DbQuery = "select name from sys.tables order by name;";
             using (SqlCommand command = new SqlCommand(DbQuery, sqlConnectionApplication))
             {
                 SqlDataReader reader = command.ExecuteReader();
@@ -89,9 +89,9 @@ namespace MySqlDatabaseConverter
                 ResetCommand.CommandText = "SELECT * FROM [" + table_name + "] WHERE 1=2";
                 using (SqlDataReader reader = ResetCommand.ExecuteReader())
                 {
-                    while (reader.Read())
+                    for (int i = 0; i < reader.FieldCount; i++)
                     {
-                        result.Add(reader.GetString(0));
+                        result.Add(reader.GetName(i));
                     }
                     reader.Close();
                 }
@@ -148,7 +148,7 @@ namespace MySqlDatabaseConverter
                                     creatTablecmmd += ")";
                                     normalCol = normalCol.Remove(normalCol.Length - 1);
                                     normalCol += ")";
-                                    FindC.CommandText = "CREATE TABLE " + tableItem.GetName() + creatTablecmmd;
+                                    FindC.CommandText = "CREATE TABLE [" + tableItem.GetName() + "]" + creatTablecmmd;
                                     if (!SqlTableExists(tableItem.GetName(), sqlServerConnection))
                                     {
                                         FindC.ExecuteNonQuery();
@@ -173,7 +173,7 @@ namespace MySqlDatabaseConverter
                                         }
                                     }
                                 }
-                                catch { }
+                                catch (Exception ex) { errorLog += ex.Message; }
                                 #endregion
                                 int rowsDone = 0;
                                 int rowCount = table.Rows.Count;
@@ -241,7 +241,7 @@ namespace MySqlDatabaseConverter
                     #endregion
                 }
             }
-            catch { }
+            catch (Exception ex) { errorLog += ex.Message; sqlServerConnection.Dispose(); }
         }
         private void ExportToXml()
         {
@@ -366,7 +366,7 @@ namespace MySqlDatabaseConverter
                                         columnDefinitions += "   )";
                                         columnList = columnList.Remove(columnList.Length - 1);
                                         columnList += "   )";
-                                        command.CommandText = "CREATE TABLE " + col.GetName() + columnDefinitions;
+                                        command.CommandText = "CREATE TABLE [" + col.GetName() + "]" + columnDefinitions;
                                         #region try
                                         try
                                         {
@@ -386,7 +386,7 @@ namespace MySqlDatabaseConverter
                                                             string fieldName = c.ColumnName;
                                                             string fieldDataType = c.DataType.Name;
                                                             string esxDType = "TEXT";
-                                                            command.CommandText = "ALTER TABLE " + col.GetName() + " ADD COLUMN [" + fieldName + "] " + esxDType + "";
+                                                            command.CommandText = "ALTER TABLE [" + col.GetName() + "] ADD COLUMN [" + fieldName + "] " + esxDType + "";
                                                             command.ExecuteNonQuery();
                                                         }
                                                     }
