@@ -68,6 +68,7 @@ namespace MySqlDatabaseConverter {
 			// Make the application window is at center of the screen on startup
 			this.Size = new Size(942, 665);
 			this.StartPosition = FormStartPosition.CenterScreen;
+			this.CenterToScreen();
 
 			// run background software activation warning
 			StartActivationCheck();
@@ -394,9 +395,10 @@ namespace MySqlDatabaseConverter {
 				}
 
 				accessConnectionString = STD.yWEgl6KGjV(11594) + accessPath + STD.yWEgl6KGjV(11696);
+				OleDbConnection cnn = null;
 				try {
 
-					OleDbConnection cnn = new OleDbConnection(accessConnectionString);
+					cnn = new OleDbConnection(accessConnectionString);
 
 
 					string[] restrictions = new string[4];
@@ -427,7 +429,7 @@ namespace MySqlDatabaseConverter {
 								OleDbCommand com = new OleDbCommand();
 								com.Connection = cnn;
 								com.CommandType = System.Data.CommandType.Text;
-								String strCommand = STD.yWEgl6KGjV(11786) + ot.GetName();
+								String strCommand = STD.yWEgl6KGjV(11786) + "[" + ot.GetName() + "]";
 								com.CommandText = strCommand;
 								OleDbDataAdapter adapter = new OleDbDataAdapter(com);
 								adapter.Fill(dataColumns);
@@ -441,6 +443,9 @@ namespace MySqlDatabaseConverter {
 					cnn.Close();
 					cnn.Dispose();
 				} catch ( Exception ex ) {
+					if ( cnn != null ) {
+						cnn.Dispose();
+					}
 					MessageBox.Show(ex.Message);
 				}
 			} catch {
@@ -477,11 +482,12 @@ namespace MySqlDatabaseConverter {
 			}
 			cmdText = cmdText.Remove(cmdText.Length - 1);
 			cmdText += STD.yWEgl6KGjV(11856);
-			cmdText = STD.yWEgl6KGjV(11862) + newid + cmdText;
+			cmdText = STD.yWEgl6KGjV(11862) + "[" + newid + "]" + cmdText;
 			cmd.CommandText = cmdText;
 			try {
 				cmd.ExecuteNonQuery();
-			} catch {
+			} catch ( Exception ex ) {
+				errorLog += ex.Message;
 			}
 			return newid;
 		} // end
