@@ -166,6 +166,7 @@ namespace MySqlDatabaseConverter
             aboutbox.License = License;
             aboutbox.FormClosed += OnAboutDialogClosed;
             aboutbox.ShowDialog();
+            aboutbox.Dispose();
         }
 
         private void onclick_activation(object sender, EventArgs e)

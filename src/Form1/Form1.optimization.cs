@@ -160,6 +160,10 @@ namespace MySqlDatabaseConverter
         private Boolean TestConnection()
         {
             isCancelled = false;
+            if (sqlServerConnection != null)
+            {
+                sqlServerConnection.Dispose();
+            }
             sqlServerConnection = new SqlConnection(exportFileName);
             try
             {
@@ -365,7 +369,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(connectionPage);
                     wizard.WizardPages.Add(SourcePage);
                     wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(connectionPage);
+                    wizard.WizardPages.Add(progressPage);
 
                     wizard.WizardPages.Add(finishPage);
                     wizard.WizardPages.Add(ProgressPage);
@@ -649,8 +653,10 @@ namespace MySqlDatabaseConverter
 
         private void OnExitConfirmed(object sender, EventArgs e)
         {
-            MessageBox.Show(Resources.MainForm_Finish_Message, product.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-            Close();
+            if (MessageBox.Show(Resources.MainForm_Finish_Message, product.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            {
+                Close();
+            }
         }
     }
 }
