@@ -40,6 +40,7 @@ namespace MySqlDatabaseConverter.Tests
                     foreach (string table in new[] { "customers", "parts" })
                         Database.Run("USE " + Database.Copy + "; " + File.ReadAllText(Path.Combine(folder, table + ".sql")));
 
+                    Assert.Equal("Ann\\", Database.Scalar("SELECT name FROM " + Database.Copy + ".customers WHERE id = 1"));
                     Assert.Equal("Bob O'Brien", Database.Scalar("SELECT name FROM " + Database.Copy + ".customers WHERE id = 2"));
                     Assert.Equal(30L, Database.Scalar("SELECT COUNT(*) FROM " + Database.Copy + ".parts"));
                 }

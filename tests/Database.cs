@@ -26,7 +26,7 @@ namespace MySqlDatabaseConverter.Tests
             }
         }
 
-        /// <summary>Makes the source database anew: customers (2 rows, one with a quote) and parts (40 rows).</summary>
+        /// <summary>Makes the source database anew: customers (2 rows, one ending in a backslash, one with a quote), parts (40 rows) and `order` (1 row).</summary>
         public static void MakeSource()
         {
             string parts = "";
@@ -34,7 +34,8 @@ namespace MySqlDatabaseConverter.Tests
                 parts += (i > 1 ? "," : "") + "(" + i + ", 'part " + i + "')";
             Run("DROP DATABASE IF EXISTS " + Source + "; CREATE DATABASE " + Source + "; USE " + Source + ";" +
                 "CREATE TABLE customers (id INT PRIMARY KEY, name VARCHAR(50));" +
-                "INSERT INTO customers VALUES (1, 'Ann'), (2, 'Bob O''Brien');" +
+                "INSERT INTO customers VALUES (1, 'Ann\\\\'), (2, 'Bob O''Brien');" +
+                "CREATE TABLE `order` (id INT PRIMARY KEY); INSERT INTO `order` VALUES (1);" +
                 "CREATE TABLE parts (id INT PRIMARY KEY, label VARCHAR(50));" +
                 "INSERT INTO parts VALUES " + parts + ";");
         }

@@ -20,15 +20,16 @@ namespace MySqlDatabaseConverter.Tests
                 {
                     Program1.EnterConnection(form, "converter");
                     AdvancedWizard wizard = Program1.Get<AdvancedWizard>(form, "wizard");
-                    wizard.ClickNext();
+                    Assert.Empty(Program1.Dialogs(wizard.ClickNext));
 
                     TreeView tree = Program1.Get<TreeView>(form, "tableTree");
                     Assert.Equal(Database.Source, tree.Nodes[0].Text);
-                    Assert.Equal(new[] { "customers", "parts" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n));
+                    Assert.Equal(new[] { "customers", "order", "parts" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n));
                     Assert.True(tree.Nodes[0].Nodes.Cast<TreeNode>().All(n => n.Checked));
                     var items = Program1.Get<List<DatabaseItem>>(form, "tableItems");
                     Assert.Equal(2, items.Single(i => i.GetName() == "customers").GetTable().Rows.Count);
                     Assert.Equal(40, items.Single(i => i.GetName() == "parts").GetTable().Rows.Count);
+                    Assert.Equal(1, items.Single(i => i.GetName() == "order").GetTable().Rows.Count);
                     Assert.Equal("SourcePage", Program1.Shown(wizard));
                 }
             });
