@@ -18,12 +18,12 @@ namespace MySqlDatabaseConverter.Tests
         /// <summary>Runs the .sql target into the folder, from the target page to the done page.</summary>
         static void ConvertToSql(Form1 form, AdvancedWizard wizard, string folder)
         {
-            Program1.Get<RadioButton>(form, "engineMyIsamRadio").Checked = true;
+            Program1.Get<RadioButton>(form, "sqlFilesTargetRadio").Checked = true;
             wizard.ClickNext();
-            Program1.Set(form, "outputFolder2", folder);
-            var shown = Program1.Dialogs(wizard.ClickNext, _ => Program1.Shown(wizard) == "ProgressPage");
+            Program1.Set(form, "outputFolder", folder);
+            var shown = Program1.Dialogs(wizard.ClickNext, _ => Program1.Shown(wizard) == "donePage");
             Assert.Equal(new[] { Resources.MainForm_NoConnectionToMySQL }, shown);
-            Assert.Equal("ProgressPage", Program1.Shown(wizard));
+            Assert.Equal("donePage", Program1.Shown(wizard));
             Database.Run("DROP DATABASE IF EXISTS " + Database.Copy + "; CREATE DATABASE " + Database.Copy + ";");
         }
 
@@ -57,7 +57,7 @@ namespace MySqlDatabaseConverter.Tests
                 using (Form1 form = Program1.Start())
                 {
                     AdvancedWizard wizard = Program1.ToTargetPage(form);
-                    Program1.Get<CheckBox>(form, "serialPortCheckBox").Checked = true;
+                    Program1.Get<CheckBox>(form, "fullBackupCheckBox").Checked = true;
                     ConvertToSql(form, wizard, folder);
                     Database.Run("USE " + Database.Copy + "; " + File.ReadAllText(Path.Combine(folder, Database.Source + ".sql")));
 
@@ -77,11 +77,11 @@ namespace MySqlDatabaseConverter.Tests
                 using (Form1 form = Program1.Start())
                 {
                     AdvancedWizard wizard = Program1.ToTargetPage(form);
-                    Program1.Get<RadioButton>(form, "modeDataRadio").Checked = true;
+                    Program1.Get<RadioButton>(form, "xmlTargetRadio").Checked = true;
                     Assert.Equal(new[] { Resources.MainForm_NoConnectionToMySQL }, Program1.Dialogs(wizard.ClickNext));
-                    Assert.Equal("TargetPage", Program1.Shown(wizard));
+                    Assert.Equal("targetPage", Program1.Shown(wizard));
 
-                    Program1.Set(form, "outputFolder2", folder);
+                    Program1.Set(form, "outputFolder", folder);
                     Program1.Call(form, "ExportToXml");
                     DataSet parts = new DataSet();
                     parts.ReadXml(Path.Combine(folder, "parts.xml"));

@@ -93,11 +93,11 @@ namespace MySqlDatabaseConverter.Tests
         /// <summary>Fills the MySQL connection page: server, user, password, database, port.</summary>
         public static void EnterConnection(Form1 form, string password, string database = Database.Source)
         {
-            Get<TextBox>(form, "targetNameTextBox").Text = "localhost";
-            Get<TextBox>(form, "portTextBox").Text = "converter";
-            Get<TextBox>(form, "databaseNameTextBox").Text = password;
-            Get<TextBox>(form, "databaseNameTextBox2").Text = database;
-            Get<TextBox>(form, "userTextBox").Text = "3306";
+            Get<TextBox>(form, "serverTextBox").Text = "localhost";
+            Get<TextBox>(form, "userNameTextBox").Text = "converter";
+            Get<TextBox>(form, "passwordTextBox").Text = password;
+            Get<TextBox>(form, "databaseNameTextBox").Text = database;
+            Get<TextBox>(form, "portTextBox").Text = "3306";
         }
 
         /// <summary>Connects, loads the tables and moves on to the target page.</summary>
@@ -107,7 +107,7 @@ namespace MySqlDatabaseConverter.Tests
             AdvancedWizard wizard = Get<AdvancedWizard>(form, "wizard");
             wizard.ClickNext();
             wizard.ClickNext();
-            Assert.Equal("TargetPage", Shown(wizard));
+            Assert.Equal("targetPage", Shown(wizard));
             return wizard;
         }
 

@@ -30,7 +30,7 @@ namespace MySqlDatabaseConverter.Tests
                     Assert.Equal(2, items.Single(i => i.GetName() == "customers").GetTable().Rows.Count);
                     Assert.Equal(40, items.Single(i => i.GetName() == "parts").GetTable().Rows.Count);
                     Assert.Equal(1, items.Single(i => i.GetName() == "order").GetTable().Rows.Count);
-                    Assert.Equal("SourcePage", Program1.Shown(wizard));
+                    Assert.Equal("tablesPage", Program1.Shown(wizard));
                 }
             });
         }
@@ -95,7 +95,7 @@ namespace MySqlDatabaseConverter.Tests
                     wizard.ClickNext();
 
                     Assert.Equal(new[] { Resources.MainForm_NoTableSelected }, Program1.Dialogs(wizard.ClickNext));
-                    Assert.Equal("SourcePage", Program1.Shown(wizard));
+                    Assert.Equal("tablesPage", Program1.Shown(wizard));
                 }
             });
         }

@@ -15,7 +15,7 @@ namespace MySqlDatabaseConverter.Tests
                 using (Form1 form = Program1.Start())
                 {
                     AdvancedWizard wizard = Program1.Get<AdvancedWizard>(form, "wizard");
-                    Assert.Equal(new[] { "connectionPage", "SourcePage", "TargetPage", "ProgressPage" }, wizard.WizardPages.Select(p => p.Name));
+                    Assert.Equal(new[] { "connectionPage", "tablesPage", "targetPage", "donePage" }, wizard.WizardPages.Select(p => p.Name));
                     Assert.Equal("connectionPage", Program1.Shown(wizard));
                 }
             });
@@ -30,13 +30,13 @@ namespace MySqlDatabaseConverter.Tests
                 using (Form1 form = Program1.Start())
                 {
                     AdvancedWizard wizard = Program1.ToTargetPage(form);
-                    Assert.Equal(Resources.MainForm_ucSource_rbSource_Create_CsharpClasses, Program1.Get<string>(form, "initialStatus"));
-                    Assert.Equal("CreateFile", Program1.Get<string>(form, "defaultTitle"));
+                    Assert.Equal(Resources.MainForm_ucSource_rbSource_Create_CsharpClasses, Program1.Get<string>(form, "targetMode"));
+                    Assert.Equal("CreateFile", Program1.Get<string>(form, "accessFileMode"));
 
-                    Program1.Get<RadioButton>(form, "engineInnoRadio").Checked = true;
+                    Program1.Get<RadioButton>(form, "sqlServerTargetRadio").Checked = true;
                     wizard.ClickNext();
 
-                    Assert.Equal(new[] { "connectionPage", "SourcePage", "TargetPage", "serverPage", "finishPage", "ProgressPage" }, wizard.WizardPages.Select(p => p.Name));
+                    Assert.Equal(new[] { "connectionPage", "tablesPage", "targetPage", "serverPage", "progressPage", "donePage" }, wizard.WizardPages.Select(p => p.Name));
                     Assert.Equal("serverPage", Program1.Shown(wizard));
                 }
             });
@@ -51,13 +51,13 @@ namespace MySqlDatabaseConverter.Tests
                 using (Form1 form = Program1.Start())
                 {
                     AdvancedWizard wizard = Program1.ToTargetPage(form);
-                    Program1.Get<RadioButton>(form, "engineInnoRadio").Checked = true;
+                    Program1.Get<RadioButton>(form, "sqlServerTargetRadio").Checked = true;
                     wizard.ClickNext();
 
                     Assert.Equal(new[] { Resources.MainForm_ucCustomConnection_ServerName_Warning }, Program1.Dialogs(wizard.ClickNext));
 
-                    Program1.Get<RadioButton>(form, "fileRadio").Checked = true;
-                    Program1.Get<TextBox>(form, "suffixTextBox").Text = "Data Source=localhost,1;Initial Catalog=shop;User ID=sa;Password=x;Connect Timeout=2";
+                    Program1.Get<RadioButton>(form, "sqlConnectionStringRadio").Checked = true;
+                    Program1.Get<TextBox>(form, "sqlConnectionStringTextBox").Text = "Data Source=localhost,1;Initial Catalog=shop;User ID=sa;Password=x;Connect Timeout=2";
                     string message = Program1.Dialogs(wizard.ClickNext).Single();
 
                     Assert.StartsWith(Resources.MainForm_CannotConnectToMSSQL, message);
@@ -76,12 +76,12 @@ namespace MySqlDatabaseConverter.Tests
                 using (Form1 form = Program1.Start())
                 {
                     AdvancedWizard wizard = Program1.ToTargetPage(form);
-                    Program1.Get<RadioButton>(form, "engineMyIsamRadio").Checked = true;
+                    Program1.Get<RadioButton>(form, "sqlFilesTargetRadio").Checked = true;
                     wizard.ClickNext();
-                    Assert.True(Program1.Get<CheckBox>(form, "serialPortCheckBox").Visible);
+                    Assert.True(Program1.Get<CheckBox>(form, "fullBackupCheckBox").Visible);
 
                     Assert.Equal(new[] { Resources.MainForm_Processing_DBNotSelected }, Program1.Dialogs(wizard.ClickNext));
-                    Assert.Equal("progressPage", Program1.Shown(wizard));
+                    Assert.Equal("outputPage", Program1.Shown(wizard));
                 }
             });
         }

@@ -29,47 +29,47 @@ namespace MySqlDatabaseConverter
             this.rowsLabel = new System.Windows.Forms.Label();
             this.sizeLabel = new System.Windows.Forms.Label();
             this.summaryLabel = new System.Windows.Forms.Label();
-            this.userTextBox = new System.Windows.Forms.TextBox();
-            this.databaseNameTextBox2 = new System.Windows.Forms.TextBox();
-            this.databaseNameTextBox = new System.Windows.Forms.TextBox();
             this.portTextBox = new System.Windows.Forms.TextBox();
-            this.targetNameTextBox = new System.Windows.Forms.TextBox();
+            this.databaseNameTextBox = new System.Windows.Forms.TextBox();
+            this.passwordTextBox = new System.Windows.Forms.TextBox();
+            this.userNameTextBox = new System.Windows.Forms.TextBox();
+            this.serverTextBox = new System.Windows.Forms.TextBox();
             this.portLabel = new System.Windows.Forms.Label();
             this.passwordLabel = new System.Windows.Forms.Label();
             this.databaseLabel2 = new System.Windows.Forms.Label();
             this.targetLabel = new System.Windows.Forms.Label();
             this.tableCountLabel = new System.Windows.Forms.Label();
-            this.progressPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
-            this.cancelButton = new System.Windows.Forms.Button();
+            this.outputPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
+            this.browseOutputButton = new System.Windows.Forms.Button();
             this.hostLabel = new System.Windows.Forms.Label();
-            this.footerPanel = new System.Windows.Forms.Panel();
-            this.sortAscRadio = new System.Windows.Forms.RadioButton();
-            this.sortDescRadio = new System.Windows.Forms.RadioButton();
-            this.hostTextBox = new System.Windows.Forms.TextBox();
-            this.serialPortCheckBox = new System.Windows.Forms.CheckBox();
-            this.TargetPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
+            this.accessFilePanel = new System.Windows.Forms.Panel();
+            this.existingAccessFileRadio = new System.Windows.Forms.RadioButton();
+            this.newAccessFileRadio = new System.Windows.Forms.RadioButton();
+            this.outputPathTextBox = new System.Windows.Forms.TextBox();
+            this.fullBackupCheckBox = new System.Windows.Forms.CheckBox();
+            this.targetPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.layoutPanel = new System.Windows.Forms.TableLayoutPanel();
             this.stepOnePicture = new System.Windows.Forms.PictureBox();
             this.stepTwoPicture = new System.Windows.Forms.PictureBox();
-            this.engineInnoRadio = new System.Windows.Forms.RadioButton();
-            this.modeDataRadio = new System.Windows.Forms.RadioButton();
+            this.sqlServerTargetRadio = new System.Windows.Forms.RadioButton();
+            this.xmlTargetRadio = new System.Windows.Forms.RadioButton();
             this.stepThreePicture = new System.Windows.Forms.PictureBox();
-            this.engineMyIsamRadio = new System.Windows.Forms.RadioButton();
-            this.charsetUtf8Radio = new System.Windows.Forms.RadioButton();
+            this.sqlFilesTargetRadio = new System.Windows.Forms.RadioButton();
+            this.accessTargetRadio = new System.Windows.Forms.RadioButton();
             this.stepFivePicture = new System.Windows.Forms.PictureBox();
-            this.modeFullRadio = new System.Windows.Forms.RadioButton();
+            this.excelTargetRadio = new System.Windows.Forms.RadioButton();
             this.stepFourPicture = new System.Windows.Forms.PictureBox();
             this.logoPicture = new System.Windows.Forms.PictureBox();
-            this.modeSchemaRadio = new System.Windows.Forms.RadioButton();
-            this.SourcePage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
+            this.mdbTargetRadio = new System.Windows.Forms.RadioButton();
+            this.tablesPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.optionsPanel = new System.Windows.Forms.Panel();
             this.tableList = new BrightIdeasSoftware.FastObjectListView();
             this.tableTree = new System.Windows.Forms.TreeView();
             this.treeImages = new System.Windows.Forms.ImageList(this.components);
-            this.ProgressPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
+            this.donePage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.spinnerPicture = new System.Windows.Forms.PictureBox();
-            this.selectionLabel = new System.Windows.Forms.Label();
-            this.finishPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
+            this.resultLabel = new System.Windows.Forms.Label();
+            this.progressPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.spinnerPanel = new System.Windows.Forms.Panel();
             this.secondLoadingCircle = new MRG.Controls.UI.LoadingCircle();
             this.detailLabel = new System.Windows.Forms.Label();
@@ -82,7 +82,7 @@ namespace MySqlDatabaseConverter
             this.conversionProgress = new System.Windows.Forms.ProgressBar();
             this.rowCountLabel = new System.Windows.Forms.Label();
             this.percentLabel = new System.Windows.Forms.Label();
-            this.welcomePage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
+            this.sourceFilePage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.progressPanel = new System.Windows.Forms.Panel();
             this.loadingCircle = new MRG.Controls.UI.LoadingCircle();
             this.progressLabel = new System.Windows.Forms.Label();
@@ -92,15 +92,15 @@ namespace MySqlDatabaseConverter
             this.serverPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.suffixLabel = new System.Windows.Forms.Label();
             this.noteLabel = new System.Windows.Forms.Label();
-            this.buttonPanel = new System.Windows.Forms.Panel();
-            this.suffixTextBox = new System.Windows.Forms.TextBox();
-            this.fileRadio = new System.Windows.Forms.RadioButton();
-            this.appendRadio = new System.Windows.Forms.RadioButton();
-            this.connectionPanel = new System.Windows.Forms.Panel();
-            this.sourceTextBox = new System.Windows.Forms.TextBox();
-            this.destinationTextBox = new System.Windows.Forms.TextBox();
-            this.filterTextBox = new System.Windows.Forms.TextBox();
-            this.prefixTextBox = new System.Windows.Forms.TextBox();
+            this.sqlConnectionStringPanel = new System.Windows.Forms.Panel();
+            this.sqlConnectionStringTextBox = new System.Windows.Forms.TextBox();
+            this.sqlConnectionStringRadio = new System.Windows.Forms.RadioButton();
+            this.sqlServerFieldsRadio = new System.Windows.Forms.RadioButton();
+            this.sqlServerFieldsPanel = new System.Windows.Forms.Panel();
+            this.sqlPasswordTextBox = new System.Windows.Forms.TextBox();
+            this.sqlDatabaseTextBox = new System.Windows.Forms.TextBox();
+            this.sqlUserTextBox = new System.Windows.Forms.TextBox();
+            this.sqlServerTextBox = new System.Windows.Forms.TextBox();
             this.sourceLabel = new System.Windows.Forms.Label();
             this.destinationLabel = new System.Windows.Forms.Label();
             this.filterLabel = new System.Windows.Forms.Label();
@@ -108,13 +108,13 @@ namespace MySqlDatabaseConverter
             this.loadingLabel = new System.Windows.Forms.Label();
             this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.editMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpContentsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.activationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.buyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bannerPicture = new System.Windows.Forms.PictureBox();
             this.iconPicture = new System.Windows.Forms.PictureBox();
             this.sourcePanel = new System.Windows.Forms.Panel();
@@ -122,9 +122,9 @@ namespace MySqlDatabaseConverter
             this.warningLabel = new System.Windows.Forms.Label();
             this.wizard.SuspendLayout();
             this.connectionPage.SuspendLayout();
-            this.progressPage.SuspendLayout();
-            this.footerPanel.SuspendLayout();
-            this.TargetPage.SuspendLayout();
+            this.outputPage.SuspendLayout();
+            this.accessFilePanel.SuspendLayout();
+            this.targetPage.SuspendLayout();
             this.layoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stepOnePicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stepTwoPicture)).BeginInit();
@@ -132,18 +132,18 @@ namespace MySqlDatabaseConverter
             ((System.ComponentModel.ISupportInitialize)(this.stepFivePicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stepFourPicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.logoPicture)).BeginInit();
-            this.SourcePage.SuspendLayout();
+            this.tablesPage.SuspendLayout();
             this.optionsPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tableList)).BeginInit();
-            this.ProgressPage.SuspendLayout();
+            this.donePage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.spinnerPicture)).BeginInit();
-            this.finishPage.SuspendLayout();
+            this.progressPage.SuspendLayout();
             this.spinnerPanel.SuspendLayout();
-            this.welcomePage.SuspendLayout();
+            this.sourceFilePage.SuspendLayout();
             this.progressPanel.SuspendLayout();
             this.serverPage.SuspendLayout();
-            this.buttonPanel.SuspendLayout();
-            this.connectionPanel.SuspendLayout();
+            this.sqlConnectionStringPanel.SuspendLayout();
+            this.sqlServerFieldsPanel.SuspendLayout();
             this.mainMenu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bannerPicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.iconPicture)).BeginInit();
@@ -162,13 +162,13 @@ namespace MySqlDatabaseConverter
             this.wizard.ButtonsVisible = true;
             this.wizard.CancelButton = true;
             this.wizard.CancelButtonText = "Cancel";
-            this.wizard.Controls.Add(this.ProgressPage);
-            this.wizard.Controls.Add(this.finishPage);
+            this.wizard.Controls.Add(this.donePage);
             this.wizard.Controls.Add(this.progressPage);
-            this.wizard.Controls.Add(this.TargetPage);
-            this.wizard.Controls.Add(this.SourcePage);
+            this.wizard.Controls.Add(this.outputPage);
+            this.wizard.Controls.Add(this.targetPage);
+            this.wizard.Controls.Add(this.tablesPage);
             this.wizard.Controls.Add(this.connectionPage);
-            this.wizard.Controls.Add(this.welcomePage);
+            this.wizard.Controls.Add(this.sourceFilePage);
             this.wizard.Controls.Add(this.serverPage);
             this.wizard.CurrentPageIsFinishPage = false;
             this.wizard.FinishButton = true;
@@ -186,17 +186,17 @@ namespace MySqlDatabaseConverter
             this.wizard.TabIndex = 0;
             this.wizard.TouchScreen = true;
             this.wizard.WizardPages.Add(this.connectionPage);
-            this.wizard.WizardPages.Add(this.SourcePage);
-            this.wizard.WizardPages.Add(this.TargetPage);
+            this.wizard.WizardPages.Add(this.tablesPage);
+            this.wizard.WizardPages.Add(this.targetPage);
+            this.wizard.WizardPages.Add(this.outputPage);
             this.wizard.WizardPages.Add(this.progressPage);
-            this.wizard.WizardPages.Add(this.finishPage);
-            this.wizard.WizardPages.Add(this.ProgressPage);
-            this.wizard.WizardPages.Add(this.welcomePage);
+            this.wizard.WizardPages.Add(this.donePage);
+            this.wizard.WizardPages.Add(this.sourceFilePage);
             this.wizard.WizardPages.Add(this.serverPage);
-            this.wizard.Finish +=  (this.OnExitClick);
-            this.wizard.Cancel +=  (this.OnExitConfirmed);
-            this.wizard.Back +=  (this.OnWizardFinishConfirm);
-            this.wizard.Next +=  (this.OnWizardBeforeChange);
+            this.wizard.Finish +=  (this.OnWizardFinish);
+            this.wizard.Cancel +=  (this.OnWizardCancel);
+            this.wizard.Back +=  (this.OnWizardBack);
+            this.wizard.Next +=  (this.OnWizardNext);
             this.wizard.Help += new System.EventHandler(this.OnHelpClick);
             // 
             // connectionPage
@@ -206,11 +206,11 @@ namespace MySqlDatabaseConverter
             this.connectionPage.Controls.Add(this.rowsLabel);
             this.connectionPage.Controls.Add(this.sizeLabel);
             this.connectionPage.Controls.Add(this.summaryLabel);
-            this.connectionPage.Controls.Add(this.userTextBox);
-            this.connectionPage.Controls.Add(this.databaseNameTextBox2);
-            this.connectionPage.Controls.Add(this.databaseNameTextBox);
             this.connectionPage.Controls.Add(this.portTextBox);
-            this.connectionPage.Controls.Add(this.targetNameTextBox);
+            this.connectionPage.Controls.Add(this.databaseNameTextBox);
+            this.connectionPage.Controls.Add(this.passwordTextBox);
+            this.connectionPage.Controls.Add(this.userNameTextBox);
+            this.connectionPage.Controls.Add(this.serverTextBox);
             this.connectionPage.Controls.Add(this.portLabel);
             this.connectionPage.Controls.Add(this.passwordLabel);
             this.connectionPage.Controls.Add(this.databaseLabel2);
@@ -283,48 +283,48 @@ namespace MySqlDatabaseConverter
             this.summaryLabel.TabIndex = 11;
             this.summaryLabel.Text = "( Default is 3310 )";
             // 
-            // userTextBox
+            // portTextBox
             // 
-            this.userTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
-            this.userTextBox.Location = new System.Drawing.Point(232, 281);
-            this.userTextBox.Name = "userTextBox";
-            this.userTextBox.Size = new System.Drawing.Size(235, 22);
-            this.userTextBox.TabIndex = 10;
-            this.userTextBox.Text = "";
-            // 
-            // databaseNameTextBox2
-            // 
-            this.databaseNameTextBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
-            this.databaseNameTextBox2.Location = new System.Drawing.Point(232, 246);
-            this.databaseNameTextBox2.Name = "databaseNameTextBox2";
-            this.databaseNameTextBox2.Size = new System.Drawing.Size(235, 22);
-            this.databaseNameTextBox2.TabIndex = 9;
+            this.portTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.portTextBox.Location = new System.Drawing.Point(232, 281);
+            this.portTextBox.Name = "portTextBox";
+            this.portTextBox.Size = new System.Drawing.Size(235, 22);
+            this.portTextBox.TabIndex = 10;
+            this.portTextBox.Text = "";
             // 
             // databaseNameTextBox
             // 
-            this.databaseNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
-            this.databaseNameTextBox.Location = new System.Drawing.Point(232, 211);
+            this.databaseNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.databaseNameTextBox.Location = new System.Drawing.Point(232, 246);
             this.databaseNameTextBox.Name = "databaseNameTextBox";
             this.databaseNameTextBox.Size = new System.Drawing.Size(235, 22);
-            this.databaseNameTextBox.TabIndex = 8;
+            this.databaseNameTextBox.TabIndex = 9;
             // 
-            // portTextBox
+            // passwordTextBox
             // 
-            this.portTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
-            this.portTextBox.Location = new System.Drawing.Point(232, 174);
-            this.portTextBox.Name = "portTextBox";
-            this.portTextBox.Size = new System.Drawing.Size(235, 22);
-            this.portTextBox.TabIndex = 7;
-            this.portTextBox.Text = "root";
+            this.passwordTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
+            this.passwordTextBox.Location = new System.Drawing.Point(232, 211);
+            this.passwordTextBox.Name = "passwordTextBox";
+            this.passwordTextBox.Size = new System.Drawing.Size(235, 22);
+            this.passwordTextBox.TabIndex = 8;
             // 
-            // targetNameTextBox
+            // userNameTextBox
             // 
-            this.targetNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
-            this.targetNameTextBox.Location = new System.Drawing.Point(232, 137);
-            this.targetNameTextBox.Name = "targetNameTextBox";
-            this.targetNameTextBox.Size = new System.Drawing.Size(235, 22);
-            this.targetNameTextBox.TabIndex = 6;
-            this.targetNameTextBox.Text = ".";
+            this.userNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
+            this.userNameTextBox.Location = new System.Drawing.Point(232, 174);
+            this.userNameTextBox.Name = "userNameTextBox";
+            this.userNameTextBox.Size = new System.Drawing.Size(235, 22);
+            this.userNameTextBox.TabIndex = 7;
+            this.userNameTextBox.Text = "root";
+            // 
+            // serverTextBox
+            // 
+            this.serverTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.serverTextBox.Location = new System.Drawing.Point(232, 137);
+            this.serverTextBox.Name = "serverTextBox";
+            this.serverTextBox.Size = new System.Drawing.Size(235, 22);
+            this.serverTextBox.TabIndex = 6;
+            this.serverTextBox.Text = ".";
             // 
             // portLabel
             // 
@@ -376,42 +376,42 @@ namespace MySqlDatabaseConverter
             this.tableCountLabel.TabIndex = 1;
             this.tableCountLabel.Text = "Server IP, ServerName :";
             // 
-            // progressPage
+            // outputPage
             // 
-            this.progressPage.BackColor = System.Drawing.Color.White;
-            this.progressPage.Controls.Add(this.cancelButton);
-            this.progressPage.Controls.Add(this.hostLabel);
-            this.progressPage.Controls.Add(this.footerPanel);
-            this.progressPage.Controls.Add(this.hostTextBox);
-            this.progressPage.Controls.Add(this.serialPortCheckBox);
-            this.progressPage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.progressPage.ForeColor = System.Drawing.Color.Black;
-            this.progressPage.Header = true;
-            this.progressPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.progressPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.progressPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel4.HeaderImage")));
-            this.progressPage.HeaderImageVisible = true;
-            this.progressPage.HeaderTitle = "Setup - Import parameters (For the traditional framework only)";
-            this.progressPage.Location = new System.Drawing.Point(0, 0);
-            this.progressPage.Name = "progressPage";
-            this.progressPage.PreviousPage = 2;
-            this.progressPage.Size = new System.Drawing.Size(718, 417);
-            this.progressPage.SubTitle = "";
-            this.progressPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.progressPage.TabIndex = 5;
+            this.outputPage.BackColor = System.Drawing.Color.White;
+            this.outputPage.Controls.Add(this.browseOutputButton);
+            this.outputPage.Controls.Add(this.hostLabel);
+            this.outputPage.Controls.Add(this.accessFilePanel);
+            this.outputPage.Controls.Add(this.outputPathTextBox);
+            this.outputPage.Controls.Add(this.fullBackupCheckBox);
+            this.outputPage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.outputPage.ForeColor = System.Drawing.Color.Black;
+            this.outputPage.Header = true;
+            this.outputPage.HeaderBackgroundColor = System.Drawing.Color.White;
+            this.outputPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
+            this.outputPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel4.HeaderImage")));
+            this.outputPage.HeaderImageVisible = true;
+            this.outputPage.HeaderTitle = "Setup - Import parameters (For the traditional framework only)";
+            this.outputPage.Location = new System.Drawing.Point(0, 0);
+            this.outputPage.Name = "outputPage";
+            this.outputPage.PreviousPage = 2;
+            this.outputPage.Size = new System.Drawing.Size(718, 417);
+            this.outputPage.SubTitle = "";
+            this.outputPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.outputPage.TabIndex = 5;
             // 
-            // cancelButton
+            // browseOutputButton
             // 
-            this.cancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cancelButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cancelButton.ForeColor = System.Drawing.Color.Black;
-            this.cancelButton.Location = new System.Drawing.Point(579, 181);
-            this.cancelButton.Name = "cancelButton";
-            this.cancelButton.Size = new System.Drawing.Size(115, 29);
-            this.cancelButton.TabIndex = 5;
-            this.cancelButton.Text = "Browse...";
-            this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click +=  (this.BrowseSource);
+            this.browseOutputButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.browseOutputButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.browseOutputButton.ForeColor = System.Drawing.Color.Black;
+            this.browseOutputButton.Location = new System.Drawing.Point(579, 181);
+            this.browseOutputButton.Name = "browseOutputButton";
+            this.browseOutputButton.Size = new System.Drawing.Size(115, 29);
+            this.browseOutputButton.TabIndex = 5;
+            this.browseOutputButton.Text = "Browse...";
+            this.browseOutputButton.UseVisualStyleBackColor = true;
+            this.browseOutputButton.Click +=  (this.BrowseOutput);
             // 
             // hostLabel
             // 
@@ -424,81 +424,81 @@ namespace MySqlDatabaseConverter
             this.hostLabel.TabIndex = 6;
             this.hostLabel.Text = "MySQLDump location...";
             // 
-            // footerPanel
+            // accessFilePanel
             // 
-            this.footerPanel.Controls.Add(this.sortAscRadio);
-            this.footerPanel.Controls.Add(this.sortDescRadio);
-            this.footerPanel.Location = new System.Drawing.Point(210, 219);
-            this.footerPanel.Name = "footerPanel";
-            this.footerPanel.Size = new System.Drawing.Size(484, 62);
-            this.footerPanel.TabIndex = 9;
+            this.accessFilePanel.Controls.Add(this.existingAccessFileRadio);
+            this.accessFilePanel.Controls.Add(this.newAccessFileRadio);
+            this.accessFilePanel.Location = new System.Drawing.Point(210, 219);
+            this.accessFilePanel.Name = "accessFilePanel";
+            this.accessFilePanel.Size = new System.Drawing.Size(484, 62);
+            this.accessFilePanel.TabIndex = 9;
             // 
-            // sortAscRadio
+            // existingAccessFileRadio
             // 
-            this.sortAscRadio.AutoSize = true;
-            this.sortAscRadio.Location = new System.Drawing.Point(232, 20);
-            this.sortAscRadio.Name = "sortAscRadio";
-            this.sortAscRadio.Size = new System.Drawing.Size(177, 17);
-            this.sortAscRadio.TabIndex = 1;
-            this.sortAscRadio.TabStop = true;
-            this.sortAscRadio.Text = "Use manually defined port no.";
-            this.sortAscRadio.UseVisualStyleBackColor = true;
-            this.sortAscRadio.CheckedChanged +=  (this.OnServerSourceSelected);
+            this.existingAccessFileRadio.AutoSize = true;
+            this.existingAccessFileRadio.Location = new System.Drawing.Point(232, 20);
+            this.existingAccessFileRadio.Name = "existingAccessFileRadio";
+            this.existingAccessFileRadio.Size = new System.Drawing.Size(177, 17);
+            this.existingAccessFileRadio.TabIndex = 1;
+            this.existingAccessFileRadio.TabStop = true;
+            this.existingAccessFileRadio.Text = "Use manually defined port no.";
+            this.existingAccessFileRadio.UseVisualStyleBackColor = true;
+            this.existingAccessFileRadio.CheckedChanged +=  (this.OnExistingAccessFileSelected);
             // 
-            // sortDescRadio
+            // newAccessFileRadio
             // 
-            this.sortDescRadio.AutoSize = true;
-            this.sortDescRadio.Checked = true;
-            this.sortDescRadio.Location = new System.Drawing.Point(15, 19);
-            this.sortDescRadio.Name = "sortDescRadio";
-            this.sortDescRadio.Size = new System.Drawing.Size(187, 17);
-            this.sortDescRadio.TabIndex = 0;
-            this.sortDescRadio.TabStop = true;
-            this.sortDescRadio.Text = "Use minimum port no. requirement";
-            this.sortDescRadio.UseVisualStyleBackColor = true;
-            this.sortDescRadio.CheckedChanged +=  (this.OnFileSourceSelected);
+            this.newAccessFileRadio.AutoSize = true;
+            this.newAccessFileRadio.Checked = true;
+            this.newAccessFileRadio.Location = new System.Drawing.Point(15, 19);
+            this.newAccessFileRadio.Name = "newAccessFileRadio";
+            this.newAccessFileRadio.Size = new System.Drawing.Size(187, 17);
+            this.newAccessFileRadio.TabIndex = 0;
+            this.newAccessFileRadio.TabStop = true;
+            this.newAccessFileRadio.Text = "Use minimum port no. requirement";
+            this.newAccessFileRadio.UseVisualStyleBackColor = true;
+            this.newAccessFileRadio.CheckedChanged +=  (this.OnNewAccessFileSelected);
             // 
-            // hostTextBox
+            // outputPathTextBox
             // 
-            this.hostTextBox.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.outputPathTextBox.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.hostTextBox.ForeColor = System.Drawing.Color.Black;
-            this.hostTextBox.Location = new System.Drawing.Point(26, 182);
-            this.hostTextBox.Multiline = true;
-            this.hostTextBox.Name = "hostTextBox";
-            this.hostTextBox.Size = new System.Drawing.Size(547, 27);
-            this.hostTextBox.TabIndex = 4;
+            this.outputPathTextBox.ForeColor = System.Drawing.Color.Black;
+            this.outputPathTextBox.Location = new System.Drawing.Point(26, 182);
+            this.outputPathTextBox.Multiline = true;
+            this.outputPathTextBox.Name = "outputPathTextBox";
+            this.outputPathTextBox.Size = new System.Drawing.Size(547, 27);
+            this.outputPathTextBox.TabIndex = 4;
             // 
-            // serialPortCheckBox
+            // fullBackupCheckBox
             // 
-            this.serialPortCheckBox.AutoSize = true;
-            this.serialPortCheckBox.Location = new System.Drawing.Point(24, 239);
-            this.serialPortCheckBox.Name = "serialPortCheckBox";
-            this.serialPortCheckBox.Size = new System.Drawing.Size(126, 17);
-            this.serialPortCheckBox.TabIndex = 7;
-            this.serialPortCheckBox.Text = "Use serial mySql port";
-            this.serialPortCheckBox.UseVisualStyleBackColor = true;
-            this.serialPortCheckBox.Visible = false;
+            this.fullBackupCheckBox.AutoSize = true;
+            this.fullBackupCheckBox.Location = new System.Drawing.Point(24, 239);
+            this.fullBackupCheckBox.Name = "fullBackupCheckBox";
+            this.fullBackupCheckBox.Size = new System.Drawing.Size(126, 17);
+            this.fullBackupCheckBox.TabIndex = 7;
+            this.fullBackupCheckBox.Text = "Use serial mySql port";
+            this.fullBackupCheckBox.UseVisualStyleBackColor = true;
+            this.fullBackupCheckBox.Visible = false;
             // 
-            // TargetPage
+            // targetPage
             // 
-            this.TargetPage.BackColor = System.Drawing.Color.White;
-            this.TargetPage.Controls.Add(this.layoutPanel);
-            this.TargetPage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TargetPage.ForeColor = System.Drawing.Color.Black;
-            this.TargetPage.Header = true;
-            this.TargetPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.TargetPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.TargetPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel6.HeaderImage")));
-            this.TargetPage.HeaderImageVisible = true;
-            this.TargetPage.HeaderTitle = "Setup - Database properties (For heavy database operations only)";
-            this.TargetPage.Location = new System.Drawing.Point(0, 0);
-            this.TargetPage.Name = "TargetPage";
-            this.TargetPage.PreviousPage = 1;
-            this.TargetPage.Size = new System.Drawing.Size(718, 417);
-            this.TargetPage.SubTitle = "";
-            this.TargetPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.TargetPage.TabIndex = 3;
+            this.targetPage.BackColor = System.Drawing.Color.White;
+            this.targetPage.Controls.Add(this.layoutPanel);
+            this.targetPage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.targetPage.ForeColor = System.Drawing.Color.Black;
+            this.targetPage.Header = true;
+            this.targetPage.HeaderBackgroundColor = System.Drawing.Color.White;
+            this.targetPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
+            this.targetPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel6.HeaderImage")));
+            this.targetPage.HeaderImageVisible = true;
+            this.targetPage.HeaderTitle = "Setup - Database properties (For heavy database operations only)";
+            this.targetPage.Location = new System.Drawing.Point(0, 0);
+            this.targetPage.Name = "targetPage";
+            this.targetPage.PreviousPage = 1;
+            this.targetPage.Size = new System.Drawing.Size(718, 417);
+            this.targetPage.SubTitle = "";
+            this.targetPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.targetPage.TabIndex = 3;
             // 
             // layoutPanel
             // 
@@ -512,16 +512,16 @@ namespace MySqlDatabaseConverter
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Absolute, 356F));
             this.layoutPanel.Controls.Add(this.stepOnePicture, 2, 2);
             this.layoutPanel.Controls.Add(this.stepTwoPicture, 2, 1);
-            this.layoutPanel.Controls.Add(this.engineInnoRadio, 3, 1);
-            this.layoutPanel.Controls.Add(this.modeDataRadio, 1, 2);
+            this.layoutPanel.Controls.Add(this.sqlServerTargetRadio, 3, 1);
+            this.layoutPanel.Controls.Add(this.xmlTargetRadio, 1, 2);
             this.layoutPanel.Controls.Add(this.stepThreePicture, 2, 0);
-            this.layoutPanel.Controls.Add(this.engineMyIsamRadio, 3, 2);
-            this.layoutPanel.Controls.Add(this.charsetUtf8Radio, 3, 0);
+            this.layoutPanel.Controls.Add(this.sqlFilesTargetRadio, 3, 2);
+            this.layoutPanel.Controls.Add(this.accessTargetRadio, 3, 0);
             this.layoutPanel.Controls.Add(this.stepFivePicture, 0, 1);
-            this.layoutPanel.Controls.Add(this.modeFullRadio, 1, 1);
+            this.layoutPanel.Controls.Add(this.excelTargetRadio, 1, 1);
             this.layoutPanel.Controls.Add(this.stepFourPicture, 0, 2);
             this.layoutPanel.Controls.Add(this.logoPicture, 0, 0);
-            this.layoutPanel.Controls.Add(this.modeSchemaRadio, 1, 0);
+            this.layoutPanel.Controls.Add(this.mdbTargetRadio, 1, 0);
             this.layoutPanel.ForeColor = System.Drawing.Color.Black;
             this.layoutPanel.Location = new System.Drawing.Point(26, 113);
             this.layoutPanel.Name = "layoutPanel";
@@ -554,29 +554,29 @@ namespace MySqlDatabaseConverter
             this.stepTwoPicture.TabIndex = 11;
             this.stepTwoPicture.TabStop = false;
             // 
-            // engineInnoRadio
+            // sqlServerTargetRadio
             // 
-            this.engineInnoRadio.AutoSize = true;
-            this.engineInnoRadio.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.engineInnoRadio.Location = new System.Drawing.Point(306, 76);
-            this.engineInnoRadio.Name = "engineInnoRadio";
-            this.engineInnoRadio.Size = new System.Drawing.Size(351, 57);
-            this.engineInnoRadio.TabIndex = 4;
-            this.engineInnoRadio.Text = "No Network, Apache/PhpLight prepared system";
-            this.engineInnoRadio.UseVisualStyleBackColor = true;
-            this.engineInnoRadio.CheckedChanged +=  (this.SetSourceModeFive);
+            this.sqlServerTargetRadio.AutoSize = true;
+            this.sqlServerTargetRadio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sqlServerTargetRadio.Location = new System.Drawing.Point(306, 76);
+            this.sqlServerTargetRadio.Name = "sqlServerTargetRadio";
+            this.sqlServerTargetRadio.Size = new System.Drawing.Size(351, 57);
+            this.sqlServerTargetRadio.TabIndex = 4;
+            this.sqlServerTargetRadio.Text = "No Network, Apache/PhpLight prepared system";
+            this.sqlServerTargetRadio.UseVisualStyleBackColor = true;
+            this.sqlServerTargetRadio.CheckedChanged +=  (this.OnSqlServerTargetSelected);
             // 
-            // modeDataRadio
+            // xmlTargetRadio
             // 
-            this.modeDataRadio.AutoSize = true;
-            this.modeDataRadio.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.modeDataRadio.Location = new System.Drawing.Point(56, 140);
-            this.modeDataRadio.Name = "modeDataRadio";
-            this.modeDataRadio.Size = new System.Drawing.Size(164, 70);
-            this.modeDataRadio.TabIndex = 2;
-            this.modeDataRadio.Text = "Work Machine is authenticating to work";
-            this.modeDataRadio.UseVisualStyleBackColor = true;
-            this.modeDataRadio.CheckedChanged +=  (this.SetSourceModeThree);
+            this.xmlTargetRadio.AutoSize = true;
+            this.xmlTargetRadio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xmlTargetRadio.Location = new System.Drawing.Point(56, 140);
+            this.xmlTargetRadio.Name = "xmlTargetRadio";
+            this.xmlTargetRadio.Size = new System.Drawing.Size(164, 70);
+            this.xmlTargetRadio.TabIndex = 2;
+            this.xmlTargetRadio.Text = "Work Machine is authenticating to work";
+            this.xmlTargetRadio.UseVisualStyleBackColor = true;
+            this.xmlTargetRadio.CheckedChanged +=  (this.OnXmlTargetSelected);
             // 
             // stepThreePicture
             // 
@@ -589,29 +589,29 @@ namespace MySqlDatabaseConverter
             this.stepThreePicture.TabIndex = 10;
             this.stepThreePicture.TabStop = false;
             // 
-            // engineMyIsamRadio
+            // sqlFilesTargetRadio
             // 
-            this.engineMyIsamRadio.AutoSize = true;
-            this.engineMyIsamRadio.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.engineMyIsamRadio.Location = new System.Drawing.Point(306, 140);
-            this.engineMyIsamRadio.Name = "engineMyIsamRadio";
-            this.engineMyIsamRadio.Size = new System.Drawing.Size(351, 70);
-            this.engineMyIsamRadio.TabIndex = 5;
-            this.engineMyIsamRadio.Text = "* Advanced * ( Base distrbution driver is already installed )";
-            this.engineMyIsamRadio.UseVisualStyleBackColor = true;
-            this.engineMyIsamRadio.CheckedChanged +=  (this.SetSourceModeSix);
+            this.sqlFilesTargetRadio.AutoSize = true;
+            this.sqlFilesTargetRadio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sqlFilesTargetRadio.Location = new System.Drawing.Point(306, 140);
+            this.sqlFilesTargetRadio.Name = "sqlFilesTargetRadio";
+            this.sqlFilesTargetRadio.Size = new System.Drawing.Size(351, 70);
+            this.sqlFilesTargetRadio.TabIndex = 5;
+            this.sqlFilesTargetRadio.Text = "* Advanced * ( Base distrbution driver is already installed )";
+            this.sqlFilesTargetRadio.UseVisualStyleBackColor = true;
+            this.sqlFilesTargetRadio.CheckedChanged +=  (this.OnSqlFilesTargetSelected);
             // 
-            // charsetUtf8Radio
+            // accessTargetRadio
             // 
-            this.charsetUtf8Radio.AutoSize = true;
-            this.charsetUtf8Radio.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.charsetUtf8Radio.Location = new System.Drawing.Point(306, 4);
-            this.charsetUtf8Radio.Name = "charsetUtf8Radio";
-            this.charsetUtf8Radio.Size = new System.Drawing.Size(351, 65);
-            this.charsetUtf8Radio.TabIndex = 3;
-            this.charsetUtf8Radio.Text = "Work machine is authenticated to network ( Not Yet Ready )";
-            this.charsetUtf8Radio.UseVisualStyleBackColor = true;
-            this.charsetUtf8Radio.CheckedChanged +=  (this.SetSourceModeFour);
+            this.accessTargetRadio.AutoSize = true;
+            this.accessTargetRadio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.accessTargetRadio.Location = new System.Drawing.Point(306, 4);
+            this.accessTargetRadio.Name = "accessTargetRadio";
+            this.accessTargetRadio.Size = new System.Drawing.Size(351, 65);
+            this.accessTargetRadio.TabIndex = 3;
+            this.accessTargetRadio.Text = "Work machine is authenticated to network ( Not Yet Ready )";
+            this.accessTargetRadio.UseVisualStyleBackColor = true;
+            this.accessTargetRadio.CheckedChanged +=  (this.OnAccessTargetSelected);
             // 
             // stepFivePicture
             // 
@@ -624,17 +624,17 @@ namespace MySqlDatabaseConverter
             this.stepFivePicture.TabIndex = 8;
             this.stepFivePicture.TabStop = false;
             // 
-            // modeFullRadio
+            // excelTargetRadio
             // 
-            this.modeFullRadio.AutoSize = true;
-            this.modeFullRadio.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.modeFullRadio.Location = new System.Drawing.Point(56, 76);
-            this.modeFullRadio.Name = "modeFullRadio";
-            this.modeFullRadio.Size = new System.Drawing.Size(164, 57);
-            this.modeFullRadio.TabIndex = 6;
-            this.modeFullRadio.Text = "* None *";
-            this.modeFullRadio.UseVisualStyleBackColor = true;
-            this.modeFullRadio.CheckedChanged +=  (this.SetSourceModeTwo);
+            this.excelTargetRadio.AutoSize = true;
+            this.excelTargetRadio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.excelTargetRadio.Location = new System.Drawing.Point(56, 76);
+            this.excelTargetRadio.Name = "excelTargetRadio";
+            this.excelTargetRadio.Size = new System.Drawing.Size(164, 57);
+            this.excelTargetRadio.TabIndex = 6;
+            this.excelTargetRadio.Text = "* None *";
+            this.excelTargetRadio.UseVisualStyleBackColor = true;
+            this.excelTargetRadio.CheckedChanged +=  (this.OnExcelTargetSelected);
             // 
             // stepFourPicture
             // 
@@ -658,40 +658,40 @@ namespace MySqlDatabaseConverter
             this.logoPicture.TabIndex = 7;
             this.logoPicture.TabStop = false;
             // 
-            // modeSchemaRadio
+            // mdbTargetRadio
             // 
-            this.modeSchemaRadio.AutoSize = true;
-            this.modeSchemaRadio.Checked = true;
-            this.modeSchemaRadio.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.modeSchemaRadio.Location = new System.Drawing.Point(56, 4);
-            this.modeSchemaRadio.Name = "modeSchemaRadio";
-            this.modeSchemaRadio.Size = new System.Drawing.Size(164, 65);
-            this.modeSchemaRadio.TabIndex = 1;
-            this.modeSchemaRadio.TabStop = true;
-            this.modeSchemaRadio.Text = "Work machine is unathenticated to work";
-            this.modeSchemaRadio.UseVisualStyleBackColor = true;
-            this.modeSchemaRadio.CheckedChanged +=  (this.SetSourceModeOne);
+            this.mdbTargetRadio.AutoSize = true;
+            this.mdbTargetRadio.Checked = true;
+            this.mdbTargetRadio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mdbTargetRadio.Location = new System.Drawing.Point(56, 4);
+            this.mdbTargetRadio.Name = "mdbTargetRadio";
+            this.mdbTargetRadio.Size = new System.Drawing.Size(164, 65);
+            this.mdbTargetRadio.TabIndex = 1;
+            this.mdbTargetRadio.TabStop = true;
+            this.mdbTargetRadio.Text = "Work machine is unathenticated to work";
+            this.mdbTargetRadio.UseVisualStyleBackColor = true;
+            this.mdbTargetRadio.CheckedChanged +=  (this.OnMdbTargetSelected);
             // 
-            // SourcePage
+            // tablesPage
             // 
-            this.SourcePage.BackColor = System.Drawing.Color.White;
-            this.SourcePage.Controls.Add(this.optionsPanel);
-            this.SourcePage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SourcePage.ForeColor = System.Drawing.Color.Black;
-            this.SourcePage.Header = true;
-            this.SourcePage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.SourcePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.SourcePage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel2.HeaderImage")));
-            this.SourcePage.HeaderImageVisible = true;
-            this.SourcePage.HeaderTitle = "Select the tables to import:";
-            this.SourcePage.Location = new System.Drawing.Point(0, 0);
-            this.SourcePage.Name = "SourcePage";
-            this.SourcePage.PreviousPage = 0;
-            this.SourcePage.Size = new System.Drawing.Size(718, 417);
-            this.SourcePage.SubTitle = "";
-            this.SourcePage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.SourcePage.TabIndex = 2;
-            this.SourcePage.Paint +=  (this.OnPanelPaint);
+            this.tablesPage.BackColor = System.Drawing.Color.White;
+            this.tablesPage.Controls.Add(this.optionsPanel);
+            this.tablesPage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tablesPage.ForeColor = System.Drawing.Color.Black;
+            this.tablesPage.Header = true;
+            this.tablesPage.HeaderBackgroundColor = System.Drawing.Color.White;
+            this.tablesPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
+            this.tablesPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel2.HeaderImage")));
+            this.tablesPage.HeaderImageVisible = true;
+            this.tablesPage.HeaderTitle = "Select the tables to import:";
+            this.tablesPage.Location = new System.Drawing.Point(0, 0);
+            this.tablesPage.Name = "tablesPage";
+            this.tablesPage.PreviousPage = 0;
+            this.tablesPage.Size = new System.Drawing.Size(718, 417);
+            this.tablesPage.SubTitle = "";
+            this.tablesPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.tablesPage.TabIndex = 2;
+            this.tablesPage.Paint +=  (this.OnTablesPagePaint);
             // 
             // optionsPanel
             // 
@@ -745,26 +745,26 @@ namespace MySqlDatabaseConverter
             this.treeImages.Images.SetKeyName(0, "on");
             this.treeImages.Images.SetKeyName(1, "off");
             // 
-            // ProgressPage
+            // donePage
             // 
-            this.ProgressPage.BackColor = System.Drawing.Color.White;
-            this.ProgressPage.Controls.Add(this.selectionLabel);
-            this.ProgressPage.Controls.Add(this.spinnerPicture);
-            this.ProgressPage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ProgressPage.ForeColor = System.Drawing.Color.Black;
-            this.ProgressPage.Header = true;
-            this.ProgressPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.ProgressPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.ProgressPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel5.HeaderImage")));
-            this.ProgressPage.HeaderImageVisible = true;
-            this.ProgressPage.HeaderTitle = "Import done";
-            this.ProgressPage.Location = new System.Drawing.Point(0, 0);
-            this.ProgressPage.Name = "ProgressPage";
-            this.ProgressPage.PreviousPage = 4;
-            this.ProgressPage.Size = new System.Drawing.Size(718, 417);
-            this.ProgressPage.SubTitle = "";
-            this.ProgressPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.ProgressPage.TabIndex = 4;
+            this.donePage.BackColor = System.Drawing.Color.White;
+            this.donePage.Controls.Add(this.resultLabel);
+            this.donePage.Controls.Add(this.spinnerPicture);
+            this.donePage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.donePage.ForeColor = System.Drawing.Color.Black;
+            this.donePage.Header = true;
+            this.donePage.HeaderBackgroundColor = System.Drawing.Color.White;
+            this.donePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
+            this.donePage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel5.HeaderImage")));
+            this.donePage.HeaderImageVisible = true;
+            this.donePage.HeaderTitle = "Import done";
+            this.donePage.Location = new System.Drawing.Point(0, 0);
+            this.donePage.Name = "donePage";
+            this.donePage.PreviousPage = 4;
+            this.donePage.Size = new System.Drawing.Size(718, 417);
+            this.donePage.SubTitle = "";
+            this.donePage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.donePage.TabIndex = 4;
             // 
             // spinnerPicture
             // 
@@ -776,48 +776,48 @@ namespace MySqlDatabaseConverter
             this.spinnerPicture.TabIndex = 1;
             this.spinnerPicture.TabStop = false;
             // 
-            // selectionLabel
+            // resultLabel
             // 
-            this.selectionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.resultLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Point, ( (byte)(254)));
-            this.selectionLabel.ForeColor = System.Drawing.Color.DarkOliveGreen;
-            this.selectionLabel.Location = new System.Drawing.Point(181, 94);
-            this.selectionLabel.Name = "selectionLabel";
-            this.selectionLabel.Size = new System.Drawing.Size(485, 162);
-            this.selectionLabel.TabIndex = 2;
-            this.selectionLabel.Text = "Changes Sucessfully Saved";
-            this.selectionLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.resultLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Point, ( (byte)(254)));
+            this.resultLabel.ForeColor = System.Drawing.Color.DarkOliveGreen;
+            this.resultLabel.Location = new System.Drawing.Point(181, 94);
+            this.resultLabel.Name = "resultLabel";
+            this.resultLabel.Size = new System.Drawing.Size(485, 162);
+            this.resultLabel.TabIndex = 2;
+            this.resultLabel.Text = "Changes Sucessfully Saved";
+            this.resultLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // finishPage
+            // progressPage
             // 
-            this.finishPage.BackColor = System.Drawing.Color.White;
-            this.finishPage.Controls.Add(this.spinnerPanel);
-            this.finishPage.Controls.Add(this.outputPathLabel);
-            this.finishPage.Controls.Add(this.databaseLabel);
-            this.finishPage.Controls.Add(this.frameworkLabel);
-            this.finishPage.Controls.Add(this.copyrightLabel);
-            this.finishPage.Controls.Add(this.progressCountLabel);
-            this.finishPage.Controls.Add(this.currentTableLabel);
-            this.finishPage.Controls.Add(this.conversionProgress);
-            this.finishPage.Controls.Add(this.rowCountLabel);
-            this.finishPage.Controls.Add(this.percentLabel);
-            this.finishPage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.finishPage.ForeColor = System.Drawing.Color.Black;
-            this.finishPage.Header = true;
-            this.finishPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.finishPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.finishPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel3.HeaderImage")));
-            this.finishPage.HeaderImageVisible = true;
-            this.finishPage.HeaderTitle = "Setup - Important dependancies";
-            this.finishPage.Location = new System.Drawing.Point(0, 0);
-            this.finishPage.Name = "finishPage";
-            this.finishPage.PreviousPage = 3;
-            this.finishPage.Size = new System.Drawing.Size(718, 417);
-            this.finishPage.SubTitle = "";
-            this.finishPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.finishPage.TabIndex = 6;
+            this.progressPage.BackColor = System.Drawing.Color.White;
+            this.progressPage.Controls.Add(this.spinnerPanel);
+            this.progressPage.Controls.Add(this.outputPathLabel);
+            this.progressPage.Controls.Add(this.databaseLabel);
+            this.progressPage.Controls.Add(this.frameworkLabel);
+            this.progressPage.Controls.Add(this.copyrightLabel);
+            this.progressPage.Controls.Add(this.progressCountLabel);
+            this.progressPage.Controls.Add(this.currentTableLabel);
+            this.progressPage.Controls.Add(this.conversionProgress);
+            this.progressPage.Controls.Add(this.rowCountLabel);
+            this.progressPage.Controls.Add(this.percentLabel);
+            this.progressPage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.progressPage.ForeColor = System.Drawing.Color.Black;
+            this.progressPage.Header = true;
+            this.progressPage.HeaderBackgroundColor = System.Drawing.Color.White;
+            this.progressPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
+            this.progressPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel3.HeaderImage")));
+            this.progressPage.HeaderImageVisible = true;
+            this.progressPage.HeaderTitle = "Setup - Important dependancies";
+            this.progressPage.Location = new System.Drawing.Point(0, 0);
+            this.progressPage.Name = "progressPage";
+            this.progressPage.PreviousPage = 3;
+            this.progressPage.Size = new System.Drawing.Size(718, 417);
+            this.progressPage.SubTitle = "";
+            this.progressPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.progressPage.TabIndex = 6;
             // 
             // spinnerPanel
             // 
@@ -948,29 +948,29 @@ namespace MySqlDatabaseConverter
             this.percentLabel.TabIndex = 1;
             this.percentLabel.Text = "MS Compiler 8";
             // 
-            // welcomePage
+            // sourceFilePage
             // 
-            this.welcomePage.BackColor = System.Drawing.Color.White;
-            this.welcomePage.Controls.Add(this.progressPanel);
-            this.welcomePage.Controls.Add(this.browseButton);
-            this.welcomePage.Controls.Add(this.filePathTextBox);
-            this.welcomePage.Controls.Add(this.pathLabel);
-            this.welcomePage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.welcomePage.ForeColor = System.Drawing.Color.Black;
-            this.welcomePage.Header = true;
-            this.welcomePage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.welcomePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.welcomePage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel7.HeaderImage")));
-            this.welcomePage.HeaderImageVisible = true;
-            this.welcomePage.HeaderTitle = "Setup - Configuration";
-            this.welcomePage.Location = new System.Drawing.Point(0, 0);
-            this.welcomePage.Name = "welcomePage";
-            this.welcomePage.PreviousPage = 0;
-            this.welcomePage.Size = new System.Drawing.Size(718, 417);
-            this.welcomePage.SubTitle = "";
-            this.welcomePage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.welcomePage.TabIndex = 7;
-            this.welcomePage.Paint +=  (this.OnPanelPaint2);
+            this.sourceFilePage.BackColor = System.Drawing.Color.White;
+            this.sourceFilePage.Controls.Add(this.progressPanel);
+            this.sourceFilePage.Controls.Add(this.browseButton);
+            this.sourceFilePage.Controls.Add(this.filePathTextBox);
+            this.sourceFilePage.Controls.Add(this.pathLabel);
+            this.sourceFilePage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sourceFilePage.ForeColor = System.Drawing.Color.Black;
+            this.sourceFilePage.Header = true;
+            this.sourceFilePage.HeaderBackgroundColor = System.Drawing.Color.White;
+            this.sourceFilePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
+            this.sourceFilePage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel7.HeaderImage")));
+            this.sourceFilePage.HeaderImageVisible = true;
+            this.sourceFilePage.HeaderTitle = "Setup - Configuration";
+            this.sourceFilePage.Location = new System.Drawing.Point(0, 0);
+            this.sourceFilePage.Name = "sourceFilePage";
+            this.sourceFilePage.PreviousPage = 0;
+            this.sourceFilePage.Size = new System.Drawing.Size(718, 417);
+            this.sourceFilePage.SubTitle = "";
+            this.sourceFilePage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.sourceFilePage.TabIndex = 7;
+            this.sourceFilePage.Paint +=  (this.OnSourceFilePagePaint);
             // 
             // progressPanel
             // 
@@ -1049,10 +1049,10 @@ namespace MySqlDatabaseConverter
             // 
             this.serverPage.Controls.Add(this.suffixLabel);
             this.serverPage.Controls.Add(this.noteLabel);
-            this.serverPage.Controls.Add(this.buttonPanel);
-            this.serverPage.Controls.Add(this.fileRadio);
-            this.serverPage.Controls.Add(this.appendRadio);
-            this.serverPage.Controls.Add(this.connectionPanel);
+            this.serverPage.Controls.Add(this.sqlConnectionStringPanel);
+            this.serverPage.Controls.Add(this.sqlConnectionStringRadio);
+            this.serverPage.Controls.Add(this.sqlServerFieldsRadio);
+            this.serverPage.Controls.Add(this.sqlServerFieldsPanel);
             this.serverPage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.serverPage.Header = true;
             this.serverPage.HeaderBackgroundColor = System.Drawing.Color.White;
@@ -1087,95 +1087,95 @@ namespace MySqlDatabaseConverter
             this.noteLabel.TabIndex = 16;
             this.noteLabel.Text = "( Use \".\" for local )";
             // 
-            // buttonPanel
+            // sqlConnectionStringPanel
             // 
-            this.buttonPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.buttonPanel.Controls.Add(this.suffixTextBox);
-            this.buttonPanel.Enabled = false;
-            this.buttonPanel.Location = new System.Drawing.Point(374, 129);
-            this.buttonPanel.Name = "buttonPanel";
-            this.buttonPanel.Size = new System.Drawing.Size(339, 232);
-            this.buttonPanel.TabIndex = 4;
+            this.sqlConnectionStringPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sqlConnectionStringPanel.Controls.Add(this.sqlConnectionStringTextBox);
+            this.sqlConnectionStringPanel.Enabled = false;
+            this.sqlConnectionStringPanel.Location = new System.Drawing.Point(374, 129);
+            this.sqlConnectionStringPanel.Name = "sqlConnectionStringPanel";
+            this.sqlConnectionStringPanel.Size = new System.Drawing.Size(339, 232);
+            this.sqlConnectionStringPanel.TabIndex = 4;
             // 
-            // suffixTextBox
+            // sqlConnectionStringTextBox
             // 
-            this.suffixTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 16.25F, ( System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
-            this.suffixTextBox.Location = new System.Drawing.Point(3, 10);
-            this.suffixTextBox.Multiline = true;
-            this.suffixTextBox.Name = "suffixTextBox";
-            this.suffixTextBox.Size = new System.Drawing.Size(326, 187);
-            this.suffixTextBox.TabIndex = 0;
-            this.suffixTextBox.Text = "The mysqld daemon is what performs the data transactions. During installation you should select a specific user so that data are kept secure and retrieve- o" +
+            this.sqlConnectionStringTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 16.25F, ( System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.sqlConnectionStringTextBox.Location = new System.Drawing.Point(3, 10);
+            this.sqlConnectionStringTextBox.Multiline = true;
+            this.sqlConnectionStringTextBox.Name = "sqlConnectionStringTextBox";
+            this.sqlConnectionStringTextBox.Size = new System.Drawing.Size(326, 187);
+            this.sqlConnectionStringTextBox.TabIndex = 0;
+            this.sqlConnectionStringTextBox.Text = "The mysqld daemon is what performs the data transactions. During installation you should select a specific user so that data are kept secure and retrieve- o" +
             "r edit-able for only that user. If you don't already have such a user please run through this form in  its  entirety  (stopping  it  probably) a" +
             "nd complete it. We require this to perform SQL operations from your selected database machine.";
             // 
-            // fileRadio
+            // sqlConnectionStringRadio
             // 
-            this.fileRadio.AutoSize = true;
-            this.fileRadio.Location = new System.Drawing.Point(374, 97);
-            this.fileRadio.Name = "fileRadio";
-            this.fileRadio.Size = new System.Drawing.Size(205, 17);
-            this.fileRadio.TabIndex = 2;
-            this.fileRadio.Text = "Current machine is a database client";
-            this.fileRadio.UseVisualStyleBackColor = true;
-            this.fileRadio.CheckedChanged +=  (this.OnFileRadioChanged);
+            this.sqlConnectionStringRadio.AutoSize = true;
+            this.sqlConnectionStringRadio.Location = new System.Drawing.Point(374, 97);
+            this.sqlConnectionStringRadio.Name = "sqlConnectionStringRadio";
+            this.sqlConnectionStringRadio.Size = new System.Drawing.Size(205, 17);
+            this.sqlConnectionStringRadio.TabIndex = 2;
+            this.sqlConnectionStringRadio.Text = "Current machine is a database client";
+            this.sqlConnectionStringRadio.UseVisualStyleBackColor = true;
+            this.sqlConnectionStringRadio.CheckedChanged +=  (this.OnSqlConnectionStringRadioChanged);
             // 
-            // appendRadio
+            // sqlServerFieldsRadio
             // 
-            this.appendRadio.AutoSize = true;
-            this.appendRadio.Checked = true;
-            this.appendRadio.Location = new System.Drawing.Point(16, 97);
-            this.appendRadio.Name = "appendRadio";
-            this.appendRadio.Size = new System.Drawing.Size(189, 17);
-            this.appendRadio.TabIndex = 1;
-            this.appendRadio.TabStop = true;
-            this.appendRadio.Text = "Current machine is local server";
-            this.appendRadio.UseVisualStyleBackColor = true;
-            this.appendRadio.CheckedChanged +=  (this.OnConnectionRadioChanged);
+            this.sqlServerFieldsRadio.AutoSize = true;
+            this.sqlServerFieldsRadio.Checked = true;
+            this.sqlServerFieldsRadio.Location = new System.Drawing.Point(16, 97);
+            this.sqlServerFieldsRadio.Name = "sqlServerFieldsRadio";
+            this.sqlServerFieldsRadio.Size = new System.Drawing.Size(189, 17);
+            this.sqlServerFieldsRadio.TabIndex = 1;
+            this.sqlServerFieldsRadio.TabStop = true;
+            this.sqlServerFieldsRadio.Text = "Current machine is local server";
+            this.sqlServerFieldsRadio.UseVisualStyleBackColor = true;
+            this.sqlServerFieldsRadio.CheckedChanged +=  (this.OnSqlServerFieldsRadioChanged);
             // 
-            // connectionPanel
+            // sqlServerFieldsPanel
             // 
-            this.connectionPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.connectionPanel.Controls.Add(this.sourceTextBox);
-            this.connectionPanel.Controls.Add(this.destinationTextBox);
-            this.connectionPanel.Controls.Add(this.filterTextBox);
-            this.connectionPanel.Controls.Add(this.prefixTextBox);
-            this.connectionPanel.Controls.Add(this.sourceLabel);
-            this.connectionPanel.Controls.Add(this.destinationLabel);
-            this.connectionPanel.Controls.Add(this.filterLabel);
-            this.connectionPanel.Controls.Add(this.prefixLabel);
-            this.connectionPanel.Location = new System.Drawing.Point(15, 129);
-            this.connectionPanel.Name = "connectionPanel";
-            this.connectionPanel.Size = new System.Drawing.Size(351, 232);
-            this.connectionPanel.TabIndex = 3;
+            this.sqlServerFieldsPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlPasswordTextBox);
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlDatabaseTextBox);
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlUserTextBox);
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlServerTextBox);
+            this.sqlServerFieldsPanel.Controls.Add(this.sourceLabel);
+            this.sqlServerFieldsPanel.Controls.Add(this.destinationLabel);
+            this.sqlServerFieldsPanel.Controls.Add(this.filterLabel);
+            this.sqlServerFieldsPanel.Controls.Add(this.prefixLabel);
+            this.sqlServerFieldsPanel.Location = new System.Drawing.Point(15, 129);
+            this.sqlServerFieldsPanel.Name = "sqlServerFieldsPanel";
+            this.sqlServerFieldsPanel.Size = new System.Drawing.Size(351, 232);
+            this.sqlServerFieldsPanel.TabIndex = 3;
             // 
-            // sourceTextBox
+            // sqlPasswordTextBox
             // 
-            this.sourceTextBox.Location = new System.Drawing.Point(19, 200);
-            this.sourceTextBox.Name = "sourceTextBox";
-            this.sourceTextBox.Size = new System.Drawing.Size(310, 20);
-            this.sourceTextBox.TabIndex = 7;
+            this.sqlPasswordTextBox.Location = new System.Drawing.Point(19, 200);
+            this.sqlPasswordTextBox.Name = "sqlPasswordTextBox";
+            this.sqlPasswordTextBox.Size = new System.Drawing.Size(310, 20);
+            this.sqlPasswordTextBox.TabIndex = 7;
             // 
-            // destinationTextBox
+            // sqlDatabaseTextBox
             // 
-            this.destinationTextBox.Location = new System.Drawing.Point(19, 143);
-            this.destinationTextBox.Name = "destinationTextBox";
-            this.destinationTextBox.Size = new System.Drawing.Size(310, 20);
-            this.destinationTextBox.TabIndex = 6;
+            this.sqlDatabaseTextBox.Location = new System.Drawing.Point(19, 143);
+            this.sqlDatabaseTextBox.Name = "sqlDatabaseTextBox";
+            this.sqlDatabaseTextBox.Size = new System.Drawing.Size(310, 20);
+            this.sqlDatabaseTextBox.TabIndex = 6;
             // 
-            // filterTextBox
+            // sqlUserTextBox
             // 
-            this.filterTextBox.Location = new System.Drawing.Point(19, 94);
-            this.filterTextBox.Name = "filterTextBox";
-            this.filterTextBox.Size = new System.Drawing.Size(310, 20);
-            this.filterTextBox.TabIndex = 5;
+            this.sqlUserTextBox.Location = new System.Drawing.Point(19, 94);
+            this.sqlUserTextBox.Name = "sqlUserTextBox";
+            this.sqlUserTextBox.Size = new System.Drawing.Size(310, 20);
+            this.sqlUserTextBox.TabIndex = 5;
             // 
-            // prefixTextBox
+            // sqlServerTextBox
             // 
-            this.prefixTextBox.Location = new System.Drawing.Point(19, 37);
-            this.prefixTextBox.Name = "prefixTextBox";
-            this.prefixTextBox.Size = new System.Drawing.Size(310, 20);
-            this.prefixTextBox.TabIndex = 4;
+            this.sqlServerTextBox.Location = new System.Drawing.Point(19, 37);
+            this.sqlServerTextBox.Name = "sqlServerTextBox";
+            this.sqlServerTextBox.Size = new System.Drawing.Size(310, 20);
+            this.sqlServerTextBox.TabIndex = 4;
             // 
             // sourceLabel
             // 
@@ -1232,9 +1232,9 @@ namespace MySqlDatabaseConverter
             this.mainMenu.GripStyle = System.Windows.Forms.ToolStripGripStyle.Visible;
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
-            this.exitMenuItem,
-            this.editMenuItem,
-            this.viewMenuItem});
+            this.helpMenuItem,
+            this.activationMenuItem,
+            this.buyMenuItem});
             this.mainMenu.Location = new System.Drawing.Point(0, 0);
             this.mainMenu.Name = "menuStrip1";
             this.mainMenu.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
@@ -1246,73 +1246,73 @@ namespace MySqlDatabaseConverter
             // 
             this.fileMenuItem.BackColor = System.Drawing.Color.Transparent;
             this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolsMenuItem,
-            this.helpMenuItem});
+            this.openMenuItem,
+            this.exitMenuItem});
             this.fileMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("FqTjZdganP.Image")));
             this.fileMenuItem.Name = "fileMenuItem";
             this.fileMenuItem.Size = new System.Drawing.Size(95, 27);
             this.fileMenuItem.Text = "     Folder";
             // 
-            // toolsMenuItem
+            // openMenuItem
             // 
-            this.toolsMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("CrIjnemcTM.Image")));
-            this.toolsMenuItem.Name = "toolsMenuItem";
-            this.toolsMenuItem.Size = new System.Drawing.Size(103, 22);
-            this.toolsMenuItem.Text = "Save\r\n";
-            this.toolsMenuItem.Click +=  (this.OnStartOverClick);
-            // 
-            // helpMenuItem
-            // 
-            this.helpMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("Pygj3vm1jj.Image")));
-            this.helpMenuItem.Name = "helpMenuItem";
-            this.helpMenuItem.Size = new System.Drawing.Size(103, 22);
-            this.helpMenuItem.Text = "Load\r\n";
-            this.helpMenuItem.Click +=  (this.OnCancelClick);
+            this.openMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("CrIjnemcTM.Image")));
+            this.openMenuItem.Name = "openMenuItem";
+            this.openMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.openMenuItem.Text = "Save\r\n";
+            this.openMenuItem.Click +=  (this.OnOpenClick);
             // 
             // exitMenuItem
             // 
-            this.exitMenuItem.BackColor = System.Drawing.Color.Transparent;
-            this.exitMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.optionsMenuItem,
-            this.aboutMenuItem});
-            this.exitMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("OFmjatvMXA.Image")));
+            this.exitMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("Pygj3vm1jj.Image")));
             this.exitMenuItem.Name = "exitMenuItem";
-            this.exitMenuItem.Size = new System.Drawing.Size(102, 27);
-            this.exitMenuItem.Text = "    Help";
+            this.exitMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.exitMenuItem.Text = "Load\r\n";
+            this.exitMenuItem.Click +=  (this.OnExitClick);
             // 
-            // optionsMenuItem
+            // helpMenuItem
             // 
-            this.optionsMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("lcv7NCSe5n.Image")));
-            this.optionsMenuItem.Name = "optionsMenuItem";
-            this.optionsMenuItem.Size = new System.Drawing.Size(168, 22);
-            this.optionsMenuItem.Text = "Not Yet Implemented";
-            this.optionsMenuItem.Click +=  (this.OnAboutClick);
+            this.helpMenuItem.BackColor = System.Drawing.Color.Transparent;
+            this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aboutMenuItem,
+            this.helpContentsMenuItem});
+            this.helpMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("OFmjatvMXA.Image")));
+            this.helpMenuItem.Name = "helpMenuItem";
+            this.helpMenuItem.Size = new System.Drawing.Size(102, 27);
+            this.helpMenuItem.Text = "    Help";
             // 
             // aboutMenuItem
             // 
-            this.aboutMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("ubO7UeguS2.Image")));
+            this.aboutMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("lcv7NCSe5n.Image")));
             this.aboutMenuItem.Name = "aboutMenuItem";
             this.aboutMenuItem.Size = new System.Drawing.Size(168, 22);
-            this.aboutMenuItem.Text = "Unable to locate documents";
-            this.aboutMenuItem.Click +=  (this.OnHelpLinkClick);
+            this.aboutMenuItem.Text = "Not Yet Implemented";
+            this.aboutMenuItem.Click +=  (this.OnAboutClick);
             // 
-            // editMenuItem
+            // helpContentsMenuItem
             // 
-            this.editMenuItem.BackColor = System.Drawing.Color.Transparent;
-            this.editMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("LeL7tqiaBH.Image")));
-            this.editMenuItem.Name = "editMenuItem";
-            this.editMenuItem.Size = new System.Drawing.Size(169, 27);
-            this.editMenuItem.Text = "    Date / Time :";
-            this.editMenuItem.Click +=  (this.onclick_activation);
+            this.helpContentsMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("ubO7UeguS2.Image")));
+            this.helpContentsMenuItem.Name = "helpContentsMenuItem";
+            this.helpContentsMenuItem.Size = new System.Drawing.Size(168, 22);
+            this.helpContentsMenuItem.Text = "Unable to locate documents";
+            this.helpContentsMenuItem.Click +=  (this.OnHelpLinkClick);
             // 
-            // viewMenuItem
+            // activationMenuItem
             // 
-            this.viewMenuItem.BackColor = System.Drawing.Color.FromArgb( ( (int)(((byte)(0)))),  ( (int)(((byte)(192)))),  ( (int)(((byte)(0)))));
-            this.viewMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("T3s7RlZgDR.Image")));
-            this.viewMenuItem.Name = "viewMenuItem";
-            this.viewMenuItem.Size = new System.Drawing.Size(125, 27);
-            this.viewMenuItem.Text = "DB Unpack /";
-            this.viewMenuItem.Click +=  (this.OnBuyClick);
+            this.activationMenuItem.BackColor = System.Drawing.Color.Transparent;
+            this.activationMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("LeL7tqiaBH.Image")));
+            this.activationMenuItem.Name = "activationMenuItem";
+            this.activationMenuItem.Size = new System.Drawing.Size(169, 27);
+            this.activationMenuItem.Text = "    Date / Time :";
+            this.activationMenuItem.Click +=  (this.OnActivationClick);
+            // 
+            // buyMenuItem
+            // 
+            this.buyMenuItem.BackColor = System.Drawing.Color.FromArgb( ( (int)(((byte)(0)))),  ( (int)(((byte)(192)))),  ( (int)(((byte)(0)))));
+            this.buyMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("T3s7RlZgDR.Image")));
+            this.buyMenuItem.Name = "buyMenuItem";
+            this.buyMenuItem.Size = new System.Drawing.Size(125, 27);
+            this.buyMenuItem.Text = "DB Unpack /";
+            this.buyMenuItem.Click +=  (this.OnBuyClick);
             // 
             // bannerPicture
             // 
@@ -1396,11 +1396,11 @@ namespace MySqlDatabaseConverter
             this.wizard.ResumeLayout(false);
             this.connectionPage.ResumeLayout(false);
             this.connectionPage.PerformLayout();
-            this.progressPage.ResumeLayout(false);
-            this.progressPage.PerformLayout();
-            this.footerPanel.ResumeLayout(false);
-            this.footerPanel.PerformLayout();
-            this.TargetPage.ResumeLayout(false);
+            this.outputPage.ResumeLayout(false);
+            this.outputPage.PerformLayout();
+            this.accessFilePanel.ResumeLayout(false);
+            this.accessFilePanel.PerformLayout();
+            this.targetPage.ResumeLayout(false);
             this.layoutPanel.ResumeLayout(false);
             this.layoutPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stepOnePicture)).EndInit();
@@ -1409,26 +1409,26 @@ namespace MySqlDatabaseConverter
             ((System.ComponentModel.ISupportInitialize)(this.stepFivePicture)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stepFourPicture)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.logoPicture)).EndInit();
-            this.SourcePage.ResumeLayout(false);
+            this.tablesPage.ResumeLayout(false);
             this.optionsPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tableList)).EndInit();
-            this.ProgressPage.ResumeLayout(false);
-            this.ProgressPage.PerformLayout();
+            this.donePage.ResumeLayout(false);
+            this.donePage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.spinnerPicture)).EndInit();
-            this.finishPage.ResumeLayout(false);
-            this.finishPage.PerformLayout();
+            this.progressPage.ResumeLayout(false);
+            this.progressPage.PerformLayout();
             this.spinnerPanel.ResumeLayout(false);
             this.spinnerPanel.PerformLayout();
-            this.welcomePage.ResumeLayout(false);
-            this.welcomePage.PerformLayout();
+            this.sourceFilePage.ResumeLayout(false);
+            this.sourceFilePage.PerformLayout();
             this.progressPanel.ResumeLayout(false);
             this.progressPanel.PerformLayout();
             this.serverPage.ResumeLayout(false);
             this.serverPage.PerformLayout();
-            this.buttonPanel.ResumeLayout(false);
-            this.buttonPanel.PerformLayout();
-            this.connectionPanel.ResumeLayout(false);
-            this.connectionPanel.PerformLayout();
+            this.sqlConnectionStringPanel.ResumeLayout(false);
+            this.sqlConnectionStringPanel.PerformLayout();
+            this.sqlServerFieldsPanel.ResumeLayout(false);
+            this.sqlServerFieldsPanel.PerformLayout();
             this.mainMenu.ResumeLayout(false);
             this.mainMenu.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bannerPicture)).EndInit();

@@ -24,9 +24,9 @@ namespace MySqlDatabaseConverter
                 int rowsInPart = 0;
                 if (string.IsNullOrEmpty(this.fileName))
                 {
-                    this.fileName = this.databaseNameTextBox2.Text;
+                    this.fileName = this.databaseNameTextBox.Text;
                 }
-                string filePath = this.outputFolder2 + "\\" + this.fileName + ".accdb";
+                string filePath = this.outputFolder + "\\" + this.fileName + ".accdb";
                 try
                 {
                     using (OleDbConnection connection = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + filePath + ";Persist Security Info=False"))
@@ -55,7 +55,7 @@ namespace MySqlDatabaseConverter
                                             {
                                                 this.conversionProgress.Maximum = rowCount;
                                                 this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                                 this.outputPathLabel.Text = filePath;
                                             });
                                         }
@@ -63,7 +63,7 @@ namespace MySqlDatabaseConverter
                                         {
                                             this.conversionProgress.Maximum = rowCount;
                                             this.currentTableLabel.Text = current.GetName();
-                                            this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                            this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                             this.outputPathLabel.Text = filePath;
                                         }
 
@@ -151,9 +151,9 @@ namespace MySqlDatabaseConverter
                 int rowsInPart = 0;
                 if (string.IsNullOrEmpty(this.fileName))
                 {
-                    this.fileName = this.databaseNameTextBox2.Text;
+                    this.fileName = this.databaseNameTextBox.Text;
                 }
-                string filePath = this.outputFolder2 + "\\" + this.fileName + ".xls";
+                string filePath = this.outputFolder + "\\" + this.fileName + ".xls";
                 try
                 {
                     using (OleDbConnection connection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + ";Extended Properties=EXCEL 8.0;"))
@@ -182,7 +182,7 @@ namespace MySqlDatabaseConverter
                                             {
                                                 this.conversionProgress.Maximum = rowCount;
                                                 this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                                 this.outputPathLabel.Text = filePath;
                                             });
                                         }
@@ -190,7 +190,7 @@ namespace MySqlDatabaseConverter
                                         {
                                             this.conversionProgress.Maximum = rowCount;
                                             this.currentTableLabel.Text = current.GetName();
-                                            this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                            this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                             this.outputPathLabel.Text = filePath;
                                         }
 
@@ -278,7 +278,7 @@ namespace MySqlDatabaseConverter
                 {
                     this.fileName = "AutoGenerate";
                 }
-                string filePath = this.outputFolder2 + "\\" + this.fileName + ".mdb";
+                string filePath = this.outputFolder + "\\" + this.fileName + ".mdb";
                 bool flag = this.CreateNewMBAccessDatabase(filePath);
                 if (flag)
                 {
@@ -327,7 +327,7 @@ namespace MySqlDatabaseConverter
                                             {
                                                 this.conversionProgress.Maximum = rowCount;
                                                 this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                                 this.outputPathLabel.Text = filePath;
                                             });
                                         }
@@ -335,7 +335,7 @@ namespace MySqlDatabaseConverter
                                         {
                                             this.conversionProgress.Maximum = rowCount;
                                             this.currentTableLabel.Text = current.GetName();
-                                            this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                            this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                             this.outputPathLabel.Text = filePath;
                                         }
 
@@ -395,7 +395,7 @@ namespace MySqlDatabaseConverter
                     }
                 }
 
-                Process.Start(this.outputFolder2);
+                Process.Start(this.outputFolder);
             }
             catch
             {
@@ -408,9 +408,9 @@ namespace MySqlDatabaseConverter
             {
                 try
                 {
-                    if (this.serialPortCheckBox.Checked)
+                    if (this.fullBackupCheckBox.Checked)
                     {
-                        string text = this.outputFolder2 + "\\" + this.databaseNameTextBox2.Text + ".sql";
+                        string text = this.outputFolder + "\\" + this.databaseNameTextBox.Text + ".sql";
                         using (MySqlCommand mySqlCommand = new MySqlCommand())
                         {
                             using (MySqlBackup mySqlBackup = new MySqlBackup(mySqlCommand))
@@ -430,7 +430,7 @@ namespace MySqlDatabaseConverter
                                 if (current.GetNode().Checked)
                                 {
                                     DataTable dataTable = current.GetTable();
-                                    string filePath = this.outputFolder2 + "\\" + current.GetName() + ".sql";
+                                    string filePath = this.outputFolder + "\\" + current.GetName() + ".sql";
                                     using (StreamWriter writer = new StreamWriter(filePath))
                                     {
                                         string columnDefinitions = " ( ";
@@ -447,7 +447,7 @@ namespace MySqlDatabaseConverter
                                         columnDefinitions += " )";
                                         columnList = columnList.Remove(columnList.Length - 1);
                                         columnList += " )";
-                                        this.outputFolder = "DROP TABLE IF EXISTS `" + current.GetName() + "`; CREATE TABLE `" + current.GetName() + "`" + columnDefinitions + "; ";
+                                        this.sqlText = "DROP TABLE IF EXISTS `" + current.GetName() + "`; CREATE TABLE `" + current.GetName() + "`" + columnDefinitions + "; ";
                                         int rowsDone = 0;
                                         int batchCount = 0;
                                         int rowCount = dataTable.Rows.Count;
@@ -460,22 +460,22 @@ namespace MySqlDatabaseConverter
                                         {
                                             this.tableTree.Invoke((MethodInvoker)delegate
                                             {
-                                                writer.Write(this.outputFolder);
+                                                writer.Write(this.sqlText);
                                                 this.conversionProgress.Maximum = rowCount;
                                                 this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                                 this.outputPathLabel.Text = filePath;
-                                                this.finishPage.Refresh();
+                                                this.progressPage.Refresh();
                                             });
                                         }
                                         else
                                         {
-                                            writer.Write(this.outputFolder);
+                                            writer.Write(this.sqlText);
                                             this.conversionProgress.Maximum = rowCount;
                                             this.currentTableLabel.Text = current.GetName();
-                                            this.databaseLabel.Text = this.databaseNameTextBox2.Text;
+                                            this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                             this.outputPathLabel.Text = filePath;
-                                            this.finishPage.Refresh();
+                                            this.progressPage.Refresh();
                                         }
 
                                         string insertHeader = " INSERT INTO `" + current.GetName() + "`" + columnList + " VALUES \n";
@@ -521,19 +521,19 @@ namespace MySqlDatabaseConverter
                                                 rowSql += ", ";
                                             }
 
-                                            this.outputFolder = rowSql;
+                                            this.sqlText = rowSql;
                                             if (this.tableTree.InvokeRequired)
                                             {
                                                 this.tableTree.Invoke((MethodInvoker)delegate
                                                 {
-                                                    writer.Write(this.outputFolder);
+                                                    writer.Write(this.sqlText);
                                                     this.conversionProgress.Value = rowsDone;
                                                     this.progressCountLabel.Text = rowsDone + "/" + rowCount;
                                                 });
                                             }
                                             else
                                             {
-                                                writer.Write(this.outputFolder);
+                                                writer.Write(this.sqlText);
                                                 this.conversionProgress.Value = rowsDone;
                                                 this.progressCountLabel.Text = rowsDone + "/" + rowCount;
                                             }
@@ -551,7 +551,7 @@ namespace MySqlDatabaseConverter
                     this.errorLog += ex2.Message;
                 }
 
-                Process.Start(this.outputFolder2);
+                Process.Start(this.outputFolder);
             }
             catch
             {

@@ -26,48 +26,48 @@ namespace MySqlDatabaseConverter
             return false;
         }
 
-        private void SetSourceModeOne(object sender, EventArgs e)
+        private void OnMdbTargetSelected(object sender, EventArgs e)
         {
-            initialStatus = "Western (Windows-1252)";
+            targetMode = "Western (Windows-1252)";
         }
 
-        private void SetSourceModeTwo(object sender, EventArgs e)
+        private void OnExcelTargetSelected(object sender, EventArgs e)
         {
-            initialStatus = "Unicode (UTF-8)";
+            targetMode = "Unicode (UTF-8)";
         }
 
-        private void SetSourceModeThree(object sender, EventArgs e)
+        private void OnXmlTargetSelected(object sender, EventArgs e)
         {
-            initialStatus = "Unicode (UTF-7)";
+            targetMode = "Unicode (UTF-7)";
         }
 
-        private void SetSourceModeFour(object sender, EventArgs e)
+        private void OnAccessTargetSelected(object sender, EventArgs e)
         {
-            initialStatus = "Access";
+            targetMode = "Access";
         }
 
-        private void SetSourceModeFive(object sender, EventArgs e)
+        private void OnSqlServerTargetSelected(object sender, EventArgs e)
         {
-            initialStatus = "Unicode (Big-Endian";
+            targetMode = "Unicode (Big-Endian";
         }
 
-        private void SetSourceModeSix(object sender, EventArgs e)
+        private void OnSqlFilesTargetSelected(object sender, EventArgs e)
         {
-            initialStatus = "US-ASCII";
+            targetMode = "US-ASCII";
         }
 
-        private void BrowseSource(object sender, EventArgs e)
+        private void BrowseOutput(object sender, EventArgs e)
         {
-            if (initialStatus == "Access")
+            if (targetMode == "Access")
             {
-                if (defaultTitle == "CreateFile")
+                if (accessFileMode == "CreateFile")
                 {
                     FolderBrowserDialog sfd = new FolderBrowserDialog();
                     DialogResult result = sfd.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        outputFolder2 = sfd.SelectedPath;
-                        hostTextBox.Text = outputFolder2;
+                        outputFolder = sfd.SelectedPath;
+                        outputPathTextBox.Text = outputFolder;
                     }
                 }
                 else
@@ -77,8 +77,8 @@ namespace MySqlDatabaseConverter
                     DialogResult result = sfd.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        outputFolder2 = sfd.FileName;
-                        hostTextBox.Text = outputFolder2;
+                        outputFolder = sfd.FileName;
+                        outputPathTextBox.Text = outputFolder;
                     }
                 }
             }
@@ -88,47 +88,47 @@ namespace MySqlDatabaseConverter
                 DialogResult result = sfd.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    outputFolder2 = sfd.SelectedPath;
-                    hostTextBox.Text = outputFolder2;
+                    outputFolder = sfd.SelectedPath;
+                    outputPathTextBox.Text = outputFolder;
                 }
             }
         }
 
-        private void OnExitClick(object sender, EventArgs e)
+        private void OnWizardFinish(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void OnPanelPaint2(object sender, PaintEventArgs e)
+        private void OnSourceFilePagePaint(object sender, PaintEventArgs e)
         {
 
         }
 
-        private void OnConnectionRadioChanged(object sender, EventArgs e)
+        private void OnSqlServerFieldsRadioChanged(object sender, EventArgs e)
         {
-            if (appendRadio.Checked)
+            if (sqlServerFieldsRadio.Checked)
             {
-                connectionPanel.Enabled = true;
-                buttonPanel.Enabled = false;
+                sqlServerFieldsPanel.Enabled = true;
+                sqlConnectionStringPanel.Enabled = false;
             }
             else
             {
-                connectionPanel.Enabled = false;
-                buttonPanel.Enabled = true;
+                sqlServerFieldsPanel.Enabled = false;
+                sqlConnectionStringPanel.Enabled = true;
             }
         }
 
-        private void OnFileRadioChanged(object sender, EventArgs e)
+        private void OnSqlConnectionStringRadioChanged(object sender, EventArgs e)
         {
-            if (fileRadio.Checked)
+            if (sqlConnectionStringRadio.Checked)
             {
-                connectionPanel.Enabled = false;
-                buttonPanel.Enabled = true;
+                sqlServerFieldsPanel.Enabled = false;
+                sqlConnectionStringPanel.Enabled = true;
             }
             else
             {
-                connectionPanel.Enabled = true;
-                buttonPanel.Enabled = false;
+                sqlServerFieldsPanel.Enabled = true;
+                sqlConnectionStringPanel.Enabled = false;
             }
         }
 
@@ -140,12 +140,12 @@ namespace MySqlDatabaseConverter
             }
         }
 
-        private void OnCancelClick(object sender, EventArgs e)
+        private void OnExitClick(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void OnStartOverClick(object sender, EventArgs e)
+        private void OnOpenClick(object sender, EventArgs e)
         {
             BrowseFileClick(null, null);
         }
@@ -169,7 +169,7 @@ namespace MySqlDatabaseConverter
             aboutbox.Dispose();
         }
 
-        private void onclick_activation(object sender, EventArgs e)
+        private void OnActivationClick(object sender, EventArgs e)
         {
             ActivationForm actform = new ActivationForm();
             actform.StartPosition = FormStartPosition.CenterParent;
@@ -187,14 +187,14 @@ namespace MySqlDatabaseConverter
             }
         }
 
-        private void OnFileSourceSelected(object sender, EventArgs e)
+        private void OnNewAccessFileSelected(object sender, EventArgs e)
         {
-            defaultTitle = "CreateFile";
+            accessFileMode = "CreateFile";
         }
 
-        private void OnServerSourceSelected(object sender, EventArgs e)
+        private void OnExistingAccessFileSelected(object sender, EventArgs e)
         {
-            defaultTitle = "ExistFile";
+            accessFileMode = "ExistFile";
         }
 
         private void CheckActivation()
@@ -265,7 +265,7 @@ namespace MySqlDatabaseConverter
 
         private void StartDatabaseLoad()
         {
-            database_name = databaseNameTextBox2.Text;
+            database_name = databaseNameTextBox.Text;
             progressPanel.Visible = true;
             tableItems = new List<DatabaseItem>();
             tableTree.Nodes.Clear();
@@ -279,10 +279,10 @@ namespace MySqlDatabaseConverter
         {
             if (!string.IsNullOrEmpty(errorLog))
             {
-                selectionLabel.Text = "Destination:" + errorLog;
+                resultLabel.Text = "Destination:" + errorLog;
             }
             loadingLabel.Visible = false;
-            isConverting = true;
+            readyToConvert = true;
             rootNode.ExpandAll();
         }
 
@@ -297,9 +297,9 @@ namespace MySqlDatabaseConverter
         {
             if (!string.IsNullOrEmpty(errorLog))
             {
-                selectionLabel.Text = "Destination:" + errorLog;
+                resultLabel.Text = "Destination:" + errorLog;
             }
-            isConverting = true;
+            readyToConvert = true;
             wizard.BackButtonEnabled = false;
             wizard.NextButtonEnabled = true;
             wizard.FinishButtonEnabled = true;

@@ -36,8 +36,8 @@ namespace MySqlDatabaseConverter {
 			product = new Product();
 			License = new Lisense();
 			// the radios checked at start never raise CheckedChanged: take their state
-			SetSourceModeOne(modeSchemaRadio, EventArgs.Empty);
-			OnFileSourceSelected(sortDescRadio, EventArgs.Empty);
+			OnMdbTargetSelected(mdbTargetRadio, EventArgs.Empty);
+			OnNewAccessFileSelected(newAccessFileRadio, EventArgs.Empty);
 
 			ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 			Run();
@@ -87,15 +87,15 @@ namespace MySqlDatabaseConverter {
 			this.wizard.WizardPages.Add(this.connectionPage);
 
 			//USER DEFINE MS ACCESS TARGET DATABASE (IF PREVIOUSLY CHOOSE MSACCESS)
-			this.wizard.WizardPages.Add(this.SourcePage);
+			this.wizard.WizardPages.Add(this.tablesPage);
 
 			//USER SELECT TABLE FROM SOURCE TO BE MIGRATED
-			this.wizard.WizardPages.Add(this.TargetPage);
+			this.wizard.WizardPages.Add(this.targetPage);
 
 			//PROCESS TABLE - SHOW CONVERSION IN PROGRESS
-			this.wizard.WizardPages.Add(this.ProgressPage);
+			this.wizard.WizardPages.Add(this.donePage);
 
-			this.footerPanel.Visible = false;
+			this.accessFilePanel.Visible = false;
 		}
 
 		/// <summary>
@@ -388,7 +388,7 @@ namespace MySqlDatabaseConverter {
 			return res;
 		}
 
-		private void LoadTables(string accessPath) {
+		private void LoadAccessTables(string accessPath) {
 			try {
 				if ( string.IsNullOrEmpty(accessPath) ) {
 					return;

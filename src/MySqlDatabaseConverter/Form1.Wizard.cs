@@ -13,7 +13,7 @@ namespace MySqlDatabaseConverter
 {
     public partial class Form1 : Form
     {
-        private void LoadTables(object sender, DoWorkEventArgs e)
+        private void LoadMySqlTableTree(object sender, DoWorkEventArgs e)
         {
             // Add a variable for a TreeNode object.
             TreeNode child_parent;
@@ -23,7 +23,7 @@ namespace MySqlDatabaseConverter
             }
             else
             {
-                database_name = databaseNameTextBox2.Text;
+                database_name = databaseNameTextBox.Text;
                 progressPanel.Visible = true;
                 tableItems = new List<DatabaseItem>();
                 tableTree.Nodes.Clear();
@@ -81,10 +81,10 @@ namespace MySqlDatabaseConverter
 
             if (! string.IsNullOrEmpty(errorLog))
             {
-                selectionLabel.Text = Resources.MainForm_Error + errorLog;
+                resultLabel.Text = Resources.MainForm_Error + errorLog;
             }
             loadingLabel.Visible = false;
-            isConverting = true;
+            readyToConvert = true;
             rootNode.ExpandAll();
         }
 
@@ -101,31 +101,31 @@ namespace MySqlDatabaseConverter
                 wizard.FinishButtonEnabled = false;
             }
 
-            if (initialStatus == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
+            if (targetMode == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
             {
                 ExportTablesToNewAccessDatabase();
             }
-            else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
+            else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
             {
                 ExportToAccess();
             }
-            else if (initialStatus == Resources.Source_rbSource_DatavaultCoreToMssql)
+            else if (targetMode == Resources.Source_rbSource_DatavaultCoreToMssql)
             {
                 ExportTablesToExcel();
             }
-            else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
+            else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
             {
                 ExportTablesToAccess();
             }
-            else if (initialStatus == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
+            else if (targetMode == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
             {
                 ExportToXml();
             }
-            else if (initialStatus == Resources.Source_rbSource_Export_Mssql_All_Databases)
+            else if (targetMode == Resources.Source_rbSource_Export_Mssql_All_Databases)
             {
                 ExportToSqlServer();
             }
-            else if (initialStatus == Resources.MainForm_ucSource_rbSource_MySql_Backup)
+            else if (targetMode == Resources.MainForm_ucSource_rbSource_MySql_Backup)
             {
                 ExportTablesToSqlFiles();
             }
@@ -139,10 +139,10 @@ namespace MySqlDatabaseConverter
 
             if(! string.IsNullOrEmpty(errorLog))
             {
-                selectionLabel.Text = Resources.MainForm_Error + errorLog;
+                resultLabel.Text = Resources.MainForm_Error + errorLog;
             }
 
-            isConverting = true;
+            readyToConvert = true;
             wizard.BackButtonEnabled = false;
             wizard.NextButtonEnabled = true;
             wizard.FinishButtonEnabled = true;
@@ -157,42 +157,42 @@ namespace MySqlDatabaseConverter
         }
 
 
-        private Boolean TestConnection()
+        private Boolean TestSqlServerConnection()
         {
-            isCancelled = false;
+            sqlServerConnected = false;
             if (sqlServerConnection != null)
             {
                 sqlServerConnection.Dispose();
             }
-            sqlServerConnection = new SqlConnection(exportFileName);
+            sqlServerConnection = new SqlConnection(sqlServerConnectionString);
             try
             {
                 sqlServerConnection.Open();
-                isCancelled = true;
+                sqlServerConnected = true;
             }
             catch (Exception ex)
             {
-                tablePrefix = ex.Message;
+                connectionError = ex.Message;
             }
-            return isCancelled;
+            return sqlServerConnected;
         }
 
 
-        private void ConnectToServer()
+        private void ConnectToMySql()
         {
             string MyConString;
-            mySqlSourceEnabled = false;
+            mySqlConnected = false;
             string strServerName = "", strDatabaseName = "", strUserID = "", strPassword = "", strPort = "";
             //Get Connection Info
 
 
             MethodInvoker updateControls = delegate
             {
-                strServerName = targetNameTextBox.Text;
-                strDatabaseName = databaseNameTextBox2.Text;
-                strUserID = portTextBox.Text;
-                strPassword = databaseNameTextBox.Text;
-                strPort = userTextBox.Text;
+                strServerName = serverTextBox.Text;
+                strDatabaseName = databaseNameTextBox.Text;
+                strUserID = userNameTextBox.Text;
+                strPassword = passwordTextBox.Text;
+                strPort = portTextBox.Text;
             };
 
             if (tableTree.InvokeRequired)
@@ -215,18 +215,18 @@ namespace MySqlDatabaseConverter
             try
             {
                 mySqlConnection.Open();
-                mySqlSourceEnabled = true;
-                LoadTables(null, null);
-                createIndexes = true;
+                mySqlConnected = true;
+                LoadMySqlTableTree(null, null);
+                connectAttemptDone = true;
             }
             catch (Exception ex)
             {
-                createIndexes = true;
-                tablePrefix = ex.Message;
+                connectAttemptDone = true;
+                connectionError = ex.Message;
             }
         }
 
-        private void OnWizardBeforeChange(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
+        private void OnWizardNext(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
         {
             lastWizardArgs = e;
             selectedItem = sender;
@@ -239,11 +239,11 @@ namespace MySqlDatabaseConverter
                 if (!string.IsNullOrEmpty(sourceFile))
                 {
                     //Reset all these values
-                    isConverting = false;
-                    dropExisting = false;
-                    System.Threading.Thread sql_thread = new System.Threading.Thread(LoadTableTree);
+                    readyToConvert = false;
+                    tableTreeLoaded = false;
+                    System.Threading.Thread sql_thread = new System.Threading.Thread(LoadAccessTableTree);
                     sql_thread.Start();
-                    while (dropExisting == false)
+                    while (tableTreeLoaded == false)
                     {
                         Application.DoEvents();
                         Thread.Sleep(100);
@@ -274,63 +274,63 @@ namespace MySqlDatabaseConverter
             else if (currentPageName == Resources.MainForm_ucSource_Firmname)
             {
                 wizard.FinishButtonEnabled = false;
-                if (initialStatus == "")
+                if (targetMode == "")
                 {
                     MessageBox.Show(Resources.MainForm_NoChoiceChecked, product.pd_title);
                     e.AllowPageChange = false;
                     return;
                 }
-                else if (initialStatus == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
+                else if (targetMode == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
                 {
                     wizard.WizardPages.Clear();
 
                     wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
+                    wizard.WizardPages.Add(outputPage);
 
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
+                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(donePage);
 
                 }
-                else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
+                else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
                 {
-                    footerPanel.Visible = true;
+                    accessFilePanel.Visible = true;
                     wizard.WizardPages.Clear();
 
                     wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
+                    wizard.WizardPages.Add(outputPage);
+
                     wizard.WizardPages.Add(progressPage);
-
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
+                    wizard.WizardPages.Add(donePage);
                 }
-                else if (initialStatus == Resources.Source_rbSource_DatavaultCoreToMssql)
-                {
-                    wizard.WizardPages.Clear();
-
-                    wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(progressPage);
-
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
-                }
-                else if (initialStatus == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
+                else if (targetMode == Resources.Source_rbSource_DatavaultCoreToMssql)
                 {
                     wizard.WizardPages.Clear();
 
                     wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
+                    wizard.WizardPages.Add(outputPage);
 
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
+                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(donePage);
                 }
-                else if (initialStatus == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
+                else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
+                {
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(connectionPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
+                    wizard.WizardPages.Add(outputPage);
+
+                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(donePage);
+                }
+                else if (targetMode == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
                 {
                     if (activationState == Resources.MainForm_ActivationState_Restricted)
                     {
@@ -342,49 +342,49 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Clear();
 
                     wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
+                    wizard.WizardPages.Add(outputPage);
 
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
+                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(donePage);
                 }
-                else if (initialStatus == Resources.MainForm_ucSource_rbSource_MySql_Backup)
+                else if (targetMode == Resources.MainForm_ucSource_rbSource_MySql_Backup)
                 {
-                    serialPortCheckBox.Visible = true;
+                    fullBackupCheckBox.Visible = true;
                     wizard.WizardPages.Clear();
 
                     wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
+                    wizard.WizardPages.Add(outputPage);
+
                     wizard.WizardPages.Add(progressPage);
-
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
+                    wizard.WizardPages.Add(donePage);
                 }
-                else if (initialStatus == Resources.Source_rbSource_MsSql_Backup)
-                {
-                    wizard.WizardPages.Clear();
-
-                    wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
-                    wizard.WizardPages.Add(progressPage);
-
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
-                }
-                else if (initialStatus == Resources.Source_rbSource_Export_Mssql_All_Databases)
+                else if (targetMode == Resources.Source_rbSource_MsSql_Backup)
                 {
                     wizard.WizardPages.Clear();
 
                     wizard.WizardPages.Add(connectionPage);
-                    wizard.WizardPages.Add(SourcePage);
-                    wizard.WizardPages.Add(TargetPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
+                    wizard.WizardPages.Add(outputPage);
+
+                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(donePage);
+                }
+                else if (targetMode == Resources.Source_rbSource_Export_Mssql_All_Databases)
+                {
+                    wizard.WizardPages.Clear();
+
+                    wizard.WizardPages.Add(connectionPage);
+                    wizard.WizardPages.Add(tablesPage);
+                    wizard.WizardPages.Add(targetPage);
                     wizard.WizardPages.Add(serverPage);
 
-                    wizard.WizardPages.Add(finishPage);
-                    wizard.WizardPages.Add(ProgressPage);
+                    wizard.WizardPages.Add(progressPage);
+                    wizard.WizardPages.Add(donePage);
                 }
 
 
@@ -393,55 +393,55 @@ namespace MySqlDatabaseConverter
             else if (currentPageName == Resources.MainForm_ucCustomConnection_Firmname)
             {
                 wizard.FinishButtonEnabled = false;
-                if (string.IsNullOrEmpty(targetNameTextBox.Text))
+                if (string.IsNullOrEmpty(serverTextBox.Text))
                 {
                     MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, product.pd_title);
-                    targetNameTextBox.Focus();
+                    serverTextBox.Focus();
+                    e.AllowPageChange = false;
+                    return;
+                }
+                if (string.IsNullOrEmpty(userNameTextBox.Text))
+                {
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_Port_Warning, product.pd_title);
+                    userNameTextBox.Focus();
+                    e.AllowPageChange = false;
+                    return;
+                }
+                if (string.IsNullOrEmpty(databaseNameTextBox.Text))
+                {
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, product.pd_title);
+                    databaseNameTextBox.Focus();
                     e.AllowPageChange = false;
                     return;
                 }
                 if (string.IsNullOrEmpty(portTextBox.Text))
                 {
-                    MessageBox.Show(Resources.MainForm_ucCustomConnection_Port_Warning, product.pd_title);
+                    MessageBox.Show(Resources.MainForm_ucCustomConnection_UserName_Warning, product.pd_title);
                     portTextBox.Focus();
                     e.AllowPageChange = false;
                     return;
                 }
-                if (string.IsNullOrEmpty(databaseNameTextBox2.Text))
-                {
-                    MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, product.pd_title);
-                    databaseNameTextBox2.Focus();
-                    e.AllowPageChange = false;
-                    return;
-                }
-                if (string.IsNullOrEmpty(userTextBox.Text))
-                {
-                    MessageBox.Show(Resources.MainForm_ucCustomConnection_UserName_Warning, product.pd_title);
-                    userTextBox.Focus();
-                    e.AllowPageChange = false;
-                    return;
-                }
 
 
-                mySqlSourceEnabled = false;
-                createIndexes = false;
+                mySqlConnected = false;
+                connectAttemptDone = false;
 
-                System.Threading.Thread sql_thread = new System.Threading.Thread(ConnectToServer);
+                System.Threading.Thread sql_thread = new System.Threading.Thread(ConnectToMySql);
                 sql_thread.Start();
-                while (createIndexes == false)
+                while (connectAttemptDone == false)
                 {
                     Application.DoEvents();
                     Thread.Sleep(100);
                 }
 
-                if (mySqlSourceEnabled)
+                if (mySqlConnected)
                 {
                     timeLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
                     e.AllowPageChange = true;
                 }
                 else
                 {
-                    MessageBox.Show(Resources.MainForm_ConnecitonFailed + tablePrefix, product.pd_title);
+                    MessageBox.Show(Resources.MainForm_ConnecitonFailed + connectionError, product.pd_title);
                     e.AllowPageChange = false;
                 }
 
@@ -452,55 +452,55 @@ namespace MySqlDatabaseConverter
             else if (currentPageName == Resources.MainForm_ucSqlCustomConnection_FirmName)
             {
                 wizard.FinishButtonEnabled = false;
-                if (appendRadio.Checked)
+                if (sqlServerFieldsRadio.Checked)
                 {
-                    if (string.IsNullOrEmpty(prefixTextBox.Text))
+                    if (string.IsNullOrEmpty(sqlServerTextBox.Text))
                     {
                         MessageBox.Show(Resources.MainForm_ucCustomConnection_ServerName_Warning, product.pd_title);
-                        prefixTextBox.Focus();
+                        sqlServerTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
-                    if (string.IsNullOrEmpty(destinationTextBox.Text))
+                    if (string.IsNullOrEmpty(sqlDatabaseTextBox.Text))
                     {
                         MessageBox.Show(Resources.MainForm_ucSqlCustomConnection_DatabaseName_Warning, product.pd_title);
-                        destinationTextBox.Focus();
+                        sqlDatabaseTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
-                    if (string.IsNullOrEmpty(filterTextBox.Text))
+                    if (string.IsNullOrEmpty(sqlUserTextBox.Text))
                     {
                         MessageBox.Show(Resources.MainForm_ucCustomConnection_DatabaseName_Warning, product.pd_title);
-                        filterTextBox.Focus();
+                        sqlUserTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
-                    if (string.IsNullOrEmpty(sourceTextBox.Text))
+                    if (string.IsNullOrEmpty(sqlPasswordTextBox.Text))
                     {
                         MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_Password_Warning, product.pd_title);
-                        sourceTextBox.Focus();
+                        sqlPasswordTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
 
-                    exportFileName = "Data Source=" + prefixTextBox.Text +
-";Initial Catalog=" + destinationTextBox.Text +
-";User ID=" + filterTextBox.Text +
-";Password=" + sourceTextBox.Text + ";";
+                    sqlServerConnectionString = "Data Source=" + sqlServerTextBox.Text +
+";Initial Catalog=" + sqlDatabaseTextBox.Text +
+";User ID=" + sqlUserTextBox.Text +
+";Password=" + sqlPasswordTextBox.Text + ";";
                 }
                 else
                 {
-                    if (string.IsNullOrEmpty(suffixTextBox.Text))
+                    if (string.IsNullOrEmpty(sqlConnectionStringTextBox.Text))
                     {
                         MessageBox.Show(Resources.MainForm_ucMsSqlCustomConnection_ConnecitonString_Warning, product.pd_title);
-                        suffixTextBox.Focus();
+                        sqlConnectionStringTextBox.Focus();
                         e.AllowPageChange = false;
                         return;
                     }
-                    exportFileName = suffixTextBox.Text;
+                    sqlServerConnectionString = sqlConnectionStringTextBox.Text;
                 }
                 //Check if a connection to MSSQL can be established
-                if (TestConnection())
+                if (TestSqlServerConnection())
                 {
                     if (activationState == Resources.MainForm_ActivationState_Restricted)
                     {
@@ -509,7 +509,7 @@ namespace MySqlDatabaseConverter
                     suffixLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
                     e.AllowPageChange = true;
 
-                    if (isCancelled)
+                    if (sqlServerConnected)
                     {
                         worker = new BackgroundWorker();
                         worker.DoWork += new DoWorkEventHandler(RunSelectedOperation);
@@ -520,7 +520,7 @@ namespace MySqlDatabaseConverter
                 }
                 else
                 {
-                    MessageBox.Show(Resources.MainForm_CannotConnectToMSSQL + tablePrefix, product.pd_title);
+                    MessageBox.Show(Resources.MainForm_CannotConnectToMSSQL + connectionError, product.pd_title);
                     e.AllowPageChange = false;
                     return;
                 }
@@ -531,14 +531,14 @@ namespace MySqlDatabaseConverter
             {
                 wizard.FinishButtonEnabled = false;
 
-                if (!string.IsNullOrEmpty(outputFolder2))
+                if (!string.IsNullOrEmpty(outputFolder))
                 {
                     if (activationState == Resources.MainForm_ActivationState_Restricted)
                     {
                         MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, product.pd_title);
                     }
                     e.AllowPageChange = true;
-                    if (isConverting) { 
+                    if (readyToConvert) { 
                     worker = new BackgroundWorker();
                     worker.DoWork += new DoWorkEventHandler(RunSelectedOperation);
                     worker.ProgressChanged += new ProgressChangedEventHandler(OnOperationProgressChanged);
@@ -555,7 +555,7 @@ namespace MySqlDatabaseConverter
             else if (currentPageName == Resources.MainForm_ucFinish_Firmname)
             {
                 wizard.FinishButtonEnabled = true;
-                isConverting = true;
+                readyToConvert = true;
                 wizard.BackButtonEnabled = false;
                 e.AllowPageChange = true;
             }
@@ -613,7 +613,7 @@ namespace MySqlDatabaseConverter
             }
         }
 
-        private void OnPanelPaint(object sender, PaintEventArgs e)
+        private void OnTablesPagePaint(object sender, PaintEventArgs e)
         {
         }
 
@@ -638,7 +638,7 @@ namespace MySqlDatabaseConverter
             }
         }
 
-        private void OnWizardFinishConfirm(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
+        private void OnWizardBack(object sender, AdvancedWizardControl.EventArguments.WizardEventArgs e)
         {
             DialogResult result = MessageBox.Show(Resources.MainForm_AdvancedWizard1_PageChanged_ConfirmDelete, product.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (result == DialogResult.Cancel)
@@ -651,7 +651,7 @@ namespace MySqlDatabaseConverter
             }
         }
 
-        private void OnExitConfirmed(object sender, EventArgs e)
+        private void OnWizardCancel(object sender, EventArgs e)
         {
             if (MessageBox.Show(Resources.MainForm_Finish_Message, product.pd_title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {

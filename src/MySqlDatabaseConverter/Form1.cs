@@ -17,7 +17,7 @@ namespace MySqlDatabaseConverter
         {
             try
             {
-                if (mySqlSourceEnabled)
+                if (mySqlConnected)
                 {
                     #region MySQL Tables
                     try
@@ -81,7 +81,7 @@ namespace MySqlDatabaseConverter
             }
             return Identity;
         }
-        public string[] getColumnsName(SqlConnection conn, string table_name)
+        public string[] GetSqlServerColumnNames(SqlConnection conn, string table_name)
         {
             List<string> result = new List<string>();
             using (SqlCommand ResetCommand = conn.CreateCommand())
@@ -115,7 +115,7 @@ namespace MySqlDatabaseConverter
         {
             try
             {
-                if (isCancelled)
+                if (sqlServerConnected)
                 {
                     #region MySQL To SQLServer
                     //create Table and push Data
@@ -155,7 +155,7 @@ namespace MySqlDatabaseConverter
                                     }
                                     else
                                     { //check if existing
-                                        string[] Dcols = getColumnsName(sqlServerConnection, tableItem.GetName());
+                                        string[] Dcols = GetSqlServerColumnNames(sqlServerConnection, tableItem.GetName());
                                         foreach (DataColumn col in table.Columns)
                                         {
                                             try
@@ -183,16 +183,16 @@ namespace MySqlDatabaseConverter
                                     {
                                         conversionProgress.Maximum = rowCount;
                                         currentTableLabel.Text = tableItem.GetName();
-                                        databaseLabel.Text = databaseNameTextBox2.Text;
-                                        outputPathLabel.Text = exportFileName;
+                                        databaseLabel.Text = databaseNameTextBox.Text;
+                                        outputPathLabel.Text = sqlServerConnectionString;
                                     })));
                                 }
                                 else
                                 {
                                     conversionProgress.Maximum = rowCount;
                                     currentTableLabel.Text = tableItem.GetName();
-                                    databaseLabel.Text = databaseNameTextBox2.Text;
-                                    outputPathLabel.Text = exportFileName;
+                                    databaseLabel.Text = databaseNameTextBox.Text;
+                                    outputPathLabel.Text = sqlServerConnectionString;
                                 }
                                 foreach (DataRow row in table.Rows)
                                 {
@@ -256,7 +256,7 @@ namespace MySqlDatabaseConverter
                             try
                             {
                                 DataTable table = col.GetTable();
-                                string path = outputFolder2 + "\\" + col.GetName() + ".xml";
+                                string path = outputFolder + "\\" + col.GetName() + ".xml";
                                 if (table != null)
                                 {
                                     table.TableName = col.GetName();
@@ -271,7 +271,7 @@ namespace MySqlDatabaseConverter
                     }
                 }
                 catch { }
-                Process.Start(outputFolder2);
+                Process.Start(outputFolder);
             }
             catch { }
         }
@@ -297,7 +297,7 @@ namespace MySqlDatabaseConverter
             catch { }
             return Existing;
         }
-        public string[] getaccdbColumnsName(OleDbConnection conn, string table_name)
+        public string[] GetAccessColumnNames(OleDbConnection conn, string table_name)
         {
             List<string> result = new List<string>();
             DataTable cootables =
@@ -318,18 +318,18 @@ namespace MySqlDatabaseConverter
                 bool DatabaseExit = true;
                 string outputPath = "";
                 #region Access (ACCDB)
-                if (defaultTitle == "CreateFile")
+                if (accessFileMode == "CreateFile")
                 {
                     #region Access Identification
-                    if (string.IsNullOrEmpty(fileName)) { fileName = databaseNameTextBox2.Text; }
-                    outputPath = outputFolder2 + "\\" + fileName + ".accdb";
+                    if (string.IsNullOrEmpty(fileName)) { fileName = databaseNameTextBox.Text; }
+                    outputPath = outputFolder + "\\" + fileName + ".accdb";
                     DatabaseExit = CreateNewACCDBAccessDatabase(outputPath);
                     #endregion
                 }
                 else
                 {
-                    accessConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + outputFolder2 + ";";
-                    outputPath = outputFolder2;
+                    accessConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + outputFolder + ";";
+                    outputPath = outputFolder;
                 }
                 #endregion
                 if (DatabaseExit)
@@ -376,7 +376,7 @@ namespace MySqlDatabaseConverter
                                             }
                                             else
                                             {
-                                                string[] cols = getaccdbColumnsName(accesscon, col.GetName());
+                                                string[] cols = GetAccessColumnNames(accesscon, col.GetName());
                                                 foreach (DataColumn c in table.Columns)
                                                 {
                                                     try
@@ -407,7 +407,7 @@ namespace MySqlDatabaseConverter
                                             {
                                                 conversionProgress.Maximum = rowCount;
                                                 currentTableLabel.Text = col.GetName();
-                                                databaseLabel.Text = databaseNameTextBox2.Text;
+                                                databaseLabel.Text = databaseNameTextBox.Text;
                                                 outputPathLabel.Text = outputPath;
                                             })));
                                         }
@@ -415,7 +415,7 @@ namespace MySqlDatabaseConverter
                                         {
                                             conversionProgress.Maximum = rowCount;
                                             currentTableLabel.Text = col.GetName();
-                                            databaseLabel.Text = databaseNameTextBox2.Text;
+                                            databaseLabel.Text = databaseNameTextBox.Text;
                                             outputPathLabel.Text = outputPath;
                                         }
                                         foreach (DataRow row in table.Rows)
@@ -464,7 +464,7 @@ namespace MySqlDatabaseConverter
                     }
                     catch { }
                 }
-                Process.Start(outputFolder2);
+                Process.Start(outputFolder);
             }
             catch { }
         }
@@ -481,10 +481,10 @@ namespace MySqlDatabaseConverter
                 fileName = database_name = file.Name;
                 fileName = Path.GetFileNameWithoutExtension(file.Name);
                 filePathTextBox.Text = file.FullName;
-                backupPath = file.Extension;
+                sourceFileExtension = file.Extension;
             }
         }
-        private void LoadTableTree()
+        private void LoadAccessTableTree()
         {
             TreeNode node;
             DatabaseItem currentItem = null;
@@ -508,13 +508,13 @@ namespace MySqlDatabaseConverter
                 }
                 try
                 {
-                    if (backupPath == ".accdb")
+                    if (sourceFileExtension == ".accdb")
                     {
-                        LoadTables(sourceFile);
+                        LoadAccessTables(sourceFile);
                     }
                     else
                     {
-                        LoadTables(sourceFile);
+                        LoadAccessTables(sourceFile);
                     }
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
@@ -560,7 +560,7 @@ namespace MySqlDatabaseConverter
                     progressPanel.Visible = false;
                     loadingLabel.Visible = false;
                 }
-                dropExisting = true;
+                tableTreeLoaded = true;
             }
             catch { }
         }

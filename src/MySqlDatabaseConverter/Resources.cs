@@ -5,16 +5,16 @@ namespace MySqlDatabaseConverter
     /// </summary>
     internal static class Resources
     {
-        // Page names (the Name of the page each branch of OnWizardBeforeChange serves)
-        internal const string MainForm_OriginalMySql_FirmName = "welcomePage";
+        // Page names (the Name of the page each branch of OnWizardNext serves)
+        internal const string MainForm_OriginalMySql_FirmName = "sourceFilePage";
         internal const string MainForm_ucCustomConnection_Firmname = "connectionPage";
-        internal const string MainForm_ucSelectTable_Firmname = "SourcePage";
-        internal const string MainForm_ucSource_Firmname = "TargetPage";
+        internal const string MainForm_ucSelectTable_Firmname = "tablesPage";
+        internal const string MainForm_ucSource_Firmname = "targetPage";
         internal const string MainForm_ucSqlCustomConnection_FirmName = "serverPage";
-        internal const string MainForm_ucProcessing_FirmName = "progressPage";
-        internal const string MainForm_ucFinish_Firmname = "finishPage";
+        internal const string MainForm_ucProcessing_FirmName = "outputPage";
+        internal const string MainForm_ucFinish_Firmname = "progressPage";
 
-        // Targets (the values the TargetPage radios set)
+        // Targets (the values the targetPage radios set)
         internal const string MainForm_ucSource_rbSource_Create_CsharpClasses = "Western (Windows-1252)";
         internal const string Source_rbSource_DatavaultCoreToMssql = "Unicode (UTF-8)";
         internal const string MainForm_ucSource_rbSource_CreateMsSqlScript = "Unicode (UTF-7)";
