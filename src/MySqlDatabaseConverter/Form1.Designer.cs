@@ -20,7 +20,7 @@ namespace MySqlDatabaseConverter
     {
         private void InitializeComponent()
         {
-            this.components =  (new Container());
+            this.components = new Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.wizard = new AdvancedWizardControl.Wizard.AdvancedWizard();
             this.connectionPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
@@ -193,10 +193,10 @@ namespace MySqlDatabaseConverter
             this.wizard.WizardPages.Add(this.donePage);
             this.wizard.WizardPages.Add(this.sourceFilePage);
             this.wizard.WizardPages.Add(this.serverPage);
-            this.wizard.Finish +=  (this.OnWizardFinish);
-            this.wizard.Cancel +=  (this.OnWizardCancel);
-            this.wizard.Back +=  (this.OnWizardBack);
-            this.wizard.Next +=  (this.OnWizardNext);
+            this.wizard.Finish += this.OnWizardFinish;
+            this.wizard.Cancel += this.OnWizardCancel;
+            this.wizard.Back += this.OnWizardBack;
+            this.wizard.Next += this.OnWizardNext;
             this.wizard.Help += new System.EventHandler(this.OnHelpClick);
             // 
             // connectionPage
@@ -219,8 +219,8 @@ namespace MySqlDatabaseConverter
             this.connectionPage.Dock =  System.Windows.Forms.DockStyle.Fill;
             this.connectionPage.Header = true;
             this.connectionPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.connectionPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.connectionPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel1.HeaderImage")));
+            this.connectionPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.connectionPage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("connectionPage.HeaderImage")));
             this.connectionPage.HeaderImageVisible = true;
             this.connectionPage.HeaderTitle = "Setup - Connection details";
             this.connectionPage.Location = new System.Drawing.Point(0, 0);
@@ -234,7 +234,7 @@ namespace MySqlDatabaseConverter
             // timeLabel
             // 
             this.timeLabel.AutoSize = true;
-            this.timeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.timeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.timeLabel.ForeColor = System.Drawing.Color.DarkBlue;
             this.timeLabel.Location = new System.Drawing.Point(563, 88);
             this.timeLabel.Name = "timeLabel";
@@ -245,7 +245,7 @@ namespace MySqlDatabaseConverter
             // errorLabel
             // 
             this.errorLabel.AutoSize = true;
-            this.errorLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.errorLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.errorLabel.ForeColor = System.Drawing.Color.DarkBlue;
             this.errorLabel.Location = new System.Drawing.Point(439, 88);
             this.errorLabel.Name = "errorLabel";
@@ -256,7 +256,7 @@ namespace MySqlDatabaseConverter
             // rowsLabel
             // 
             this.rowsLabel.AutoSize = true;
-            this.rowsLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular),  System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.rowsLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.rowsLabel.Location = new System.Drawing.Point(485, 281);
             this.rowsLabel.Name = "rowsLabel";
             this.rowsLabel.Size = new System.Drawing.Size(165, 17);
@@ -266,7 +266,7 @@ namespace MySqlDatabaseConverter
             // sizeLabel
             // 
             this.sizeLabel.AutoSize = true;
-            this.sizeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, ( System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
+            this.sizeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.sizeLabel.Location = new System.Drawing.Point(485, 177);
             this.sizeLabel.Name = "sizeLabel";
             this.sizeLabel.Size = new System.Drawing.Size(90, 17);
@@ -276,7 +276,7 @@ namespace MySqlDatabaseConverter
             // summaryLabel
             // 
             this.summaryLabel.AutoSize = true;
-            this.summaryLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.summaryLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.summaryLabel.Location = new System.Drawing.Point(485, 140);
             this.summaryLabel.Name = "summaryLabel";
             this.summaryLabel.Size = new System.Drawing.Size(121, 17);
@@ -285,7 +285,7 @@ namespace MySqlDatabaseConverter
             // 
             // portTextBox
             // 
-            this.portTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.portTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.portTextBox.Location = new System.Drawing.Point(232, 281);
             this.portTextBox.Name = "portTextBox";
             this.portTextBox.Size = new System.Drawing.Size(235, 22);
@@ -294,7 +294,7 @@ namespace MySqlDatabaseConverter
             // 
             // databaseNameTextBox
             // 
-            this.databaseNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.databaseNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.databaseNameTextBox.Location = new System.Drawing.Point(232, 246);
             this.databaseNameTextBox.Name = "databaseNameTextBox";
             this.databaseNameTextBox.Size = new System.Drawing.Size(235, 22);
@@ -302,7 +302,7 @@ namespace MySqlDatabaseConverter
             // 
             // passwordTextBox
             // 
-            this.passwordTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
+            this.passwordTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.passwordTextBox.Location = new System.Drawing.Point(232, 211);
             this.passwordTextBox.Name = "passwordTextBox";
             this.passwordTextBox.Size = new System.Drawing.Size(235, 22);
@@ -310,7 +310,7 @@ namespace MySqlDatabaseConverter
             // 
             // userNameTextBox
             // 
-            this.userNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
+            this.userNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.userNameTextBox.Location = new System.Drawing.Point(232, 174);
             this.userNameTextBox.Name = "userNameTextBox";
             this.userNameTextBox.Size = new System.Drawing.Size(235, 22);
@@ -319,7 +319,7 @@ namespace MySqlDatabaseConverter
             // 
             // serverTextBox
             // 
-            this.serverTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.serverTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.serverTextBox.Location = new System.Drawing.Point(232, 137);
             this.serverTextBox.Name = "serverTextBox";
             this.serverTextBox.Size = new System.Drawing.Size(235, 22);
@@ -329,7 +329,7 @@ namespace MySqlDatabaseConverter
             // portLabel
             // 
             this.portLabel.AutoSize = true;
-            this.portLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.portLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.portLabel.Location = new System.Drawing.Point(63, 284);
             this.portLabel.Name = "portLabel";
             this.portLabel.Size = new System.Drawing.Size(42, 17);
@@ -339,7 +339,7 @@ namespace MySqlDatabaseConverter
             // passwordLabel
             // 
             this.passwordLabel.AutoSize = true;
-            this.passwordLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
+            this.passwordLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.passwordLabel.Location = new System.Drawing.Point(63, 253);
             this.passwordLabel.Name = "passwordLabel";
             this.passwordLabel.Size = new System.Drawing.Size(118, 17);
@@ -349,7 +349,7 @@ namespace MySqlDatabaseConverter
             // databaseLabel2
             // 
             this.databaseLabel2.AutoSize = true;
-            this.databaseLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.databaseLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.databaseLabel2.Location = new System.Drawing.Point(63, 219);
             this.databaseLabel2.Name = "databaseLabel2";
             this.databaseLabel2.Size = new System.Drawing.Size(77, 17);
@@ -359,7 +359,7 @@ namespace MySqlDatabaseConverter
             // targetLabel
             // 
             this.targetLabel.AutoSize =  true;
-            this.targetLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.targetLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.targetLabel.Location = new System.Drawing.Point(63, 178);
             this.targetLabel.Name = "targetLabel";
             this.targetLabel.Size = new System.Drawing.Size(87, 17);
@@ -369,7 +369,7 @@ namespace MySqlDatabaseConverter
             // tableCountLabel
             // 
             this.tableCountLabel.AutoSize = true;
-            this.tableCountLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel,  ( (byte)(254)));
+            this.tableCountLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.tableCountLabel.Location = new System.Drawing.Point(61, 140);
             this.tableCountLabel.Name = "tableCountLabel";
             this.tableCountLabel.Size = new System.Drawing.Size(149, 17);
@@ -388,8 +388,8 @@ namespace MySqlDatabaseConverter
             this.outputPage.ForeColor = System.Drawing.Color.Black;
             this.outputPage.Header = true;
             this.outputPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.outputPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.outputPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel4.HeaderImage")));
+            this.outputPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.outputPage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("outputPage.HeaderImage")));
             this.outputPage.HeaderImageVisible = true;
             this.outputPage.HeaderTitle = "Setup - Import parameters (For the traditional framework only)";
             this.outputPage.Location = new System.Drawing.Point(0, 0);
@@ -411,12 +411,12 @@ namespace MySqlDatabaseConverter
             this.browseOutputButton.TabIndex = 5;
             this.browseOutputButton.Text = "Browse...";
             this.browseOutputButton.UseVisualStyleBackColor = true;
-            this.browseOutputButton.Click +=  (this.BrowseOutput);
+            this.browseOutputButton.Click += this.BrowseOutput;
             // 
             // hostLabel
             // 
             this.hostLabel.AutoSize = true;
-            this.hostLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, ( System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.hostLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.hostLabel.ForeColor = System.Drawing.Color.Black;
             this.hostLabel.Location = new System.Drawing.Point(26, 144);
             this.hostLabel.Name = "hostLabel";
@@ -443,7 +443,7 @@ namespace MySqlDatabaseConverter
             this.existingAccessFileRadio.TabStop = true;
             this.existingAccessFileRadio.Text = "Use manually defined port no.";
             this.existingAccessFileRadio.UseVisualStyleBackColor = true;
-            this.existingAccessFileRadio.CheckedChanged +=  (this.OnExistingAccessFileSelected);
+            this.existingAccessFileRadio.CheckedChanged += this.OnExistingAccessFileSelected;
             // 
             // newAccessFileRadio
             // 
@@ -456,11 +456,11 @@ namespace MySqlDatabaseConverter
             this.newAccessFileRadio.TabStop = true;
             this.newAccessFileRadio.Text = "Use minimum port no. requirement";
             this.newAccessFileRadio.UseVisualStyleBackColor = true;
-            this.newAccessFileRadio.CheckedChanged +=  (this.OnNewAccessFileSelected);
+            this.newAccessFileRadio.CheckedChanged += this.OnNewAccessFileSelected;
             // 
             // outputPathTextBox
             // 
-            this.outputPathTextBox.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.outputPathTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.outputPathTextBox.ForeColor = System.Drawing.Color.Black;
             this.outputPathTextBox.Location = new System.Drawing.Point(26, 182);
@@ -488,8 +488,8 @@ namespace MySqlDatabaseConverter
             this.targetPage.ForeColor = System.Drawing.Color.Black;
             this.targetPage.Header = true;
             this.targetPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.targetPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.targetPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel6.HeaderImage")));
+            this.targetPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.targetPage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("targetPage.HeaderImage")));
             this.targetPage.HeaderImageVisible = true;
             this.targetPage.HeaderTitle = "Setup - Database properties (For heavy database operations only)";
             this.targetPage.Location = new System.Drawing.Point(0, 0);
@@ -502,7 +502,7 @@ namespace MySqlDatabaseConverter
             // 
             // layoutPanel
             // 
-            this.layoutPanel.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.layoutPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.layoutPanel.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.layoutPanel.ColumnCount = 4;
@@ -535,7 +535,7 @@ namespace MySqlDatabaseConverter
             // stepOnePicture
             // 
             this.stepOnePicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepOnePicture.Image = ( (System.Drawing.Image)(resources.GetObject("n0Gj3Pz5Yh.Image")));
+            this.stepOnePicture.Image = ((System.Drawing.Image)(resources.GetObject("stepOnePicture.Image")));
             this.stepOnePicture.Location = new System.Drawing.Point(227, 140);
             this.stepOnePicture.Name = "stepOnePicture";
             this.stepOnePicture.Size = new System.Drawing.Size(72, 70);
@@ -546,7 +546,7 @@ namespace MySqlDatabaseConverter
             // stepTwoPicture
             // 
             this.stepTwoPicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepTwoPicture.Image = ( (System.Drawing.Image)(resources.GetObject("ePPjUIYVgc.Image")));
+            this.stepTwoPicture.Image = ((System.Drawing.Image)(resources.GetObject("stepTwoPicture.Image")));
             this.stepTwoPicture.Location = new System.Drawing.Point(227, 76);
             this.stepTwoPicture.Name = "stepTwoPicture";
             this.stepTwoPicture.Size = new System.Drawing.Size(72, 57);
@@ -564,7 +564,7 @@ namespace MySqlDatabaseConverter
             this.sqlServerTargetRadio.TabIndex = 4;
             this.sqlServerTargetRadio.Text = "No Network, Apache/PhpLight prepared system";
             this.sqlServerTargetRadio.UseVisualStyleBackColor = true;
-            this.sqlServerTargetRadio.CheckedChanged +=  (this.OnSqlServerTargetSelected);
+            this.sqlServerTargetRadio.CheckedChanged += this.OnSqlServerTargetSelected;
             // 
             // xmlTargetRadio
             // 
@@ -576,12 +576,12 @@ namespace MySqlDatabaseConverter
             this.xmlTargetRadio.TabIndex = 2;
             this.xmlTargetRadio.Text = "Work Machine is authenticating to work";
             this.xmlTargetRadio.UseVisualStyleBackColor = true;
-            this.xmlTargetRadio.CheckedChanged +=  (this.OnXmlTargetSelected);
+            this.xmlTargetRadio.CheckedChanged += this.OnXmlTargetSelected;
             // 
             // stepThreePicture
             // 
             this.stepThreePicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepThreePicture.Image = ( (System.Drawing.Image)(resources.GetObject("Yw3j5M4ZFR.Image")));
+            this.stepThreePicture.Image = ((System.Drawing.Image)(resources.GetObject("stepThreePicture.Image")));
             this.stepThreePicture.Location = new System.Drawing.Point(227, 4);
             this.stepThreePicture.Name = "stepThreePicture";
             this.stepThreePicture.Size = new System.Drawing.Size(72, 65);
@@ -599,7 +599,7 @@ namespace MySqlDatabaseConverter
             this.sqlFilesTargetRadio.TabIndex = 5;
             this.sqlFilesTargetRadio.Text = "* Advanced * ( Base distrbution driver is already installed )";
             this.sqlFilesTargetRadio.UseVisualStyleBackColor = true;
-            this.sqlFilesTargetRadio.CheckedChanged +=  (this.OnSqlFilesTargetSelected);
+            this.sqlFilesTargetRadio.CheckedChanged += this.OnSqlFilesTargetSelected;
             // 
             // accessTargetRadio
             // 
@@ -611,12 +611,12 @@ namespace MySqlDatabaseConverter
             this.accessTargetRadio.TabIndex = 3;
             this.accessTargetRadio.Text = "Work machine is authenticated to network ( Not Yet Ready )";
             this.accessTargetRadio.UseVisualStyleBackColor = true;
-            this.accessTargetRadio.CheckedChanged +=  (this.OnAccessTargetSelected);
+            this.accessTargetRadio.CheckedChanged += this.OnAccessTargetSelected;
             // 
             // stepFivePicture
             // 
             this.stepFivePicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepFivePicture.Image = ( (System.Drawing.Image)(resources.GetObject("ezqjSqV1P9.Image")));
+            this.stepFivePicture.Image = ((System.Drawing.Image)(resources.GetObject("stepFivePicture.Image")));
             this.stepFivePicture.Location = new System.Drawing.Point(4, 76);
             this.stepFivePicture.Name = "stepFivePicture";
             this.stepFivePicture.Size = new System.Drawing.Size(45, 57);
@@ -634,12 +634,12 @@ namespace MySqlDatabaseConverter
             this.excelTargetRadio.TabIndex = 6;
             this.excelTargetRadio.Text = "* None *";
             this.excelTargetRadio.UseVisualStyleBackColor = true;
-            this.excelTargetRadio.CheckedChanged +=  (this.OnExcelTargetSelected);
+            this.excelTargetRadio.CheckedChanged += this.OnExcelTargetSelected;
             // 
             // stepFourPicture
             // 
             this.stepFourPicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepFourPicture.Image = ( (System.Drawing.Image)(resources.GetObject("EHYjrex45R.Image")));
+            this.stepFourPicture.Image = ((System.Drawing.Image)(resources.GetObject("stepFourPicture.Image")));
             this.stepFourPicture.Location = new System.Drawing.Point(4, 140);
             this.stepFourPicture.Name = "stepFourPicture";
             this.stepFourPicture.Size = new System.Drawing.Size(45, 70);
@@ -650,7 +650,7 @@ namespace MySqlDatabaseConverter
             // logoPicture
             // 
             this.logoPicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.logoPicture.Image = ( (System.Drawing.Image)(resources.GetObject("g1Sj6Do1NU.Image")));
+            this.logoPicture.Image = ((System.Drawing.Image)(resources.GetObject("logoPicture.Image")));
             this.logoPicture.Location = new System.Drawing.Point(4, 4);
             this.logoPicture.Name = "logoPicture";
             this.logoPicture.Size = new System.Drawing.Size(45, 65);
@@ -670,7 +670,7 @@ namespace MySqlDatabaseConverter
             this.mdbTargetRadio.TabStop = true;
             this.mdbTargetRadio.Text = "Work machine is unathenticated to work";
             this.mdbTargetRadio.UseVisualStyleBackColor = true;
-            this.mdbTargetRadio.CheckedChanged +=  (this.OnMdbTargetSelected);
+            this.mdbTargetRadio.CheckedChanged += this.OnMdbTargetSelected;
             // 
             // tablesPage
             // 
@@ -680,8 +680,8 @@ namespace MySqlDatabaseConverter
             this.tablesPage.ForeColor = System.Drawing.Color.Black;
             this.tablesPage.Header = true;
             this.tablesPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.tablesPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.tablesPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel2.HeaderImage")));
+            this.tablesPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.tablesPage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("tablesPage.HeaderImage")));
             this.tablesPage.HeaderImageVisible = true;
             this.tablesPage.HeaderTitle = "Select the tables to import:";
             this.tablesPage.Location = new System.Drawing.Point(0, 0);
@@ -691,7 +691,7 @@ namespace MySqlDatabaseConverter
             this.tablesPage.SubTitle = "";
             this.tablesPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.tablesPage.TabIndex = 2;
-            this.tablesPage.Paint +=  (this.OnTablesPagePaint);
+            this.tablesPage.Paint += this.OnTablesPagePaint;
             // 
             // optionsPanel
             // 
@@ -724,7 +724,7 @@ namespace MySqlDatabaseConverter
             // 
             // tableTree
             // 
-            this.tableTree.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.tableTree.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)));
             this.tableTree.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tableTree.CheckBoxes = true;
@@ -735,12 +735,12 @@ namespace MySqlDatabaseConverter
             this.tableTree.SelectedImageIndex = 0;
             this.tableTree.Size = new System.Drawing.Size(216, 338);
             this.tableTree.TabIndex = 0;
-            this.tableTree.AfterCheck +=  (this.OnNodeChecked);
-            this.tableTree.AfterSelect +=  (this.OnDatabaseNodeSelected);
+            this.tableTree.AfterCheck += this.OnNodeChecked;
+            this.tableTree.AfterSelect += this.OnDatabaseNodeSelected;
             // 
             // treeImages
             // 
-            this.treeImages.ImageStream = ( (System.Windows.Forms.ImageListStreamer)(resources.GetObject("t2QjwnEZZC.ImageStream")));
+            this.treeImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("treeImages.ImageStream")));
             this.treeImages.TransparentColor = System.Drawing.Color.Transparent;
             this.treeImages.Images.SetKeyName(0, "on");
             this.treeImages.Images.SetKeyName(1, "off");
@@ -754,8 +754,8 @@ namespace MySqlDatabaseConverter
             this.donePage.ForeColor = System.Drawing.Color.Black;
             this.donePage.Header = true;
             this.donePage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.donePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.donePage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel5.HeaderImage")));
+            this.donePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.donePage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("donePage.HeaderImage")));
             this.donePage.HeaderImageVisible = true;
             this.donePage.HeaderTitle = "Import done";
             this.donePage.Location = new System.Drawing.Point(0, 0);
@@ -768,7 +768,7 @@ namespace MySqlDatabaseConverter
             // 
             // spinnerPicture
             // 
-            this.spinnerPicture.Image = ( (System.Drawing.Image)(resources.GetObject("sMwjbZ0qlk.Image")));
+            this.spinnerPicture.Image = ((System.Drawing.Image)(resources.GetObject("spinnerPicture.Image")));
             this.spinnerPicture.Location = new System.Drawing.Point(35, 99);
             this.spinnerPicture.Name = "spinnerPicture";
             this.spinnerPicture.Size = new System.Drawing.Size(128, 119);
@@ -781,7 +781,7 @@ namespace MySqlDatabaseConverter
             this.resultLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.resultLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Point, ( (byte)(254)));
+            this.resultLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(254)));
             this.resultLabel.ForeColor = System.Drawing.Color.DarkOliveGreen;
             this.resultLabel.Location = new System.Drawing.Point(181, 94);
             this.resultLabel.Name = "resultLabel";
@@ -807,8 +807,8 @@ namespace MySqlDatabaseConverter
             this.progressPage.ForeColor = System.Drawing.Color.Black;
             this.progressPage.Header = true;
             this.progressPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.progressPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.progressPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel3.HeaderImage")));
+            this.progressPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.progressPage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("progressPage.HeaderImage")));
             this.progressPage.HeaderImageVisible = true;
             this.progressPage.HeaderTitle = "Setup - Important dependancies";
             this.progressPage.Location = new System.Drawing.Point(0, 0);
@@ -920,7 +920,7 @@ namespace MySqlDatabaseConverter
             // 
             // conversionProgress
             // 
-            this.conversionProgress.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.conversionProgress.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.conversionProgress.ForeColor = System.Drawing.Color.Black;
             this.conversionProgress.Location = new System.Drawing.Point(62, 285);
@@ -959,8 +959,8 @@ namespace MySqlDatabaseConverter
             this.sourceFilePage.ForeColor = System.Drawing.Color.Black;
             this.sourceFilePage.Header = true;
             this.sourceFilePage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.sourceFilePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.sourceFilePage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel7.HeaderImage")));
+            this.sourceFilePage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.sourceFilePage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("sourceFilePage.HeaderImage")));
             this.sourceFilePage.HeaderImageVisible = true;
             this.sourceFilePage.HeaderTitle = "Setup - Configuration";
             this.sourceFilePage.Location = new System.Drawing.Point(0, 0);
@@ -970,7 +970,7 @@ namespace MySqlDatabaseConverter
             this.sourceFilePage.SubTitle = "";
             this.sourceFilePage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.sourceFilePage.TabIndex = 7;
-            this.sourceFilePage.Paint +=  (this.OnSourceFilePagePaint);
+            this.sourceFilePage.Paint += this.OnSourceFilePagePaint;
             // 
             // progressPanel
             // 
@@ -1022,11 +1022,11 @@ namespace MySqlDatabaseConverter
             this.browseButton.TabIndex = 2;
             this.browseButton.Text = "Browse...";
             this.browseButton.UseVisualStyleBackColor = true;
-            this.browseButton.Click +=  (this.BrowseFileClick);
+            this.browseButton.Click += this.BrowseFileClick;
             // 
             // filePathTextBox
             // 
-            this.filePathTextBox.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.filePathTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.filePathTextBox.Enabled = false;
             this.filePathTextBox.Location = new System.Drawing.Point(21, 182);
@@ -1056,8 +1056,8 @@ namespace MySqlDatabaseConverter
             this.serverPage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.serverPage.Header = true;
             this.serverPage.HeaderBackgroundColor = System.Drawing.Color.White;
-            this.serverPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, (System.Drawing.FontStyle.Bold));
-            this.serverPage.HeaderImage = ( (System.Drawing.Image)(resources.GetObject("WrapArtifactPanel8.HeaderImage")));
+            this.serverPage.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.serverPage.HeaderImage = ((System.Drawing.Image)(resources.GetObject("serverPage.HeaderImage")));
             this.serverPage.HeaderImageVisible = true;
             this.serverPage.HeaderTitle = "Setup - Connection details";
             this.serverPage.Location = new System.Drawing.Point(0, 0);
@@ -1071,7 +1071,7 @@ namespace MySqlDatabaseConverter
             // suffixLabel
             // 
             this.suffixLabel.AutoSize = true;
-            this.suffixLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.suffixLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.suffixLabel.ForeColor = System.Drawing.Color.DarkBlue;
             this.suffixLabel.Location = new System.Drawing.Point(578, 78);
             this.suffixLabel.Name = "suffixLabel";
@@ -1079,7 +1079,7 @@ namespace MySqlDatabaseConverter
             this.suffixLabel.TabIndex = 17;
             this.suffixLabel.Text = "( Leave blank for root )";
             this.noteLabel.AutoSize = true;
-            this.noteLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F,  (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.noteLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.noteLabel.ForeColor = System.Drawing.Color.DarkBlue;
             this.noteLabel.Location = new System.Drawing.Point(454, 78);
             this.noteLabel.Name = "noteLabel";
@@ -1099,7 +1099,7 @@ namespace MySqlDatabaseConverter
             // 
             // sqlConnectionStringTextBox
             // 
-            this.sqlConnectionStringTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 16.25F, ( System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.sqlConnectionStringTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 16.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.sqlConnectionStringTextBox.Location = new System.Drawing.Point(3, 10);
             this.sqlConnectionStringTextBox.Multiline = true;
             this.sqlConnectionStringTextBox.Name = "sqlConnectionStringTextBox";
@@ -1118,7 +1118,7 @@ namespace MySqlDatabaseConverter
             this.sqlConnectionStringRadio.TabIndex = 2;
             this.sqlConnectionStringRadio.Text = "Current machine is a database client";
             this.sqlConnectionStringRadio.UseVisualStyleBackColor = true;
-            this.sqlConnectionStringRadio.CheckedChanged +=  (this.OnSqlConnectionStringRadioChanged);
+            this.sqlConnectionStringRadio.CheckedChanged += this.OnSqlConnectionStringRadioChanged;
             // 
             // sqlServerFieldsRadio
             // 
@@ -1131,7 +1131,7 @@ namespace MySqlDatabaseConverter
             this.sqlServerFieldsRadio.TabStop = true;
             this.sqlServerFieldsRadio.Text = "Current machine is local server";
             this.sqlServerFieldsRadio.UseVisualStyleBackColor = true;
-            this.sqlServerFieldsRadio.CheckedChanged +=  (this.OnSqlServerFieldsRadioChanged);
+            this.sqlServerFieldsRadio.CheckedChanged += this.OnSqlServerFieldsRadioChanged;
             // 
             // sqlServerFieldsPanel
             // 
@@ -1248,26 +1248,26 @@ namespace MySqlDatabaseConverter
             this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.openMenuItem,
             this.exitMenuItem});
-            this.fileMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("FqTjZdganP.Image")));
+            this.fileMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("fileMenuItem.Image")));
             this.fileMenuItem.Name = "fileMenuItem";
             this.fileMenuItem.Size = new System.Drawing.Size(95, 27);
             this.fileMenuItem.Text = "     Folder";
             // 
             // openMenuItem
             // 
-            this.openMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("CrIjnemcTM.Image")));
+            this.openMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("openMenuItem.Image")));
             this.openMenuItem.Name = "openMenuItem";
             this.openMenuItem.Size = new System.Drawing.Size(103, 22);
             this.openMenuItem.Text = "Save\r\n";
-            this.openMenuItem.Click +=  (this.OnOpenClick);
+            this.openMenuItem.Click += this.OnOpenClick;
             // 
             // exitMenuItem
             // 
-            this.exitMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("Pygj3vm1jj.Image")));
+            this.exitMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("exitMenuItem.Image")));
             this.exitMenuItem.Name = "exitMenuItem";
             this.exitMenuItem.Size = new System.Drawing.Size(103, 22);
             this.exitMenuItem.Text = "Load\r\n";
-            this.exitMenuItem.Click +=  (this.OnExitClick);
+            this.exitMenuItem.Click += this.OnExitClick;
             // 
             // helpMenuItem
             // 
@@ -1275,48 +1275,48 @@ namespace MySqlDatabaseConverter
             this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.aboutMenuItem,
             this.helpContentsMenuItem});
-            this.helpMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("OFmjatvMXA.Image")));
+            this.helpMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("helpMenuItem.Image")));
             this.helpMenuItem.Name = "helpMenuItem";
             this.helpMenuItem.Size = new System.Drawing.Size(102, 27);
             this.helpMenuItem.Text = "    Help";
             // 
             // aboutMenuItem
             // 
-            this.aboutMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("lcv7NCSe5n.Image")));
+            this.aboutMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("aboutMenuItem.Image")));
             this.aboutMenuItem.Name = "aboutMenuItem";
             this.aboutMenuItem.Size = new System.Drawing.Size(168, 22);
             this.aboutMenuItem.Text = "Not Yet Implemented";
-            this.aboutMenuItem.Click +=  (this.OnAboutClick);
+            this.aboutMenuItem.Click += this.OnAboutClick;
             // 
             // helpContentsMenuItem
             // 
-            this.helpContentsMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("ubO7UeguS2.Image")));
+            this.helpContentsMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("helpContentsMenuItem.Image")));
             this.helpContentsMenuItem.Name = "helpContentsMenuItem";
             this.helpContentsMenuItem.Size = new System.Drawing.Size(168, 22);
             this.helpContentsMenuItem.Text = "Unable to locate documents";
-            this.helpContentsMenuItem.Click +=  (this.OnHelpLinkClick);
+            this.helpContentsMenuItem.Click += this.OnHelpLinkClick;
             // 
             // activationMenuItem
             // 
             this.activationMenuItem.BackColor = System.Drawing.Color.Transparent;
-            this.activationMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("LeL7tqiaBH.Image")));
+            this.activationMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("activationMenuItem.Image")));
             this.activationMenuItem.Name = "activationMenuItem";
             this.activationMenuItem.Size = new System.Drawing.Size(169, 27);
             this.activationMenuItem.Text = "    Date / Time :";
-            this.activationMenuItem.Click +=  (this.OnActivationClick);
+            this.activationMenuItem.Click += this.OnActivationClick;
             // 
             // buyMenuItem
             // 
-            this.buyMenuItem.BackColor = System.Drawing.Color.FromArgb( ( (int)(((byte)(0)))),  ( (int)(((byte)(192)))),  ( (int)(((byte)(0)))));
-            this.buyMenuItem.Image = ( (System.Drawing.Image)(resources.GetObject("T3s7RlZgDR.Image")));
+            this.buyMenuItem.BackColor = System.Drawing.Color.FromArgb(0, 192, 0);
+            this.buyMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("buyMenuItem.Image")));
             this.buyMenuItem.Name = "buyMenuItem";
             this.buyMenuItem.Size = new System.Drawing.Size(125, 27);
             this.buyMenuItem.Text = "DB Unpack /";
-            this.buyMenuItem.Click +=  (this.OnBuyClick);
+            this.buyMenuItem.Click += this.OnBuyClick;
             // 
             // bannerPicture
             // 
-            this.bannerPicture.Image = ( (System.Drawing.Image)(resources.GetObject("XHOjoLskhg.Image")));
+            this.bannerPicture.Image = ((System.Drawing.Image)(resources.GetObject("bannerPicture.Image")));
             this.bannerPicture.Location = new System.Drawing.Point(3, 41);
             this.bannerPicture.Name = "bannerPicture";
             this.bannerPicture.Size = new System.Drawing.Size(267, 50);
@@ -1327,7 +1327,7 @@ namespace MySqlDatabaseConverter
             // iconPicture
             // 
             this.iconPicture.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.iconPicture.Image = ( (System.Drawing.Image)(resources.GetObject("QTg7v2lrHA.Image")));
+            this.iconPicture.Image = ((System.Drawing.Image)(resources.GetObject("iconPicture.Image")));
             this.iconPicture.Location = new System.Drawing.Point(313, 38);
             this.iconPicture.Name = "iconPicture";
             this.iconPicture.Size = new System.Drawing.Size(413, 62);
@@ -1337,9 +1337,9 @@ namespace MySqlDatabaseConverter
             // 
             // sourcePanel
             // 
-            this.sourcePanel.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.sourcePanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.sourcePanel.BackColor = System.Drawing.Color.FromArgb( ( (int)(((byte)(192)))),  ( (int)(((byte)(0)))),  ( (int)(((byte)(0)))));
+            this.sourcePanel.BackColor = System.Drawing.Color.FromArgb(192, 0, 0);
             this.sourcePanel.ForeColor = System.Drawing.Color.DarkRed;
             this.sourcePanel.Location = new System.Drawing.Point(0, 100);
             this.sourcePanel.Name = "sourcePanel";
@@ -1348,7 +1348,7 @@ namespace MySqlDatabaseConverter
             // 
             // destinationPanel
             // 
-            this.destinationPanel.Anchor = ( (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.destinationPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.destinationPanel.BackColor = System.Drawing.Color.DarkRed;
             this.destinationPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1362,7 +1362,7 @@ namespace MySqlDatabaseConverter
             // 
             this.warningLabel.BackColor = System.Drawing.Color.WhiteSmoke;
             this.warningLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.warningLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, (System.Drawing.FontStyle.Regular), System.Drawing.GraphicsUnit.Pixel, ( (byte)(254)));
+            this.warningLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.warningLabel.ForeColor = System.Drawing.Color.Blue;
             this.warningLabel.Location = new System.Drawing.Point(0, 619);
             this.warningLabel.Name = "warningLabel";
@@ -1385,14 +1385,14 @@ namespace MySqlDatabaseConverter
             this.Controls.Add(this.bannerPicture);
             this.Controls.Add(this.mainMenu);
             this.Controls.Add(this.wizard);
-            this.Icon = ( (System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.mainMenu;
             this.MaximizeBox = false;
             this.MinimumSize = new System.Drawing.Size(742, 665);
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Db2ms";
-            this.Load +=  (this.HandleFormLoad);
+            this.Load += this.HandleFormLoad;
             this.wizard.ResumeLayout(false);
             this.connectionPage.ResumeLayout(false);
             this.connectionPage.PerformLayout();
