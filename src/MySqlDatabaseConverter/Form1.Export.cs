@@ -32,92 +32,88 @@ namespace MySqlDatabaseConverter
                     using (OleDbConnection connection = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + filePath + ";Persist Security Info=False"))
                     {
                         connection.Open();
-                        using (List<DatabaseItem>.Enumerator enumerator = this.tableItems.GetEnumerator())
+                        foreach (DatabaseItem current in this.tableItems)
                         {
-                            while (enumerator.MoveNext())
+                            tableName = "";
+                            if (current.GetNode().Checked)
                             {
-                                DatabaseItem current = enumerator.Current;
-                                tableName = "";
-                                if (current.GetNode().Checked)
+                                table = current.GetTable();
+                                if (connection != null)
                                 {
-                                    table = current.GetTable();
-                                    if (connection != null)
+                                    command = new OleDbCommand();
+                                    command.Connection = connection;
+                                    command.CommandType = CommandType.Text;
+                                    tableName = this.CreateTable(command, table.Columns, current.GetName(), 0);
+                                    int rowsDone = 0;
+                                    int rowCount = table.Rows.Count;
+                                    if (this.tableTree.InvokeRequired)
                                     {
-                                        command = new OleDbCommand();
-                                        command.Connection = connection;
-                                        command.CommandType = CommandType.Text;
-                                        tableName = this.CreateTable(command, table.Columns, current.GetName(), 0);
-                                        int rowsDone = 0;
-                                        int rowCount = table.Rows.Count;
-                                        if (this.tableTree.InvokeRequired)
-                                        {
-                                            this.tableTree.Invoke((MethodInvoker)delegate
-                                            {
-                                                this.conversionProgress.Maximum = rowCount;
-                                                this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
-                                                this.outputPathLabel.Text = filePath;
-                                            });
-                                        }
-                                        else
+                                        this.tableTree.Invoke((MethodInvoker)delegate
                                         {
                                             this.conversionProgress.Maximum = rowCount;
                                             this.currentTableLabel.Text = current.GetName();
                                             this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                             this.outputPathLabel.Text = filePath;
+                                        });
+                                    }
+                                    else
+                                    {
+                                        this.conversionProgress.Maximum = rowCount;
+                                        this.currentTableLabel.Text = current.GetName();
+                                        this.databaseLabel.Text = this.databaseNameTextBox.Text;
+                                        this.outputPathLabel.Text = filePath;
+                                    }
+
+                                    tablePart = 0;
+                                    rowsInPart = 0;
+                                    foreach (DataRow row in table.Rows)
+                                    {
+                                        rowsDone++;
+                                        rowsInPart++;
+                                        if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
+                                        {
+                                            break;
                                         }
 
-                                        tablePart = 0;
-                                        rowsInPart = 0;
-                                        foreach (DataRow row in table.Rows)
+                                        if (rowsInPart > 100000)
                                         {
-                                            rowsDone++;
-                                            rowsInPart++;
-                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
-                                            {
-                                                break;
-                                            }
+                                            tablePart++;
+                                            tableName = this.CreateTable(command, table.Columns, current.GetName(), tablePart);
+                                            rowsInPart = 0;
+                                        }
 
-                                            if (rowsInPart > 100000)
-                                            {
-                                                tablePart++;
-                                                tableName = this.CreateTable(command, table.Columns, current.GetName(), tablePart);
-                                                rowsInPart = 0;
-                                            }
+                                        insertSql = " INSERT INTO [" + tableName + "] VALUES ( ";
+                                        command.Parameters.Clear();
+                                        foreach (object item in row.ItemArray)
+                                        {
+                                            insertSql = insertSql + "?,";
+                                            command.Parameters.AddWithValue("?", item.ToString());
+                                        }
 
-                                            insertSql = " INSERT INTO [" + tableName + "] VALUES ( ";
-                                            command.Parameters.Clear();
-                                            foreach (object item in row.ItemArray)
-                                            {
-                                                insertSql = insertSql + "?,";
-                                                command.Parameters.AddWithValue("?", item.ToString());
-                                            }
+                                        insertSql = insertSql.Remove(insertSql.Length - 1);
+                                        insertSql += " )";
+                                        command.CommandText = insertSql;
+                                        try
+                                        {
+                                            command.ExecuteNonQuery();
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            errorLog += ex.Message;
+                                        }
 
-                                            insertSql = insertSql.Remove(insertSql.Length - 1);
-                                            insertSql += " )";
-                                            command.CommandText = insertSql;
-                                            try
-                                            {
-                                                command.ExecuteNonQuery();
-                                            }
-                                            catch (Exception ex)
-                                            {
-                                                errorLog += ex.Message;
-                                            }
-
-                                            if (this.tableTree.InvokeRequired)
-                                            {
-                                                this.tableTree.Invoke((MethodInvoker)delegate
-                                                {
-                                                    this.conversionProgress.Value = rowsDone;
-                                                    this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                                });
-                                            }
-                                            else
+                                        if (this.tableTree.InvokeRequired)
+                                        {
+                                            this.tableTree.Invoke((MethodInvoker)delegate
                                             {
                                                 this.conversionProgress.Value = rowsDone;
                                                 this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                            }
+                                            });
+                                        }
+                                        else
+                                        {
+                                            this.conversionProgress.Value = rowsDone;
+                                            this.progressCountLabel.Text = rowsDone + "/" + rowCount;
                                         }
                                     }
                                 }
@@ -159,94 +155,88 @@ namespace MySqlDatabaseConverter
                     using (OleDbConnection connection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + ";Extended Properties=EXCEL 8.0;"))
                     {
                         connection.Open();
-                        using (List<DatabaseItem>.Enumerator enumerator = this.tableItems.GetEnumerator())
+                        foreach (DatabaseItem current in this.tableItems)
                         {
-                            while (enumerator.MoveNext())
+                            if (current.GetNode().Checked)
                             {
-                                DatabaseItem current = enumerator.Current;
-                                if (current.GetNode().Checked)
+                                tableName = current.GetName();
+                                table = current.GetTable();
+                                if (connection != null)
                                 {
-                                    tableName = current.GetName();
-                                    table = current.GetTable();
-                                    if (connection != null)
+                                    command = new OleDbCommand();
+                                    command.Connection = connection;
+                                    command.CommandType = CommandType.Text;
+                                    tableName = this.CreateTable(command, table.Columns, current.GetName(), 0);
+                                    int rowsDone = 0;
+                                    int rowCount = table.Rows.Count;
+                                    if (this.tableTree.InvokeRequired)
                                     {
-                                        command = new OleDbCommand();
-                                        command.Connection = connection;
-                                        command.CommandType = CommandType.Text;
-                                        tableName = this.CreateTable(command, table.Columns, current.GetName(), 0);
-                                        int rowsDone = 0;
-                                        int rowCount = table.Rows.Count;
-                                        if (this.tableTree.InvokeRequired)
-                                        {
-                                            this.tableTree.Invoke((MethodInvoker)delegate
-                                            {
-                                                this.conversionProgress.Maximum = rowCount;
-                                                this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
-                                                this.outputPathLabel.Text = filePath;
-                                            });
-                                        }
-                                        else
+                                        this.tableTree.Invoke((MethodInvoker)delegate
                                         {
                                             this.conversionProgress.Maximum = rowCount;
                                             this.currentTableLabel.Text = current.GetName();
                                             this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                             this.outputPathLabel.Text = filePath;
+                                        });
+                                    }
+                                    else
+                                    {
+                                        this.conversionProgress.Maximum = rowCount;
+                                        this.currentTableLabel.Text = current.GetName();
+                                        this.databaseLabel.Text = this.databaseNameTextBox.Text;
+                                        this.outputPathLabel.Text = filePath;
+                                    }
+
+                                    tablePart = 0;
+                                    rowsInPart = 0;
+                                    foreach (DataRow row in table.Rows)
+                                    {
+                                        rowsDone++;
+                                        rowsInPart++;
+                                        if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
+                                        {
+                                            break;
                                         }
 
-                                        tablePart = 0;
-                                        rowsInPart = 0;
-                                        foreach (DataRow row in table.Rows)
+                                        if (rowsInPart > 65000)
                                         {
-                                            rowsDone++;
-                                            rowsInPart++;
-                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
-                                            {
-                                                break;
-                                            }
+                                            tablePart++;
+                                            tableName = this.CreateTable(command, table.Columns, current.GetName(), tablePart);
+                                            rowsInPart = 0;
+                                        }
 
-                                            if (rowsInPart > 65000)
-                                            {
-                                                tablePart++;
-                                                tableName = this.CreateTable(command, table.Columns, current.GetName(), tablePart);
-                                                rowsInPart = 0;
-                                            }
+                                        insertSql = " INSERT INTO [" + tableName + "] VALUES ( ";
+                                        command.Parameters.Clear();
+                                        foreach (object item in row.ItemArray)
+                                        {
+                                            insertSql = insertSql + "?,";
+                                            command.Parameters.AddWithValue("?", item.ToString());
+                                        }
 
-                                            insertSql = " INSERT INTO [" + tableName + "] VALUES ( ";
-                                            command.Parameters.Clear();
-                                            foreach (object item in row.ItemArray)
-                                            {
-                                                insertSql = insertSql + "?,";
-                                                command.Parameters.AddWithValue("?", item.ToString());
-                                            }
+                                        insertSql = insertSql.Remove(insertSql.Length - 1);
+                                        insertSql += " )";
+                                        command.CommandText = insertSql;
+                                        try
+                                        {
+                                            command.ExecuteNonQuery();
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            this.errorLog += ex.Message + Environment.NewLine + current.GetName() + Environment.NewLine + insertSql;
+                                        }
 
-                                            insertSql = insertSql.Remove(insertSql.Length - 1);
-                                            insertSql += " )";
-                                            command.CommandText = insertSql;
-                                            try
-                                            {
-                                                command.ExecuteNonQuery();
-                                            }
-                                            catch (Exception ex)
-                                            {
-                                                Form1 form = this;
-                                                string log = form.errorLog;
-                                                form.errorLog = log + ex.Message + Environment.NewLine + current.GetName() + Environment.NewLine + insertSql;
-                                            }
-
-                                            if (this.tableTree.InvokeRequired)
-                                            {
-                                                this.tableTree.Invoke((MethodInvoker)delegate
-                                                {
-                                                    this.conversionProgress.Value = rowsDone;
-                                                    this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                                });
-                                            }
-                                            else
+                                        if (this.tableTree.InvokeRequired)
+                                        {
+                                            this.tableTree.Invoke((MethodInvoker)delegate
                                             {
                                                 this.conversionProgress.Value = rowsDone;
                                                 this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                            }
+                                            });
+                                        }
+                                        else
+                                        {
+                                            this.conversionProgress.Value = rowsDone;
+                                            this.progressCountLabel.Text = rowsDone + "/" + rowCount;
                                         }
                                     }
                                 }
@@ -279,37 +269,81 @@ namespace MySqlDatabaseConverter
                     this.fileName = "AutoGenerate";
                 }
                 string filePath = this.outputFolder + "\\" + this.fileName + ".mdb";
-                bool flag = this.CreateNewMBAccessDatabase(filePath);
-                if (flag)
+                if (this.CreateNewMBAccessDatabase(filePath))
                 {
                     try
                     {
                         OleDbConnection oleDbConnection = new OleDbConnection(this.accessConnectionString);
                         oleDbConnection.Open();
-                        using (List<DatabaseItem>.Enumerator enumerator = this.tableItems.GetEnumerator())
+                        foreach (DatabaseItem current in this.tableItems)
                         {
-                            while (enumerator.MoveNext())
+                            if (current.GetNode().Checked)
                             {
-                                DatabaseItem current = enumerator.Current;
-                                if (current.GetNode().Checked)
+                                DataTable dataTable = current.GetTable();
+                                if (oleDbConnection != null)
                                 {
-                                    DataTable dataTable = current.GetTable();
-                                    if (oleDbConnection != null)
+                                    OleDbCommand oleDbCommand = new OleDbCommand();
+                                    oleDbCommand.Connection = oleDbConnection;
+                                    oleDbCommand.CommandType = CommandType.Text;
+                                    columnDefinitions = " ( ";
+                                    foreach (DataColumn dataColumn in dataTable.Columns)
                                     {
-                                        OleDbCommand oleDbCommand = new OleDbCommand();
-                                        oleDbCommand.Connection = oleDbConnection;
-                                        oleDbCommand.CommandType = CommandType.Text;
-                                        columnDefinitions = " ( ";
-                                        foreach (DataColumn dataColumn in dataTable.Columns)
+                                        string columnName = dataColumn.ColumnName;
+                                        string columnType = "Text";
+                                        columnDefinitions = columnDefinitions + "[" + columnName + "] " + columnType + ",";
+                                    }
+
+                                    columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
+                                    columnDefinitions += " )";
+                                    oleDbCommand.CommandText = "CREATE TABLE [" + current.GetName() + "]" + columnDefinitions;
+                                    try
+                                    {
+                                        oleDbCommand.ExecuteNonQuery();
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        this.errorLog += ex.Message;
+                                    }
+
+                                    int rowsDone = 0;
+                                    int rowCount = dataTable.Rows.Count;
+                                    if (this.tableTree.InvokeRequired)
+                                    {
+                                        this.tableTree.Invoke((MethodInvoker)delegate
                                         {
-                                            string columnName = dataColumn.ColumnName;
-                                            string columnType = "Text";
-                                            columnDefinitions = columnDefinitions + "[" + columnName + "] " + columnType + ",";
+                                            this.conversionProgress.Maximum = rowCount;
+                                            this.currentTableLabel.Text = current.GetName();
+                                            this.databaseLabel.Text = this.databaseNameTextBox.Text;
+                                            this.outputPathLabel.Text = filePath;
+                                        });
+                                    }
+                                    else
+                                    {
+                                        this.conversionProgress.Maximum = rowCount;
+                                        this.currentTableLabel.Text = current.GetName();
+                                        this.databaseLabel.Text = this.databaseNameTextBox.Text;
+                                        this.outputPathLabel.Text = filePath;
+                                    }
+
+                                    foreach (DataRow row in dataTable.Rows)
+                                    {
+                                        rowsDone++;
+                                        if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
+                                        {
+                                            break;
                                         }
 
-                                        columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
-                                        columnDefinitions += " )";
-                                        oleDbCommand.CommandText = "CREATE TABLE [" + current.GetName() + "]" + columnDefinitions;
+                                        insertSql = " INSERT INTO [" + current.GetName() + "] VALUES ( ";
+                                        oleDbCommand.Parameters.Clear();
+                                        foreach (object item in row.ItemArray)
+                                        {
+                                            insertSql = insertSql + "?,";
+                                            oleDbCommand.Parameters.AddWithValue("?", item.ToString());
+                                        }
+
+                                        insertSql = insertSql.Remove(insertSql.Length - 1);
+                                        insertSql += " )";
+                                        oleDbCommand.CommandText = insertSql;
                                         try
                                         {
                                             oleDbCommand.ExecuteNonQuery();
@@ -319,67 +353,18 @@ namespace MySqlDatabaseConverter
                                             this.errorLog += ex.Message;
                                         }
 
-                                        int rowsDone = 0;
-                                        int rowCount = dataTable.Rows.Count;
                                         if (this.tableTree.InvokeRequired)
                                         {
                                             this.tableTree.Invoke((MethodInvoker)delegate
                                             {
-                                                this.conversionProgress.Maximum = rowCount;
-                                                this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
-                                                this.outputPathLabel.Text = filePath;
+                                                this.conversionProgress.Value = rowsDone;
+                                                this.progressCountLabel.Text = rowsDone + "/" + rowCount;
                                             });
                                         }
                                         else
                                         {
-                                            this.conversionProgress.Maximum = rowCount;
-                                            this.currentTableLabel.Text = current.GetName();
-                                            this.databaseLabel.Text = this.databaseNameTextBox.Text;
-                                            this.outputPathLabel.Text = filePath;
-                                        }
-
-                                        foreach (DataRow row in dataTable.Rows)
-                                        {
-                                            rowsDone++;
-                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30)
-                                            {
-                                                break;
-                                            }
-
-                                            insertSql = " INSERT INTO [" + current.GetName() + "] VALUES ( ";
-                                            oleDbCommand.Parameters.Clear();
-                                            foreach (object item in row.ItemArray)
-                                            {
-                                                insertSql = insertSql + "?,";
-                                                oleDbCommand.Parameters.AddWithValue("?", item.ToString());
-                                            }
-
-                                            insertSql = insertSql.Remove(insertSql.Length - 1);
-                                            insertSql += " )";
-                                            oleDbCommand.CommandText = insertSql;
-                                            try
-                                            {
-                                                oleDbCommand.ExecuteNonQuery();
-                                            }
-                                            catch (Exception ex)
-                                            {
-                                                this.errorLog += ex.Message;
-                                            }
-
-                                            if (this.tableTree.InvokeRequired)
-                                            {
-                                                this.tableTree.Invoke((MethodInvoker)delegate
-                                                {
-                                                    this.conversionProgress.Value = rowsDone;
-                                                    this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                                });
-                                            }
-                                            else
-                                            {
-                                                this.conversionProgress.Value = rowsDone;
-                                                this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                            }
+                                            this.conversionProgress.Value = rowsDone;
+                                            this.progressCountLabel.Text = rowsDone + "/" + rowCount;
                                         }
                                     }
                                 }
@@ -422,53 +407,40 @@ namespace MySqlDatabaseConverter
                     }
                     else
                     {
-                        using (List<DatabaseItem>.Enumerator enumerator = this.tableItems.GetEnumerator())
+                        foreach (DatabaseItem current in this.tableItems)
                         {
-                            while (enumerator.MoveNext())
+                            if (current.GetNode().Checked)
                             {
-                                DatabaseItem current = enumerator.Current;
-                                if (current.GetNode().Checked)
+                                DataTable dataTable = current.GetTable();
+                                string filePath = this.outputFolder + "\\" + current.GetName() + ".sql";
+                                using (StreamWriter writer = new StreamWriter(filePath))
                                 {
-                                    DataTable dataTable = current.GetTable();
-                                    string filePath = this.outputFolder + "\\" + current.GetName() + ".sql";
-                                    using (StreamWriter writer = new StreamWriter(filePath))
+                                    string columnDefinitions = " ( ";
+                                    string columnList = " ( ";
+                                    foreach (DataColumn dataColumn in dataTable.Columns)
                                     {
-                                        string columnDefinitions = " ( ";
-                                        string columnList = " ( ";
-                                        foreach (DataColumn dataColumn in dataTable.Columns)
-                                        {
-                                            string columnName = dataColumn.ColumnName;
-                                            string columnType = "VARCHAR(500)";
-                                            columnDefinitions = columnDefinitions + "`" + columnName + "` " + columnType + ",";
-                                            columnList = columnList + "`" + columnName + "`,";
-                                        }
+                                        string columnName = dataColumn.ColumnName;
+                                        string columnType = "VARCHAR(500)";
+                                        columnDefinitions = columnDefinitions + "`" + columnName + "` " + columnType + ",";
+                                        columnList = columnList + "`" + columnName + "`,";
+                                    }
 
-                                        columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
-                                        columnDefinitions += " )";
-                                        columnList = columnList.Remove(columnList.Length - 1);
-                                        columnList += " )";
-                                        this.sqlText = "DROP TABLE IF EXISTS `" + current.GetName() + "`; CREATE TABLE `" + current.GetName() + "`" + columnDefinitions + "; ";
-                                        int rowsDone = 0;
-                                        int batchCount = 0;
-                                        int rowCount = dataTable.Rows.Count;
-                                        if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowCount > 30)
-                                        {
-                                            rowCount = 30;
-                                        }
+                                    columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
+                                    columnDefinitions += " )";
+                                    columnList = columnList.Remove(columnList.Length - 1);
+                                    columnList += " )";
+                                    this.sqlText = "DROP TABLE IF EXISTS `" + current.GetName() + "`; CREATE TABLE `" + current.GetName() + "`" + columnDefinitions + "; ";
+                                    int rowsDone = 0;
+                                    int batchCount = 0;
+                                    int rowCount = dataTable.Rows.Count;
+                                    if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowCount > 30)
+                                    {
+                                        rowCount = 30;
+                                    }
 
-                                        if (this.tableTree.InvokeRequired)
-                                        {
-                                            this.tableTree.Invoke((MethodInvoker)delegate
-                                            {
-                                                writer.Write(this.sqlText);
-                                                this.conversionProgress.Maximum = rowCount;
-                                                this.currentTableLabel.Text = current.GetName();
-                                                this.databaseLabel.Text = this.databaseNameTextBox.Text;
-                                                this.outputPathLabel.Text = filePath;
-                                                this.progressPage.Refresh();
-                                            });
-                                        }
-                                        else
+                                    if (this.tableTree.InvokeRequired)
+                                    {
+                                        this.tableTree.Invoke((MethodInvoker)delegate
                                         {
                                             writer.Write(this.sqlText);
                                             this.conversionProgress.Maximum = rowCount;
@@ -476,71 +448,80 @@ namespace MySqlDatabaseConverter
                                             this.databaseLabel.Text = this.databaseNameTextBox.Text;
                                             this.outputPathLabel.Text = filePath;
                                             this.progressPage.Refresh();
+                                        });
+                                    }
+                                    else
+                                    {
+                                        writer.Write(this.sqlText);
+                                        this.conversionProgress.Maximum = rowCount;
+                                        this.currentTableLabel.Text = current.GetName();
+                                        this.databaseLabel.Text = this.databaseNameTextBox.Text;
+                                        this.outputPathLabel.Text = filePath;
+                                        this.progressPage.Refresh();
+                                    }
+
+                                    string insertHeader = " INSERT INTO `" + current.GetName() + "`" + columnList + " VALUES \n";
+                                    if (rowCount > 0)
+                                    {
+                                        writer.Write(insertHeader);
+                                    }
+                                    foreach (DataRow row in dataTable.Rows)
+                                    {
+                                        rowsDone++;
+                                        batchCount++;
+                                        if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone > 30)
+                                        {
+                                            break;
                                         }
 
-                                        string insertHeader = " INSERT INTO `" + current.GetName() + "`" + columnList + " VALUES \n";
-                                        if (rowCount > 0)
+                                        string rowSql = " ( ";
+                                        foreach (object item in row.ItemArray)
+                                        {
+                                            string value = item.ToString();
+                                            value = value.Replace("\\", "\\\\").Replace("'", "''");
+                                            rowSql = rowSql + "'" + value + "',";
+                                        }
+
+                                        rowSql = rowSql.Remove(rowSql.Length - 1);
+                                        rowSql += " )";
+                                        if (batchCount == 100)
                                         {
                                             writer.Write(insertHeader);
+                                            batchCount = 0;
                                         }
-                                        foreach (DataRow row in dataTable.Rows)
+
+                                        if (rowCount == rowsDone)
                                         {
-                                            rowsDone++;
-                                            batchCount++;
-                                            if (this.activationState == Resources.MainForm_ActivationState_Restricted && rowsDone > 30)
-                                            {
-                                                break;
-                                            }
+                                            rowSql += "; ";
+                                        }
+                                        else if (batchCount == 99)
+                                        {
+                                            rowSql = rowSql + "; " + Environment.NewLine;
+                                        }
+                                        else
+                                        {
+                                            rowSql += ", ";
+                                        }
 
-                                            string rowSql = " ( ";
-                                            foreach (object item in row.ItemArray)
-                                            {
-                                                string value = item.ToString();
-                                                value = value.Replace("\\", "\\\\").Replace("'", "''");
-                                                rowSql = rowSql + "'" + value + "',";
-                                            }
-
-                                            rowSql = rowSql.Remove(rowSql.Length - 1);
-                                            rowSql += " )";
-                                            if (batchCount == 100)
-                                            {
-                                                writer.Write(insertHeader);
-                                                batchCount = 0;
-                                            }
-
-                                            if (rowCount == rowsDone)
-                                            {
-                                                rowSql += "; ";
-                                            }
-                                            else if (batchCount == 99)
-                                            {
-                                                rowSql = rowSql + "; " + Environment.NewLine;
-                                            }
-                                            else
-                                            {
-                                                rowSql += ", ";
-                                            }
-
-                                            this.sqlText = rowSql;
-                                            if (this.tableTree.InvokeRequired)
-                                            {
-                                                this.tableTree.Invoke((MethodInvoker)delegate
-                                                {
-                                                    writer.Write(this.sqlText);
-                                                    this.conversionProgress.Value = rowsDone;
-                                                    this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                                });
-                                            }
-                                            else
+                                        this.sqlText = rowSql;
+                                        if (this.tableTree.InvokeRequired)
+                                        {
+                                            this.tableTree.Invoke((MethodInvoker)delegate
                                             {
                                                 writer.Write(this.sqlText);
                                                 this.conversionProgress.Value = rowsDone;
                                                 this.progressCountLabel.Text = rowsDone + "/" + rowCount;
-                                            }
+                                            });
                                         }
-
-                                        writer.Close();
+                                        else
+                                        {
+                                            writer.Write(this.sqlText);
+                                            this.conversionProgress.Value = rowsDone;
+                                            this.progressCountLabel.Text = rowsDone + "/" + rowCount;
+                                        }
                                     }
+
+                                    writer.Close();
                                 }
                             }
                         }

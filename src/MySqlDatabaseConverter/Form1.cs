@@ -22,28 +22,27 @@ namespace MySqlDatabaseConverter
                     #region MySQL Tables
                     try
                     {
-                        List<string> names = new List<string>();
                         string query = "SELECT TABLE_NAME FROM `information_schema`.`TABLES` WHERE TABLE_SCHEMA = '" + mySqlConnection.Database + "'";
-                        names = MySqlCollectionQuery(mySqlConnection, query);
+                        List<string> names = MySqlCollectionQuery(mySqlConnection, query);
                         foreach (string name in names)
                         {
                             DatabaseItem c = new DatabaseItem();
-                            c.SetName(name.ToString());
+                            c.SetName(name);
                             tableItems.Add(c);
                         }
                         foreach (DatabaseItem c in tableItems)
                         {
-                            DataTable FetchTable = new DataTable();
+                            DataTable table = new DataTable();
                             if (mySqlConnection != null)
                             {
                                 try
                                 {
-                                    MySqlCommand FindC = new MySqlCommand();
-                                    FindC.Connection = mySqlConnection;
-                                    FindC.CommandType = System.Data.CommandType.Text;
-                                    FindC.CommandText = "SELECT * FROM `" + c.GetName() + "`";
-                                    using (MySqlDataAdapter adapter = new MySqlDataAdapter(FindC)) { adapter.Fill(FetchTable); }
-                                    c.SetTable(FetchTable);
+                                    MySqlCommand command = new MySqlCommand();
+                                    command.Connection = mySqlConnection;
+                                    command.CommandType = System.Data.CommandType.Text;
+                                    command.CommandText = "SELECT * FROM `" + c.GetName() + "`";
+                                    using (MySqlDataAdapter adapter = new MySqlDataAdapter(command)) { adapter.Fill(table); }
+                                    c.SetTable(table);
                                 }
                                 catch (Exception ex)
                                 {
@@ -62,32 +61,32 @@ namespace MySqlDatabaseConverter
             catch { }
         }
         private bool SqlTableExists(
-            string NewDatabaseName, SqlConnection sqlConnectionApplication)
+            string tableName, SqlConnection connection)
         {
-            bool Identity = false;
-            string DbQuery = "select name from sys.tables order by name;";
-            using (SqlCommand command = new SqlCommand(DbQuery, sqlConnectionApplication))
+            bool exists = false;
+            string query = "select name from sys.tables order by name;";
+            using (SqlCommand command = new SqlCommand(query, connection))
             {
                 SqlDataReader reader = command.ExecuteReader();
                 while (reader.Read())
                 {
-                    if (reader.GetString(0).ToLower() == NewDatabaseName.ToLower())
+                    if (reader.GetString(0).ToLower() == tableName.ToLower())
                     {
-                        Identity = true;
+                        exists = true;
                         break;
                     }
                 }
                 reader.Close();
             }
-            return Identity;
+            return exists;
         }
-        public string[] GetSqlServerColumnNames(SqlConnection conn, string table_name)
+        public string[] GetSqlServerColumnNames(SqlConnection conn, string tableName)
         {
             List<string> result = new List<string>();
-            using (SqlCommand ResetCommand = conn.CreateCommand())
+            using (SqlCommand command = conn.CreateCommand())
             {
-                ResetCommand.CommandText = "SELECT * FROM [" + table_name + "] WHERE 1=2";
-                using (SqlDataReader reader = ResetCommand.ExecuteReader())
+                command.CommandText = "SELECT * FROM [" + tableName + "] WHERE 1=2";
+                using (SqlDataReader reader = command.ExecuteReader())
                 {
                     for (int i = 0; i < reader.FieldCount; i++)
                     {
@@ -98,18 +97,18 @@ namespace MySqlDatabaseConverter
             }
             return result.ToArray();
         }
-        private bool ContainsColumn(string[] columns, string cu)
+        private bool ContainsColumn(string[] columns, string columnName)
         {
-            bool Exist = false;
+            bool exists = false;
             foreach (string column in columns)
             {
-                if (column == cu)
+                if (column == columnName)
                 {
-                    Exist = true;
+                    exists = true;
                     break;
                 }
             }
-            return Exist;
+            return exists;
         }
         private void ExportToSqlServer()
         {
@@ -126,47 +125,43 @@ namespace MySqlDatabaseConverter
                             DataTable table = tableItem.GetTable();
                             if (sqlServerConnection != null)
                             {
-                                MethodInvoker methodInvoker = null;
-                                MethodInvoker methodInvoker2 = null;
                                 #region Table
-                                SqlCommand FindC = new SqlCommand();
-                                FindC.Connection = sqlServerConnection;
-                                FindC.CommandType = System.Data.CommandType.Text;
-                                string creatTablecmmd = "(";
-                                string normalCol = "(";
+                                SqlCommand command = new SqlCommand();
+                                command.Connection = sqlServerConnection;
+                                command.CommandType = System.Data.CommandType.Text;
+                                string columnDefinitions = "(";
+                                string columnList = "(";
                                 try
                                 {
-                                    foreach (DataColumn col in table.Columns)
+                                    foreach (DataColumn column in table.Columns)
                                     {
-                                        string colName = col.ColumnName;
-                                        string colDataType = col.DataType.Name;
-                                        string sqlDType = "NVARCHAR(MAX)";
-                                        creatTablecmmd += "[" + colName + "] " + sqlDType + ",";
-                                        normalCol += "[" + colName + "],";
+                                        string colName = column.ColumnName;
+                                        string columnType = "NVARCHAR(MAX)";
+                                        columnDefinitions += "[" + colName + "] " + columnType + ",";
+                                        columnList += "[" + colName + "],";
                                     }
-                                    creatTablecmmd = creatTablecmmd.Remove(creatTablecmmd.Length - 1);
-                                    creatTablecmmd += ")";
-                                    normalCol = normalCol.Remove(normalCol.Length - 1);
-                                    normalCol += ")";
-                                    FindC.CommandText = "CREATE TABLE [" + tableItem.GetName() + "]" + creatTablecmmd;
+                                    columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
+                                    columnDefinitions += ")";
+                                    columnList = columnList.Remove(columnList.Length - 1);
+                                    columnList += ")";
+                                    command.CommandText = "CREATE TABLE [" + tableItem.GetName() + "]" + columnDefinitions;
                                     if (!SqlTableExists(tableItem.GetName(), sqlServerConnection))
                                     {
-                                        FindC.ExecuteNonQuery();
+                                        command.ExecuteNonQuery();
                                     }
                                     else
                                     { //check if existing
-                                        string[] Dcols = GetSqlServerColumnNames(sqlServerConnection, tableItem.GetName());
-                                        foreach (DataColumn col in table.Columns)
+                                        string[] existingColumns = GetSqlServerColumnNames(sqlServerConnection, tableItem.GetName());
+                                        foreach (DataColumn column in table.Columns)
                                         {
                                             try
                                             {
-                                                if (!ContainsColumn(Dcols, col.ColumnName))
+                                                if (!ContainsColumn(existingColumns, column.ColumnName))
                                                 {
-                                                    string colName = col.ColumnName;
-                                                    string colDataType = col.DataType.Name;
-                                                    string sqlDType = "NVARCHAR(MAX)";
-                                                    FindC.CommandText = "ALTER TABLE [" + tableItem.GetName() + "] ADD [" + colName + "] " + sqlDType + " COLLATE DATABASE_DEFAULT NULL ";
-                                                    FindC.ExecuteNonQuery();
+                                                    string colName = column.ColumnName;
+                                                    string columnType = "NVARCHAR(MAX)";
+                                                    command.CommandText = "ALTER TABLE [" + tableItem.GetName() + "] ADD [" + colName + "] " + columnType + " COLLATE DATABASE_DEFAULT NULL ";
+                                                    command.ExecuteNonQuery();
                                                 }
                                             }
                                             catch { }
@@ -179,13 +174,13 @@ namespace MySqlDatabaseConverter
                                 int rowCount = table.Rows.Count;
                                 if (tableTree.InvokeRequired)
                                 {
-                                    tableTree.Invoke(methodInvoker ?? (methodInvoker = new MethodInvoker(delegate
+                                    tableTree.Invoke((MethodInvoker)delegate
                                     {
                                         conversionProgress.Maximum = rowCount;
                                         currentTableLabel.Text = tableItem.GetName();
                                         databaseLabel.Text = databaseNameTextBox.Text;
                                         outputPathLabel.Text = sqlServerConnectionString;
-                                    })));
+                                    });
                                 }
                                 else
                                 {
@@ -199,33 +194,33 @@ namespace MySqlDatabaseConverter
                                     rowsDone++;
                                     if (activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30) { break; }
                                     #region Record
-                                    string rowin = "INSERT INTO [" + tableItem.GetName() + "] " + normalCol + " VALUES(";
-                                    FindC.Parameters.Clear();
+                                    string insertSql = "INSERT INTO [" + tableItem.GetName() + "] " + columnList + " VALUES(";
+                                    command.Parameters.Clear();
                                     int index = 0;
                                     foreach (var item in row.ItemArray)
                                     {
-                                        string vlu = item.ToString();
+                                        string value = item.ToString();
                                         string parameterName = "@p" + index;
                                         index++;
-                                        FindC.Parameters.AddWithValue(parameterName, vlu);
-                                        rowin += parameterName + ",";
+                                        command.Parameters.AddWithValue(parameterName, value);
+                                        insertSql += parameterName + ",";
                                     }
                                     try
                                     {
-                                        rowin = rowin.Remove(rowin.Length - 1);
-                                        rowin += ")";
-                                        FindC.CommandText = rowin;
-                                        FindC.ExecuteNonQuery();
+                                        insertSql = insertSql.Remove(insertSql.Length - 1);
+                                        insertSql += ")";
+                                        command.CommandText = insertSql;
+                                        command.ExecuteNonQuery();
                                     }
                                     catch (Exception ex) { errorLog += ex.Message; }
                                     #endregion
                                     if (tableTree.InvokeRequired)
                                     {
-                                        tableTree.Invoke(methodInvoker2 ?? (methodInvoker2 = new MethodInvoker(delegate
+                                        tableTree.Invoke((MethodInvoker)delegate
                                         {
                                             conversionProgress.Value = rowsDone;
                                             progressCountLabel.Text = rowsDone.ToString() + " / " + rowCount.ToString();
-                                        })));
+                                        });
                                     }
                                     else
                                     {
@@ -249,17 +244,17 @@ namespace MySqlDatabaseConverter
             {
                 try
                 {
-                    foreach (DatabaseItem col in tableItems)
+                    foreach (DatabaseItem tableItem in tableItems)
                     {
-                        if (col.GetNode().Checked)
+                        if (tableItem.GetNode().Checked)
                         {
                             try
                             {
-                                DataTable table = col.GetTable();
-                                string path = outputFolder + "\\" + col.GetName() + ".xml";
+                                DataTable table = tableItem.GetTable();
+                                string path = outputFolder + "\\" + tableItem.GetName() + ".xml";
                                 if (table != null)
                                 {
-                                    table.TableName = col.GetName();
+                                    table.TableName = tableItem.GetName();
                                     table.WriteXml(path);
                                 }
                             }
@@ -277,45 +272,44 @@ namespace MySqlDatabaseConverter
         }
         private bool AccessTableExists(string table, OleDbConnection connection)
         {
-            bool Existing = false;
+            bool exists = false;
             try
             {
-                string[] par = new string[4];
-                par[3] = "TABLE";
-                DataTable schemaTable = null;
-                schemaTable = connection.GetSchema("Tables", par);
+                string[] restrictions = new string[4];
+                restrictions[3] = "TABLE";
+                DataTable schemaTable = connection.GetSchema("Tables", restrictions);
                 for (int i = 0; i < schemaTable.Rows.Count; i++)
                 {
                     string tableName = schemaTable.Rows[i][2].ToString();
                     if (tableName.ToLower() == table.ToLower())
                     {
-                        Existing = true;
+                        exists = true;
                         break;
                     }
                 }
             }
             catch { }
-            return Existing;
+            return exists;
         }
-        public string[] GetAccessColumnNames(OleDbConnection conn, string table_name)
+        public string[] GetAccessColumnNames(OleDbConnection conn, string tableName)
         {
             List<string> result = new List<string>();
-            DataTable cootables =
+            DataTable columnsTable =
           conn.GetOleDbSchemaTable(
-          System.Data.OleDb.OleDbSchemaGuid.Columns, new object[] { null, null, table_name });
-            if (cootables == null)
+          System.Data.OleDb.OleDbSchemaGuid.Columns, new object[] { null, null, tableName });
+            if (columnsTable == null)
             {
                 return null;
             }
-            int columnNameIndex = cootables.Columns["column_name"].Ordinal;
-            foreach (DataRow row in cootables.Rows) result.Add(row[columnNameIndex].ToString());
+            int columnNameIndex = columnsTable.Columns["column_name"].Ordinal;
+            foreach (DataRow row in columnsTable.Rows) result.Add(row[columnNameIndex].ToString());
             return result.ToArray();
         }
         private void ExportToAccess()
         {
             try
             {
-                bool DatabaseExit = true;
+                bool databaseExists = true;
                 string outputPath = "";
                 #region Access (ACCDB)
                 if (accessFileMode == "CreateFile")
@@ -323,7 +317,7 @@ namespace MySqlDatabaseConverter
                     #region Access Identification
                     if (string.IsNullOrEmpty(fileName)) { fileName = databaseNameTextBox.Text; }
                     outputPath = outputFolder + "\\" + fileName + ".accdb";
-                    DatabaseExit = CreateNewACCDBAccessDatabase(outputPath);
+                    databaseExists = CreateNewACCDBAccessDatabase(outputPath);
                     #endregion
                 }
                 else
@@ -332,51 +326,48 @@ namespace MySqlDatabaseConverter
                     outputPath = outputFolder;
                 }
                 #endregion
-                if (DatabaseExit)
+                if (databaseExists)
                 {
                     try
                     {
-                        using (OleDbConnection accesscon = new OleDbConnection(accessConnectionString))
+                        using (OleDbConnection connection = new OleDbConnection(accessConnectionString))
                         {
-                            accesscon.Open();
+                            connection.Open();
                             #region Insert
-                            foreach (DatabaseItem col in tableItems)
+                            foreach (DatabaseItem tableItem in tableItems)
                             {
-                                if (col.GetNode().Checked)
+                                if (tableItem.GetNode().Checked)
                                 {
-                                    DataTable table = col.GetTable();
-                                    if (accesscon != null)
+                                    DataTable table = tableItem.GetTable();
+                                    if (connection != null)
                                     {
-                                        MethodInvoker methodInvoker = null;
-                                        MethodInvoker methodInvoker2 = null;
                                         OleDbCommand command = new OleDbCommand();
-                                        command.Connection = accesscon;
+                                        command.Connection = connection;
                                         command.CommandType = System.Data.CommandType.Text;
                                         string columnList = "(";
                                         string columnDefinitions = "(";
                                         foreach (DataColumn c in table.Columns)
                                         {
                                             string fieldName = c.ColumnName;
-                                            string fieldDataType = c.DataType.Name;
-                                            string esxDType = "TEXT";
-                                            columnDefinitions += "[" + fieldName + "] " + esxDType + ",";
+                                            string columnType = "TEXT";
+                                            columnDefinitions += "[" + fieldName + "] " + columnType + ",";
                                             columnList += "[" + fieldName + "],";
                                         }
                                         columnDefinitions = columnDefinitions.Remove(columnDefinitions.Length - 1);
                                         columnDefinitions += "   )";
                                         columnList = columnList.Remove(columnList.Length - 1);
                                         columnList += "   )";
-                                        command.CommandText = "CREATE TABLE [" + col.GetName() + "]" + columnDefinitions;
+                                        command.CommandText = "CREATE TABLE [" + tableItem.GetName() + "]" + columnDefinitions;
                                         #region try
                                         try
                                         {
-                                            if (!AccessTableExists(col.GetName(), accesscon))
+                                            if (!AccessTableExists(tableItem.GetName(), connection))
                                             {
                                                 command.ExecuteNonQuery();
                                             }
                                             else
                                             {
-                                                string[] cols = GetAccessColumnNames(accesscon, col.GetName());
+                                                string[] cols = GetAccessColumnNames(connection, tableItem.GetName());
                                                 foreach (DataColumn c in table.Columns)
                                                 {
                                                     try
@@ -384,9 +375,8 @@ namespace MySqlDatabaseConverter
                                                         if (!ContainsColumn(cols, c.ColumnName))
                                                         {
                                                             string fieldName = c.ColumnName;
-                                                            string fieldDataType = c.DataType.Name;
-                                                            string esxDType = "TEXT";
-                                                            command.CommandText = "ALTER TABLE [" + col.GetName() + "] ADD COLUMN [" + fieldName + "] " + esxDType + "";
+                                                            string columnType = "TEXT";
+                                                            command.CommandText = "ALTER TABLE [" + tableItem.GetName() + "] ADD COLUMN [" + fieldName + "] " + columnType + "";
                                                             command.ExecuteNonQuery();
                                                         }
                                                     }
@@ -403,18 +393,18 @@ namespace MySqlDatabaseConverter
                                         int rowCount = table.Rows.Count;
                                         if (tableTree.InvokeRequired)
                                         {
-                                            tableTree.Invoke(methodInvoker ?? (methodInvoker = new MethodInvoker(delegate
+                                            tableTree.Invoke((MethodInvoker)delegate
                                             {
                                                 conversionProgress.Maximum = rowCount;
-                                                currentTableLabel.Text = col.GetName();
+                                                currentTableLabel.Text = tableItem.GetName();
                                                 databaseLabel.Text = databaseNameTextBox.Text;
                                                 outputPathLabel.Text = outputPath;
-                                            })));
+                                            });
                                         }
                                         else
                                         {
                                             conversionProgress.Maximum = rowCount;
-                                            currentTableLabel.Text = col.GetName();
+                                            currentTableLabel.Text = tableItem.GetName();
                                             databaseLabel.Text = databaseNameTextBox.Text;
                                             outputPathLabel.Text = outputPath;
                                         }
@@ -422,13 +412,13 @@ namespace MySqlDatabaseConverter
                                         {
                                             rowsDone++;
                                             if (activationState == Resources.MainForm_ActivationState_Restricted && rowsDone >= 30) { break; }
-                                            string insertCommand = "INSERT INTO [" + col.GetName() + "] " + columnList + " VALUES(";
+                                            string insertCommand = "INSERT INTO [" + tableItem.GetName() + "] " + columnList + " VALUES(";
                                             command.Parameters.Clear();
                                             int index = 0;
                                             foreach (var item in row.ItemArray)
                                             {
-                                                string vlu = item.ToString();
-                                                command.Parameters.AddWithValue("@p" + index, vlu);
+                                                string value = item.ToString();
+                                                command.Parameters.AddWithValue("@p" + index, value);
                                                 index++;
                                                 insertCommand += "?,";
                                             }
@@ -442,11 +432,11 @@ namespace MySqlDatabaseConverter
                                             catch (Exception ex) { errorLog += ex.Message; }
                                             if (tableTree.InvokeRequired)
                                             {
-                                                tableTree.Invoke(methodInvoker2 ?? (methodInvoker2 = new MethodInvoker(delegate
+                                                tableTree.Invoke((MethodInvoker)delegate
                                                 {
                                                     conversionProgress.Value = rowsDone;
                                                     progressCountLabel.Text = rowsDone.ToString() + " / " + rowCount.ToString();
-                                                })));
+                                                });
                                             }
                                             else
                                             {
@@ -458,8 +448,8 @@ namespace MySqlDatabaseConverter
                                 }
                             }
                             #endregion
-                            accesscon.Close();
-                            accesscon.Dispose();
+                            connection.Close();
+                            connection.Dispose();
                         }
                     }
                     catch { }
@@ -478,7 +468,7 @@ namespace MySqlDatabaseConverter
                 sourceFile = dialog.FileName;
                 filePathTextBox.Text = sourceFile;
                 System.IO.FileInfo file = new System.IO.FileInfo(sourceFile);
-                fileName = database_name = file.Name;
+                database_name = file.Name;
                 fileName = Path.GetFileNameWithoutExtension(file.Name);
                 filePathTextBox.Text = file.FullName;
                 sourceFileExtension = file.Extension;
@@ -487,15 +477,11 @@ namespace MySqlDatabaseConverter
         private void LoadAccessTableTree()
         {
             TreeNode node;
-            DatabaseItem currentItem = null;
-            MethodInvoker methodInvoker = null;
-            MethodInvoker methodInvoker2 = null;
-            MethodInvoker methodInvoker3 = null;
             try
             {
                 if (tableTree.InvokeRequired)
                 {
-                    tableTree.Invoke(methodInvoker2 ?? (methodInvoker2 = new MethodInvoker(BeginTreeLoad)));
+                    tableTree.Invoke(new MethodInvoker(BeginTreeLoad));
                 }
                 else
                 {
@@ -524,18 +510,17 @@ namespace MySqlDatabaseConverter
                     {
                         foreach (DatabaseItem c in tableItems)
                         {
-                            currentItem = c;
                             try
                             {
                                 if (tableTree.InvokeRequired)
                                 {
-                                    tableTree.Invoke(methodInvoker ?? (methodInvoker = new MethodInvoker(delegate
+                                    tableTree.Invoke((MethodInvoker)delegate
                                     {
-                                        TreeNode added = rootNode.Nodes.Add(currentItem.GetName(), currentItem.GetName(), 1, 1);
+                                        TreeNode added = rootNode.Nodes.Add(c.GetName(), c.GetName(), 1, 1);
                                         added.Checked = true;
-                                        currentItem.SetNode(added);
+                                        c.SetNode(added);
                                         progressPanel.Refresh();
-                                    })));
+                                    });
                                 }
                                 else
                                 {
@@ -552,7 +537,7 @@ namespace MySqlDatabaseConverter
                 }
                 if (tableTree.InvokeRequired)
                 {
-                    tableTree.Invoke(methodInvoker3 ?? (methodInvoker3 = new MethodInvoker(FinishTreeLoad)));
+                    tableTree.Invoke(new MethodInvoker(FinishTreeLoad));
                 }
                 else
                 {
