@@ -11,15 +11,15 @@ namespace MySqlDatabaseConverter
 {
     public partial class Form1 : Form
     {
-        private bool CheckNodesRecursive(TreeNode node, bool isCheched)
+        private bool CheckNodesRecursive(TreeNode node, bool isChecked)
         {
             if (node.Nodes.Count == 0)
                 return false;
 
-            foreach (TreeNode mNode in node.Nodes)
+            foreach (TreeNode childNode in node.Nodes)
             {
-                mNode.Checked = isCheched;
-                if (CheckNodesRecursive(mNode, isCheched))
+                childNode.Checked = isChecked;
+                if (CheckNodesRecursive(childNode, isChecked))
                     return true;
             }
 
@@ -62,33 +62,33 @@ namespace MySqlDatabaseConverter
             {
                 if (accessFileMode == "CreateFile")
                 {
-                    FolderBrowserDialog sfd = new FolderBrowserDialog();
-                    DialogResult result = sfd.ShowDialog();
+                    FolderBrowserDialog dialog = new FolderBrowserDialog();
+                    DialogResult result = dialog.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        outputFolder = sfd.SelectedPath;
+                        outputFolder = dialog.SelectedPath;
                         outputPathTextBox.Text = outputFolder;
                     }
                 }
                 else
                 {
-                    OpenFileDialog sfd = new OpenFileDialog();
-                    sfd.Filter = "Microsoft Access|*.mdb|Microsoft Access 2007|*.accdb";
-                    DialogResult result = sfd.ShowDialog();
+                    OpenFileDialog dialog = new OpenFileDialog();
+                    dialog.Filter = "Microsoft Access|*.mdb|Microsoft Access 2007|*.accdb";
+                    DialogResult result = dialog.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        outputFolder = sfd.FileName;
+                        outputFolder = dialog.FileName;
                         outputPathTextBox.Text = outputFolder;
                     }
                 }
             }
             else
             {
-                FolderBrowserDialog sfd = new FolderBrowserDialog();
-                DialogResult result = sfd.ShowDialog();
+                FolderBrowserDialog dialog = new FolderBrowserDialog();
+                DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    outputFolder = sfd.SelectedPath;
+                    outputFolder = dialog.SelectedPath;
                     outputPathTextBox.Text = outputFolder;
                 }
             }
@@ -171,12 +171,12 @@ namespace MySqlDatabaseConverter
 
         private void OnActivationClick(object sender, EventArgs e)
         {
-            ActivationForm actform = new ActivationForm();
-            actform.StartPosition = FormStartPosition.CenterParent;
-            actform.pd = product;
-            actform.lc = License;
-            actform.FormClosed += OnActivationFormClosed;
-            actform.ShowDialog();
+            ActivationForm activationForm = new ActivationForm();
+            activationForm.StartPosition = FormStartPosition.CenterParent;
+            activationForm.pd = product;
+            activationForm.lc = License;
+            activationForm.FormClosed += OnActivationFormClosed;
+            activationForm.ShowDialog();
         }
 
         private void OnBuyClick(object sender, EventArgs e)

@@ -40,10 +40,10 @@ namespace MySqlDatabaseConverter {
 			OnNewAccessFileSelected(newAccessFileRadio, EventArgs.Empty);
 
 			ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-			Run();
+			RegisterCertificateValidation();
 		}
 
-		public void Run() {
+		public void RegisterCertificateValidation() {
 			ServicePointManager.ServerCertificateValidationCallback +=
 				  new RemoteCertificateValidationCallback(ValidateServerCertificate);
 		}
@@ -357,17 +357,16 @@ namespace MySqlDatabaseConverter {
 		/// </summary>
 		/// <param name="fileName">Path and file name.</param>
 		public bool CreateNewMBAccessDatabase(string fileName) {
-			bool res = false;
-			ADOX.Catalog cat = new ADOX.Catalog();
+			bool created = false;
+			ADOX.Catalog catalog = new ADOX.Catalog();
 			try {
-				cat.Create(STD.yWEgl6KGjV(11446) + fileName + STD.yWEgl6KGjV(11540));
-				res = true;
+				catalog.Create(STD.yWEgl6KGjV(11446) + fileName + STD.yWEgl6KGjV(11540));
+				created = true;
 				accessConnectionString = STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690);
 			} catch ( Exception ) {
-				res = false;
+				created = false;
 			}
-			cat = null;
-			return res;
+			return created;
 		}
 
 		/// <summary>
@@ -375,17 +374,16 @@ namespace MySqlDatabaseConverter {
 		/// </summary>
 		/// <param name="fileName">Path and file name.</param>
 		public bool CreateNewACCDBAccessDatabase(string fileName) {
-			bool res = false;
-			ADOX.Catalog cat = new ADOX.Catalog();
+			bool created = false;
+			ADOX.Catalog catalog = new ADOX.Catalog();
 			try {
-				cat.Create(STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690));
-				res = true;
+				catalog.Create(STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690));
+				created = true;
 				accessConnectionString = STD.yWEgl6KGjV(11594) + fileName + STD.yWEgl6KGjV(11690);
 			} catch ( Exception ) {
-				res = false;
+				created = false;
 			}
-			cat = null;
-			return res;
+			return created;
 		}
 
 		private void LoadAccessTables(string accessPath) {
@@ -395,56 +393,56 @@ namespace MySqlDatabaseConverter {
 				}
 
 				accessConnectionString = STD.yWEgl6KGjV(11594) + accessPath + STD.yWEgl6KGjV(11696);
-				OleDbConnection cnn = null;
+				OleDbConnection connection = null;
 				try {
 
-					cnn = new OleDbConnection(accessConnectionString);
+					connection = new OleDbConnection(accessConnectionString);
 
 
 					string[] restrictions = new string[4];
 					restrictions[3] = STD.yWEgl6KGjV(11756);
 
 
-					DataTable tbl = null;
+					DataTable schemaTable = null;
 
 					// Open connection to the database
-					cnn.Open();
+					connection.Open();
 
 					// Get the data table containing the schema
-					tbl = cnn.GetSchema(STD.yWEgl6KGjV(11770), restrictions);
+					schemaTable = connection.GetSchema(STD.yWEgl6KGjV(11770), restrictions);
 
 					// Loop through all tables containing restrictions and load columns for each table
-					for ( int i = 0; i < tbl.Rows.Count; i++ ) {
-						DatabaseItem ot = new DatabaseItem();
-						ot.SetName(tbl.Rows[i][2].ToString());
-						tableItems.Add(ot);
+					for ( int i = 0; i < schemaTable.Rows.Count; i++ ) {
+						DatabaseItem item = new DatabaseItem();
+						item.SetName(schemaTable.Rows[i][2].ToString());
+						tableItems.Add(item);
 					}
 
 					// for each table load its columns
-					foreach ( DatabaseItem ot in tableItems ) {
+					foreach ( DatabaseItem item in tableItems ) {
 						//grab the columns from table
-						DataTable dataColumns = new System.Data.DataTable();
-						if ( cnn != null ) {
+						DataTable table = new System.Data.DataTable();
+						if ( connection != null ) {
 							try {
-								OleDbCommand com = new OleDbCommand();
-								com.Connection = cnn;
-								com.CommandType = System.Data.CommandType.Text;
-								String strCommand = STD.yWEgl6KGjV(11786) + "[" + ot.GetName() + "]";
-								com.CommandText = strCommand;
-								OleDbDataAdapter adapter = new OleDbDataAdapter(com);
-								adapter.Fill(dataColumns);
-								ot.SetTable(dataColumns);
+								OleDbCommand command = new OleDbCommand();
+								command.Connection = connection;
+								command.CommandType = System.Data.CommandType.Text;
+								String strCommand = STD.yWEgl6KGjV(11786) + "[" + item.GetName() + "]";
+								command.CommandText = strCommand;
+								OleDbDataAdapter adapter = new OleDbDataAdapter(command);
+								adapter.Fill(table);
+								item.SetTable(table);
 							} catch ( Exception ex ) {
 								MessageBox.Show(ex.Message);
 							}
 						}
 					}
 
-					cnn.Close();
-					cnn.Dispose();
+					connection.Close();
+					connection.Dispose();
 				} catch ( Exception ex ) {
-					if ( cnn != null ) {
-						cnn.Dispose();
+					if ( connection != null ) {
+						connection.Dispose();
 					}
 					MessageBox.Show(ex.Message);
 				}
@@ -464,32 +462,31 @@ namespace MySqlDatabaseConverter {
 		/// <param name="cmd"></param>
 		/// <param name="columns"></param>
 		/// <param name="tableName"></param>
-		/// <param name="rowID"></param>
+		/// <param name="part"></param>
 		/// <returns></returns>
-		private string CreateTable(OleDbCommand cmd, DataColumnCollection columns, string tableName, int rowID) {
-			string newid;
-			if ( rowID == 0 ) {
-				newid = tableName;
+		private string CreateTable(OleDbCommand cmd, DataColumnCollection columns, string tableName, int part) {
+			string newTableName;
+			if ( part == 0 ) {
+				newTableName = tableName;
 			} else {
-				newid = tableName + rowID.ToString();
+				newTableName = tableName + part.ToString();
 			}
 			string cmdText = STD.yWEgl6KGjV(11818);
 			foreach ( DataColumn column in columns ) {
-				string columne = column.ColumnName;
-				string tipo = column.DataType.Name;
-				string cantidad = STD.yWEgl6KGjV(11824);
-				cmdText += STD.yWEgl6KGjV(11836) + columne + STD.yWEgl6KGjV(11842) + cantidad + STD.yWEgl6KGjV(11850);
+				string columnName = column.ColumnName;
+				string columnType = STD.yWEgl6KGjV(11824);
+				cmdText += STD.yWEgl6KGjV(11836) + columnName + STD.yWEgl6KGjV(11842) + columnType + STD.yWEgl6KGjV(11850);
 			}
 			cmdText = cmdText.Remove(cmdText.Length - 1);
 			cmdText += STD.yWEgl6KGjV(11856);
-			cmdText = STD.yWEgl6KGjV(11862) + "[" + newid + "]" + cmdText;
+			cmdText = STD.yWEgl6KGjV(11862) + "[" + newTableName + "]" + cmdText;
 			cmd.CommandText = cmdText;
 			try {
 				cmd.ExecuteNonQuery();
 			} catch ( Exception ex ) {
 				errorLog += ex.Message;
 			}
-			return newid;
+			return newTableName;
 		} // end
 		#endregion End MS ACCESS OPERATIONS
 		#endregion MSACCESS

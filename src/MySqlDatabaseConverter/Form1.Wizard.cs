@@ -16,7 +16,7 @@ namespace MySqlDatabaseConverter
         private void LoadMySqlTableTree(object sender, DoWorkEventArgs e)
         {
             // Add a variable for a TreeNode object.
-            TreeNode child_parent;
+            TreeNode tableNode;
             if (tableTree.InvokeRequired)
             {
                 tableTree.Invoke(new MethodInvoker(StartDatabaseLoad));
@@ -47,17 +47,17 @@ namespace MySqlDatabaseConverter
                             if (tableTree.InvokeRequired)
                             {
                                 tableTree.Invoke((MethodInvoker)delegate {
-                                    child_parent = rootNode.Nodes.Add(myTable.GetName(), myTable.GetName(), 1, 1);
-                                    child_parent.Checked = true;
-                                    myTable.SetNode(child_parent);
+                                    tableNode = rootNode.Nodes.Add(myTable.GetName(), myTable.GetName(), 1, 1);
+                                    tableNode.Checked = true;
+                                    myTable.SetNode(tableNode);
                                     progressPanel.Refresh();
                                 });
                             }
                             else
                             {
-                                child_parent = rootNode.Nodes.Add(myTable.GetName(), myTable.GetName(), 1, 1);
-                                child_parent.Checked = true;
-                                myTable.SetNode(child_parent);
+                                tableNode = rootNode.Nodes.Add(myTable.GetName(), myTable.GetName(), 1, 1);
+                                tableNode.Checked = true;
+                                myTable.SetNode(tableNode);
                                 progressPanel.Refresh();
                             }
                         }
@@ -180,7 +180,7 @@ namespace MySqlDatabaseConverter
 
         private void ConnectToMySql()
         {
-            string MyConString;
+            string mySqlConnectionString;
             mySqlConnected = false;
             string strServerName = "", strDatabaseName = "", strUserID = "", strPassword = "", strPort = "";
             //Get Connection Info
@@ -204,13 +204,13 @@ namespace MySqlDatabaseConverter
                 updateControls();
             }
 
-            MyConString = "SERVER=" + strServerName +
+            mySqlConnectionString = "SERVER=" + strServerName +
 ";DATABASE=" + strDatabaseName +
 ";UID=" + strUserID +
 ";PASSWORD=" + strPassword +
 ";PORT=" + strPort + ";";
 
-            mySqlConnection = new MySqlConnection(MyConString);
+            mySqlConnection = new MySqlConnection(mySqlConnectionString);
 
             try
             {
@@ -241,8 +241,8 @@ namespace MySqlDatabaseConverter
                     //Reset all these values
                     readyToConvert = false;
                     tableTreeLoaded = false;
-                    System.Threading.Thread sql_thread = new System.Threading.Thread(LoadAccessTableTree);
-                    sql_thread.Start();
+                    System.Threading.Thread thread = new System.Threading.Thread(LoadAccessTableTree);
+                    thread.Start();
                     while (tableTreeLoaded == false)
                     {
                         Application.DoEvents();
@@ -426,8 +426,8 @@ namespace MySqlDatabaseConverter
                 mySqlConnected = false;
                 connectAttemptDone = false;
 
-                System.Threading.Thread sql_thread = new System.Threading.Thread(ConnectToMySql);
-                sql_thread.Start();
+                System.Threading.Thread thread = new System.Threading.Thread(ConnectToMySql);
+                thread.Start();
                 while (connectAttemptDone == false)
                 {
                     Application.DoEvents();
@@ -563,44 +563,42 @@ namespace MySqlDatabaseConverter
 
         private void OnDatabaseNodeSelected(object sender, TreeViewEventArgs e)
         {
-            TreeNode newSelected = tableTree.SelectedNode;
-            DatabaseItem t = null;
+            TreeNode selectedNode = tableTree.SelectedNode;
+            DatabaseItem selectedTable = null;
 
-            foreach (DatabaseItem ta in tableItems)
+            foreach (DatabaseItem item in tableItems)
             {
-                if (ta.GetNode() == newSelected)
+                if (item.GetNode() == selectedNode)
                 {
-                    t = ta;
+                    selectedTable = item;
                 }
             }
 
-            if (t != null)
+            if (selectedTable != null)
             {
                 tableList.Columns.Clear();
                 tableList.ClearObjects();
 
-                DataTable table = t.GetTable();
-                DataColumnCollection dtCollection = table.Columns;
+                DataTable table = selectedTable.GetTable();
+                DataColumnCollection columns = table.Columns;
 
-                int fieldCount = dtCollection.Count;
+                int fieldCount = columns.Count;
                 for (int index = 0; index < fieldCount; index++)
                 {
-                    string dtc = dtCollection[index].ToString();
-
                     try
                     {
-                        string colName = dtc.ToString();
+                        string colName = columns[index].ToString();
 
-                        BrightIdeasSoftware.OLVColumn myNewColumn = new BrightIdeasSoftware.OLVColumn();
-                        myNewColumn.Width = 100;
-                        myNewColumn.Text = colName;
-                        myNewColumn.AspectName = colName;
-                        myNewColumn.Groupable = true;
-                        Color myclr = Color.FromArgb(100, 150, 75);
-                        myNewColumn.HeaderForeColor = myclr;
-                        myNewColumn.Searchable = true;
-                        myNewColumn.UseFiltering = true;
-                        tableList.Columns.Add(myNewColumn);
+                        BrightIdeasSoftware.OLVColumn column = new BrightIdeasSoftware.OLVColumn();
+                        column.Width = 100;
+                        column.Text = colName;
+                        column.AspectName = colName;
+                        column.Groupable = true;
+                        Color headerColor = Color.FromArgb(100, 150, 75);
+                        column.HeaderForeColor = headerColor;
+                        column.Searchable = true;
+                        column.UseFiltering = true;
+                        tableList.Columns.Add(column);
                     }
                     catch
                     {
