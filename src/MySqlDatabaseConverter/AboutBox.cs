@@ -13,19 +13,19 @@ namespace MySqlDatabaseConverter
         private GroupBox descriptionGroupBox;
         private Label descriptionLabel;
         private GroupBox detailsGroupBox;
-        private LinkLabel valueLink3;
-        private Label valueLabel3;
+        private LinkLabel websiteLink;
+        private Label licenseTypeLabel;
         private Label spacerLabel;
-        private Label valueLabel2;
-        private Label captionLabel6;
-        private LinkLabel valueLink2;
-        private Label valueLabel1;
-        private LinkLabel valueLink1;
-        private Label captionLabel3;
-        private Label captionLabel2;
-        private Label captionLabel5;
-        private Label captionLabel1;
-        private Label captionLabel4;
+        private Label versionLabel;
+        private Label websiteCaptionLabel;
+        private LinkLabel salesEmailLink;
+        private Label productNameLabel;
+        private LinkLabel supportEmailLink;
+        private Label licenseTypeCaptionLabel;
+        private Label versionCaptionLabel;
+        private Label salesEmailCaptionLabel;
+        private Label productNameCaptionLabel;
+        private Label supportEmailCaptionLabel;
         private Button closeButton;
         private PictureBox headerPictureBox;
 
@@ -62,19 +62,19 @@ namespace MySqlDatabaseConverter
             this.descriptionGroupBox = new GroupBox();
             this.descriptionLabel = new Label();
             this.detailsGroupBox = new GroupBox();
-            this.valueLink3 = new LinkLabel();
-            this.valueLabel3 = new Label();
+            this.websiteLink = new LinkLabel();
+            this.licenseTypeLabel = new Label();
             this.spacerLabel = new Label();
-            this.valueLabel2 = new Label();
-            this.captionLabel6 = new Label();
-            this.valueLink2 = new LinkLabel();
-            this.valueLabel1 = new Label();
-            this.valueLink1 = new LinkLabel();
-            this.captionLabel3 = new Label();
-            this.captionLabel2 = new Label();
-            this.captionLabel5 = new Label();
-            this.captionLabel1 = new Label();
-            this.captionLabel4 = new Label();
+            this.versionLabel = new Label();
+            this.websiteCaptionLabel = new Label();
+            this.salesEmailLink = new LinkLabel();
+            this.productNameLabel = new Label();
+            this.supportEmailLink = new LinkLabel();
+            this.licenseTypeCaptionLabel = new Label();
+            this.versionCaptionLabel = new Label();
+            this.salesEmailCaptionLabel = new Label();
+            this.productNameCaptionLabel = new Label();
+            this.supportEmailCaptionLabel = new Label();
             this.closeButton = new Button();
             this.headerPictureBox = new PictureBox();
             this.descriptionGroupBox.SuspendLayout();
@@ -118,19 +118,19 @@ namespace MySqlDatabaseConverter
             // detailsGroupBox
             // 
             this.detailsGroupBox.BackColor = Color.Transparent;
-            this.detailsGroupBox.Controls.Add(this.valueLink3);
-            this.detailsGroupBox.Controls.Add(this.valueLabel3);
+            this.detailsGroupBox.Controls.Add(this.websiteLink);
+            this.detailsGroupBox.Controls.Add(this.licenseTypeLabel);
             this.detailsGroupBox.Controls.Add(this.spacerLabel);
-            this.detailsGroupBox.Controls.Add(this.valueLabel2);
-            this.detailsGroupBox.Controls.Add(this.captionLabel6);
-            this.detailsGroupBox.Controls.Add(this.valueLink2);
-            this.detailsGroupBox.Controls.Add(this.valueLabel1);
-            this.detailsGroupBox.Controls.Add(this.valueLink1);
-            this.detailsGroupBox.Controls.Add(this.captionLabel3);
-            this.detailsGroupBox.Controls.Add(this.captionLabel2);
-            this.detailsGroupBox.Controls.Add(this.captionLabel5);
-            this.detailsGroupBox.Controls.Add(this.captionLabel1);
-            this.detailsGroupBox.Controls.Add(this.captionLabel4);
+            this.detailsGroupBox.Controls.Add(this.versionLabel);
+            this.detailsGroupBox.Controls.Add(this.websiteCaptionLabel);
+            this.detailsGroupBox.Controls.Add(this.salesEmailLink);
+            this.detailsGroupBox.Controls.Add(this.productNameLabel);
+            this.detailsGroupBox.Controls.Add(this.supportEmailLink);
+            this.detailsGroupBox.Controls.Add(this.licenseTypeCaptionLabel);
+            this.detailsGroupBox.Controls.Add(this.versionCaptionLabel);
+            this.detailsGroupBox.Controls.Add(this.salesEmailCaptionLabel);
+            this.detailsGroupBox.Controls.Add(this.productNameCaptionLabel);
+            this.detailsGroupBox.Controls.Add(this.supportEmailCaptionLabel);
             this.detailsGroupBox.Font = new Font(Localization.StringTable.GetString(16890), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.detailsGroupBox.Location = new Point(8, 55);
             this.detailsGroupBox.Name = Localization.StringTable.GetString(17032);
@@ -139,30 +139,30 @@ namespace MySqlDatabaseConverter
             this.detailsGroupBox.TabStop = false;
             this.detailsGroupBox.Text = Localization.StringTable.GetString(17054);
             // 
-            // valueLink3
+            // websiteLink
             // 
-            this.valueLink3.AutoSize = true;
-            this.valueLink3.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.valueLink3.ForeColor = Color.Black;
-            this.valueLink3.LinkBehavior = LinkBehavior.NeverUnderline;
-            this.valueLink3.LinkColor = Color.Black;
-            this.valueLink3.Location = new Point(173, 181);
-            this.valueLink3.Name = Localization.StringTable.GetString(17102);
-            this.valueLink3.Size = new Size(204, 18);
-            this.valueLink3.TabIndex = 39;
-            this.valueLink3.TabStop = true;
-            this.valueLink3.Text = Localization.StringTable.GetString(17126);
+            this.websiteLink.AutoSize = true;
+            this.websiteLink.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.websiteLink.ForeColor = Color.Black;
+            this.websiteLink.LinkBehavior = LinkBehavior.NeverUnderline;
+            this.websiteLink.LinkColor = Color.Black;
+            this.websiteLink.Location = new Point(173, 181);
+            this.websiteLink.Name = Localization.StringTable.GetString(17102);
+            this.websiteLink.Size = new Size(204, 18);
+            this.websiteLink.TabIndex = 39;
+            this.websiteLink.TabStop = true;
+            this.websiteLink.Text = Localization.StringTable.GetString(17126);
             // 
-            // valueLabel3
+            // licenseTypeLabel
             // 
-            this.valueLabel3.AutoSize = true;
-            this.valueLabel3.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.valueLabel3.ForeColor = Color.Black;
-            this.valueLabel3.Location = new Point(173, 91);
-            this.valueLabel3.Name = Localization.StringTable.GetString(480);
-            this.valueLabel3.Size = new Size(199, 18);
-            this.valueLabel3.TabIndex = 34;
-            this.valueLabel3.Text = Localization.StringTable.GetString(17192);
+            this.licenseTypeLabel.AutoSize = true;
+            this.licenseTypeLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.licenseTypeLabel.ForeColor = Color.Black;
+            this.licenseTypeLabel.Location = new Point(173, 91);
+            this.licenseTypeLabel.Name = Localization.StringTable.GetString(480);
+            this.licenseTypeLabel.Size = new Size(199, 18);
+            this.licenseTypeLabel.TabIndex = 34;
+            this.licenseTypeLabel.Text = Localization.StringTable.GetString(17192);
             // 
             // spacerLabel
             // 
@@ -174,121 +174,121 @@ namespace MySqlDatabaseConverter
             this.spacerLabel.Size = new Size(0, 18);
             this.spacerLabel.TabIndex = 32;
             // 
-            // valueLabel2
+            // versionLabel
             // 
-            this.valueLabel2.AutoSize = true;
-            this.valueLabel2.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.valueLabel2.ForeColor = Color.Black;
-            this.valueLabel2.Location = new Point(173, 60);
-            this.valueLabel2.Name = Localization.StringTable.GetString(1102);
-            this.valueLabel2.Size = new Size(27, 18);
-            this.valueLabel2.TabIndex = 31;
-            this.valueLabel2.Text = Localization.StringTable.GetString(17260);
+            this.versionLabel.AutoSize = true;
+            this.versionLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.versionLabel.ForeColor = Color.Black;
+            this.versionLabel.Location = new Point(173, 60);
+            this.versionLabel.Name = Localization.StringTable.GetString(1102);
+            this.versionLabel.Size = new Size(27, 18);
+            this.versionLabel.TabIndex = 31;
+            this.versionLabel.Text = Localization.StringTable.GetString(17260);
             // 
-            // captionLabel6
+            // websiteCaptionLabel
             // 
-            this.captionLabel6.AutoSize = true;
-            this.captionLabel6.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.captionLabel6.ForeColor = Color.Black;
-            this.captionLabel6.Location = new Point(22, 181);
-            this.captionLabel6.Name = Localization.StringTable.GetString(542);
-            this.captionLabel6.Size = new Size(63, 18);
-            this.captionLabel6.TabIndex = 31;
-            this.captionLabel6.Text = Localization.StringTable.GetString(17270);
+            this.websiteCaptionLabel.AutoSize = true;
+            this.websiteCaptionLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.websiteCaptionLabel.ForeColor = Color.Black;
+            this.websiteCaptionLabel.Location = new Point(22, 181);
+            this.websiteCaptionLabel.Name = Localization.StringTable.GetString(542);
+            this.websiteCaptionLabel.Size = new Size(63, 18);
+            this.websiteCaptionLabel.TabIndex = 31;
+            this.websiteCaptionLabel.Text = Localization.StringTable.GetString(17270);
             // 
-            // valueLink2
+            // salesEmailLink
             // 
-            this.valueLink2.AutoSize = true;
-            this.valueLink2.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.valueLink2.ForeColor = Color.Black;
-            this.valueLink2.LinkBehavior = LinkBehavior.NeverUnderline;
-            this.valueLink2.LinkColor = Color.Black;
-            this.valueLink2.Location = new Point(173, 152);
-            this.valueLink2.Name = Localization.StringTable.GetString(17292);
-            this.valueLink2.Size = new Size(166, 18);
-            this.valueLink2.TabIndex = 36;
-            this.valueLink2.TabStop = true;
-            this.valueLink2.Text = Localization.StringTable.GetString(17316);
+            this.salesEmailLink.AutoSize = true;
+            this.salesEmailLink.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.salesEmailLink.ForeColor = Color.Black;
+            this.salesEmailLink.LinkBehavior = LinkBehavior.NeverUnderline;
+            this.salesEmailLink.LinkColor = Color.Black;
+            this.salesEmailLink.Location = new Point(173, 152);
+            this.salesEmailLink.Name = Localization.StringTable.GetString(17292);
+            this.salesEmailLink.Size = new Size(166, 18);
+            this.salesEmailLink.TabIndex = 36;
+            this.salesEmailLink.TabStop = true;
+            this.salesEmailLink.Text = Localization.StringTable.GetString(17316);
             // 
-            // valueLabel1
+            // productNameLabel
             // 
-            this.valueLabel1.AutoSize = true;
-            this.valueLabel1.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.valueLabel1.ForeColor = Color.Black;
-            this.valueLabel1.Location = new Point(173, 32);
-            this.valueLabel1.Name = Localization.StringTable.GetString(4520);
-            this.valueLabel1.Size = new Size(211, 18);
-            this.valueLabel1.TabIndex = 30;
-            this.valueLabel1.Text = Localization.StringTable.GetString(7994);
+            this.productNameLabel.AutoSize = true;
+            this.productNameLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.productNameLabel.ForeColor = Color.Black;
+            this.productNameLabel.Location = new Point(173, 32);
+            this.productNameLabel.Name = Localization.StringTable.GetString(4520);
+            this.productNameLabel.Size = new Size(211, 18);
+            this.productNameLabel.TabIndex = 30;
+            this.productNameLabel.Text = Localization.StringTable.GetString(7994);
             // 
-            // valueLink1
+            // supportEmailLink
             // 
-            this.valueLink1.AutoSize = true;
-            this.valueLink1.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.valueLink1.ForeColor = Color.Black;
-            this.valueLink1.LinkBehavior = LinkBehavior.NeverUnderline;
-            this.valueLink1.LinkColor = Color.Black;
-            this.valueLink1.Location = new Point(173, 121);
-            this.valueLink1.Name = Localization.StringTable.GetString(15734);
-            this.valueLink1.Size = new Size(181, 18);
-            this.valueLink1.TabIndex = 35;
-            this.valueLink1.TabStop = true;
-            this.valueLink1.Text = Localization.StringTable.GetString(17370);
+            this.supportEmailLink.AutoSize = true;
+            this.supportEmailLink.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.supportEmailLink.ForeColor = Color.Black;
+            this.supportEmailLink.LinkBehavior = LinkBehavior.NeverUnderline;
+            this.supportEmailLink.LinkColor = Color.Black;
+            this.supportEmailLink.Location = new Point(173, 121);
+            this.supportEmailLink.Name = Localization.StringTable.GetString(15734);
+            this.supportEmailLink.Size = new Size(181, 18);
+            this.supportEmailLink.TabIndex = 35;
+            this.supportEmailLink.TabStop = true;
+            this.supportEmailLink.Text = Localization.StringTable.GetString(17370);
             // 
-            // captionLabel3
+            // licenseTypeCaptionLabel
             // 
-            this.captionLabel3.AutoSize = true;
-            this.captionLabel3.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.captionLabel3.ForeColor = Color.Black;
-            this.captionLabel3.Location = new Point(22, 91);
-            this.captionLabel3.Name = Localization.StringTable.GetString(4426);
-            this.captionLabel3.Size = new Size(113, 18);
-            this.captionLabel3.TabIndex = 28;
-            this.captionLabel3.Text = Localization.StringTable.GetString(17428);
+            this.licenseTypeCaptionLabel.AutoSize = true;
+            this.licenseTypeCaptionLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.licenseTypeCaptionLabel.ForeColor = Color.Black;
+            this.licenseTypeCaptionLabel.Location = new Point(22, 91);
+            this.licenseTypeCaptionLabel.Name = Localization.StringTable.GetString(4426);
+            this.licenseTypeCaptionLabel.Size = new Size(113, 18);
+            this.licenseTypeCaptionLabel.TabIndex = 28;
+            this.licenseTypeCaptionLabel.Text = Localization.StringTable.GetString(17428);
             // 
-            // captionLabel2
+            // versionCaptionLabel
             // 
-            this.captionLabel2.AutoSize = true;
-            this.captionLabel2.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.captionLabel2.ForeColor = Color.Black;
-            this.captionLabel2.Location = new Point(22, 60);
-            this.captionLabel2.Name = Localization.StringTable.GetString(4394);
-            this.captionLabel2.Size = new Size(60, 18);
-            this.captionLabel2.TabIndex = 27;
-            this.captionLabel2.Text = Localization.StringTable.GetString(17462);
+            this.versionCaptionLabel.AutoSize = true;
+            this.versionCaptionLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.versionCaptionLabel.ForeColor = Color.Black;
+            this.versionCaptionLabel.Location = new Point(22, 60);
+            this.versionCaptionLabel.Name = Localization.StringTable.GetString(4394);
+            this.versionCaptionLabel.Size = new Size(60, 18);
+            this.versionCaptionLabel.TabIndex = 27;
+            this.versionCaptionLabel.Text = Localization.StringTable.GetString(17462);
             // 
-            // captionLabel5
+            // salesEmailCaptionLabel
             // 
-            this.captionLabel5.AutoSize = true;
-            this.captionLabel5.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.captionLabel5.ForeColor = Color.Black;
-            this.captionLabel5.Location = new Point(22, 152);
-            this.captionLabel5.Name = Localization.StringTable.GetString(930);
-            this.captionLabel5.Size = new Size(88, 18);
-            this.captionLabel5.TabIndex = 28;
-            this.captionLabel5.Text = Localization.StringTable.GetString(17484);
+            this.salesEmailCaptionLabel.AutoSize = true;
+            this.salesEmailCaptionLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.salesEmailCaptionLabel.ForeColor = Color.Black;
+            this.salesEmailCaptionLabel.Location = new Point(22, 152);
+            this.salesEmailCaptionLabel.Name = Localization.StringTable.GetString(930);
+            this.salesEmailCaptionLabel.Size = new Size(88, 18);
+            this.salesEmailCaptionLabel.TabIndex = 28;
+            this.salesEmailCaptionLabel.Text = Localization.StringTable.GetString(17484);
             // 
-            // captionLabel1
+            // productNameCaptionLabel
             // 
-            this.captionLabel1.AutoSize = true;
-            this.captionLabel1.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.captionLabel1.ForeColor = Color.Black;
-            this.captionLabel1.Location = new Point(22, 32);
-            this.captionLabel1.Name = Localization.StringTable.GetString(4570);
-            this.captionLabel1.Size = new Size(97, 18);
-            this.captionLabel1.TabIndex = 26;
-            this.captionLabel1.Text = Localization.StringTable.GetString(17516);
+            this.productNameCaptionLabel.AutoSize = true;
+            this.productNameCaptionLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.productNameCaptionLabel.ForeColor = Color.Black;
+            this.productNameCaptionLabel.Location = new Point(22, 32);
+            this.productNameCaptionLabel.Name = Localization.StringTable.GetString(4570);
+            this.productNameCaptionLabel.Size = new Size(97, 18);
+            this.productNameCaptionLabel.TabIndex = 26;
+            this.productNameCaptionLabel.Text = Localization.StringTable.GetString(17516);
             // 
-            // captionLabel4
+            // supportEmailCaptionLabel
             // 
-            this.captionLabel4.AutoSize = true;
-            this.captionLabel4.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.captionLabel4.ForeColor = Color.Black;
-            this.captionLabel4.Location = new Point(22, 121);
-            this.captionLabel4.Name = Localization.StringTable.GetString(964);
-            this.captionLabel4.Size = new Size(99, 18);
-            this.captionLabel4.TabIndex = 27;
-            this.captionLabel4.Text = Localization.StringTable.GetString(17548);
+            this.supportEmailCaptionLabel.AutoSize = true;
+            this.supportEmailCaptionLabel.Font = new Font(Localization.StringTable.GetString(16962), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.supportEmailCaptionLabel.ForeColor = Color.Black;
+            this.supportEmailCaptionLabel.Location = new Point(22, 121);
+            this.supportEmailCaptionLabel.Name = Localization.StringTable.GetString(964);
+            this.supportEmailCaptionLabel.Size = new Size(99, 18);
+            this.supportEmailCaptionLabel.TabIndex = 27;
+            this.supportEmailCaptionLabel.Text = Localization.StringTable.GetString(17548);
             // 
             // closeButton
             // 
