@@ -77,22 +77,10 @@ namespace MySqlDatabaseConverter {
 			loadingCircle.Active = true;
 
 			//define wizard page
-			//1. USER CHOOSE TARGET DATABASE TYPE
-			//2. USER DEFINE MS ACCESS TARGET DATABASE (IF PREVIOUSLY CHOOSE MSACCESS)
-			//3. USER SELECT TABLE FROM SOURCE TO BE MIGRATED
-			//4. PROCESS TABLE - SHOW CONVERSION IN PROGRESS
 			this.wizard.WizardPages.Clear();
-
-			//USER CHOOSE TARGET DATABASE TYPE
 			this.wizard.WizardPages.Add(this.connectionPage);
-
-			//USER DEFINE MS ACCESS TARGET DATABASE (IF PREVIOUSLY CHOOSE MSACCESS)
 			this.wizard.WizardPages.Add(this.tablesPage);
-
-			//USER SELECT TABLE FROM SOURCE TO BE MIGRATED
 			this.wizard.WizardPages.Add(this.targetPage);
-
-			//PROCESS TABLE - SHOW CONVERSION IN PROGRESS
 			this.wizard.WizardPages.Add(this.donePage);
 
 			this.accessFilePanel.Visible = false;
