@@ -24,7 +24,7 @@ namespace MySqlDatabaseConverter
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.wizard = new AdvancedWizardControl.Wizard.AdvancedWizard();
             this.connectionPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
-            this.timeLabel = new System.Windows.Forms.Label();
+            this.connectionStatusLabel = new System.Windows.Forms.Label();
             this.errorLabel = new System.Windows.Forms.Label();
             this.rowsLabel = new System.Windows.Forms.Label();
             this.sizeLabel = new System.Windows.Forms.Label();
@@ -37,11 +37,11 @@ namespace MySqlDatabaseConverter
             this.portLabel = new System.Windows.Forms.Label();
             this.passwordLabel = new System.Windows.Forms.Label();
             this.databaseLabel2 = new System.Windows.Forms.Label();
-            this.targetLabel = new System.Windows.Forms.Label();
-            this.tableCountLabel = new System.Windows.Forms.Label();
+            this.userNameLabel = new System.Windows.Forms.Label();
+            this.serverLabel = new System.Windows.Forms.Label();
             this.outputPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.browseOutputButton = new System.Windows.Forms.Button();
-            this.hostLabel = new System.Windows.Forms.Label();
+            this.outputFolderLabel = new System.Windows.Forms.Label();
             this.accessFilePanel = new System.Windows.Forms.Panel();
             this.existingAccessFileRadio = new System.Windows.Forms.RadioButton();
             this.newAccessFileRadio = new System.Windows.Forms.RadioButton();
@@ -49,17 +49,17 @@ namespace MySqlDatabaseConverter
             this.fullBackupCheckBox = new System.Windows.Forms.CheckBox();
             this.targetPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.layoutPanel = new System.Windows.Forms.TableLayoutPanel();
-            this.stepOnePicture = new System.Windows.Forms.PictureBox();
-            this.stepTwoPicture = new System.Windows.Forms.PictureBox();
+            this.sqlFilesTargetPicture = new System.Windows.Forms.PictureBox();
+            this.sqlServerTargetPicture = new System.Windows.Forms.PictureBox();
             this.sqlServerTargetRadio = new System.Windows.Forms.RadioButton();
             this.xmlTargetRadio = new System.Windows.Forms.RadioButton();
-            this.stepThreePicture = new System.Windows.Forms.PictureBox();
+            this.accessTargetPicture = new System.Windows.Forms.PictureBox();
             this.sqlFilesTargetRadio = new System.Windows.Forms.RadioButton();
             this.accessTargetRadio = new System.Windows.Forms.RadioButton();
-            this.stepFivePicture = new System.Windows.Forms.PictureBox();
+            this.excelTargetPicture = new System.Windows.Forms.PictureBox();
             this.excelTargetRadio = new System.Windows.Forms.RadioButton();
-            this.stepFourPicture = new System.Windows.Forms.PictureBox();
-            this.logoPicture = new System.Windows.Forms.PictureBox();
+            this.xmlTargetPicture = new System.Windows.Forms.PictureBox();
+            this.mdbTargetPicture = new System.Windows.Forms.PictureBox();
             this.mdbTargetRadio = new System.Windows.Forms.RadioButton();
             this.tablesPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.optionsPanel = new System.Windows.Forms.Panel();
@@ -75,13 +75,13 @@ namespace MySqlDatabaseConverter
             this.detailLabel = new System.Windows.Forms.Label();
             this.outputPathLabel = new System.Windows.Forms.Label();
             this.databaseLabel = new System.Windows.Forms.Label();
-            this.frameworkLabel = new System.Windows.Forms.Label();
-            this.copyrightLabel = new System.Windows.Forms.Label();
+            this.outputPathCaptionLabel = new System.Windows.Forms.Label();
+            this.databaseCaptionLabel = new System.Windows.Forms.Label();
             this.progressCountLabel = new System.Windows.Forms.Label();
             this.currentTableLabel = new System.Windows.Forms.Label();
             this.conversionProgress = new System.Windows.Forms.ProgressBar();
-            this.rowCountLabel = new System.Windows.Forms.Label();
-            this.percentLabel = new System.Windows.Forms.Label();
+            this.progressCountCaptionLabel = new System.Windows.Forms.Label();
+            this.currentTableCaptionLabel = new System.Windows.Forms.Label();
             this.sourceFilePage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.progressPanel = new System.Windows.Forms.Panel();
             this.loadingCircle = new MRG.Controls.UI.LoadingCircle();
@@ -90,7 +90,7 @@ namespace MySqlDatabaseConverter
             this.filePathTextBox = new System.Windows.Forms.TextBox();
             this.pathLabel = new System.Windows.Forms.Label();
             this.serverPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
-            this.suffixLabel = new System.Windows.Forms.Label();
+            this.sqlConnectionStatusLabel = new System.Windows.Forms.Label();
             this.noteLabel = new System.Windows.Forms.Label();
             this.sqlConnectionStringPanel = new System.Windows.Forms.Panel();
             this.sqlConnectionStringTextBox = new System.Windows.Forms.TextBox();
@@ -101,10 +101,10 @@ namespace MySqlDatabaseConverter
             this.sqlDatabaseTextBox = new System.Windows.Forms.TextBox();
             this.sqlUserTextBox = new System.Windows.Forms.TextBox();
             this.sqlServerTextBox = new System.Windows.Forms.TextBox();
-            this.sourceLabel = new System.Windows.Forms.Label();
-            this.destinationLabel = new System.Windows.Forms.Label();
-            this.filterLabel = new System.Windows.Forms.Label();
-            this.prefixLabel = new System.Windows.Forms.Label();
+            this.sqlPasswordLabel = new System.Windows.Forms.Label();
+            this.sqlDatabaseLabel = new System.Windows.Forms.Label();
+            this.sqlUserLabel = new System.Windows.Forms.Label();
+            this.sqlServerLabel = new System.Windows.Forms.Label();
             this.loadingLabel = new System.Windows.Forms.Label();
             this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -119,19 +119,19 @@ namespace MySqlDatabaseConverter
             this.iconPicture = new System.Windows.Forms.PictureBox();
             this.sourcePanel = new System.Windows.Forms.Panel();
             this.destinationPanel = new System.Windows.Forms.Panel();
-            this.warningLabel = new System.Windows.Forms.Label();
+            this.copyrightNoticeLabel = new System.Windows.Forms.Label();
             this.wizard.SuspendLayout();
             this.connectionPage.SuspendLayout();
             this.outputPage.SuspendLayout();
             this.accessFilePanel.SuspendLayout();
             this.targetPage.SuspendLayout();
             this.layoutPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.stepOnePicture)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepTwoPicture)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepThreePicture)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepFivePicture)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepFourPicture)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.logoPicture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sqlFilesTargetPicture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sqlServerTargetPicture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.accessTargetPicture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.excelTargetPicture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xmlTargetPicture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mdbTargetPicture)).BeginInit();
             this.tablesPage.SuspendLayout();
             this.optionsPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tableList)).BeginInit();
@@ -201,7 +201,7 @@ namespace MySqlDatabaseConverter
             // 
             // connectionPage
             // 
-            this.connectionPage.Controls.Add(this.timeLabel);
+            this.connectionPage.Controls.Add(this.connectionStatusLabel);
             this.connectionPage.Controls.Add(this.errorLabel);
             this.connectionPage.Controls.Add(this.rowsLabel);
             this.connectionPage.Controls.Add(this.sizeLabel);
@@ -214,8 +214,8 @@ namespace MySqlDatabaseConverter
             this.connectionPage.Controls.Add(this.portLabel);
             this.connectionPage.Controls.Add(this.passwordLabel);
             this.connectionPage.Controls.Add(this.databaseLabel2);
-            this.connectionPage.Controls.Add(this.targetLabel);
-            this.connectionPage.Controls.Add(this.tableCountLabel);
+            this.connectionPage.Controls.Add(this.userNameLabel);
+            this.connectionPage.Controls.Add(this.serverLabel);
             this.connectionPage.Dock =  System.Windows.Forms.DockStyle.Fill;
             this.connectionPage.Header = true;
             this.connectionPage.HeaderBackgroundColor = System.Drawing.Color.White;
@@ -231,16 +231,16 @@ namespace MySqlDatabaseConverter
             this.connectionPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.connectionPage.TabIndex = 1;
             // 
-            // timeLabel
+            // connectionStatusLabel
             // 
-            this.timeLabel.AutoSize = true;
-            this.timeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
-            this.timeLabel.ForeColor = System.Drawing.Color.DarkBlue;
-            this.timeLabel.Location = new System.Drawing.Point(563, 88);
-            this.timeLabel.Name = "timeLabel";
-            this.timeLabel.Size = new System.Drawing.Size(140, 16);
-            this.timeLabel.TabIndex = 15;
-            this.timeLabel.Text = "( Leave blank for root )";
+            this.connectionStatusLabel.AutoSize = true;
+            this.connectionStatusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
+            this.connectionStatusLabel.ForeColor = System.Drawing.Color.DarkBlue;
+            this.connectionStatusLabel.Location = new System.Drawing.Point(563, 88);
+            this.connectionStatusLabel.Name = "connectionStatusLabel";
+            this.connectionStatusLabel.Size = new System.Drawing.Size(140, 16);
+            this.connectionStatusLabel.TabIndex = 15;
+            this.connectionStatusLabel.Text = "( Leave blank for root )";
             // 
             // errorLabel
             // 
@@ -356,31 +356,31 @@ namespace MySqlDatabaseConverter
             this.databaseLabel2.TabIndex = 3;
             this.databaseLabel2.Text = "Import DB :";
             // 
-            // targetLabel
+            // userNameLabel
             // 
-            this.targetLabel.AutoSize =  true;
-            this.targetLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
-            this.targetLabel.Location = new System.Drawing.Point(63, 178);
-            this.targetLabel.Name = "targetLabel";
-            this.targetLabel.Size = new System.Drawing.Size(87, 17);
-            this.targetLabel.TabIndex = 2;
-            this.targetLabel.Text = "Username :";
+            this.userNameLabel.AutoSize =  true;
+            this.userNameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
+            this.userNameLabel.Location = new System.Drawing.Point(63, 178);
+            this.userNameLabel.Name = "userNameLabel";
+            this.userNameLabel.Size = new System.Drawing.Size(87, 17);
+            this.userNameLabel.TabIndex = 2;
+            this.userNameLabel.Text = "Username :";
             // 
-            // tableCountLabel
+            // serverLabel
             // 
-            this.tableCountLabel.AutoSize = true;
-            this.tableCountLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
-            this.tableCountLabel.Location = new System.Drawing.Point(61, 140);
-            this.tableCountLabel.Name = "tableCountLabel";
-            this.tableCountLabel.Size = new System.Drawing.Size(149, 17);
-            this.tableCountLabel.TabIndex = 1;
-            this.tableCountLabel.Text = "Server IP, ServerName :";
+            this.serverLabel.AutoSize = true;
+            this.serverLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
+            this.serverLabel.Location = new System.Drawing.Point(61, 140);
+            this.serverLabel.Name = "serverLabel";
+            this.serverLabel.Size = new System.Drawing.Size(149, 17);
+            this.serverLabel.TabIndex = 1;
+            this.serverLabel.Text = "Server IP, ServerName :";
             // 
             // outputPage
             // 
             this.outputPage.BackColor = System.Drawing.Color.White;
             this.outputPage.Controls.Add(this.browseOutputButton);
-            this.outputPage.Controls.Add(this.hostLabel);
+            this.outputPage.Controls.Add(this.outputFolderLabel);
             this.outputPage.Controls.Add(this.accessFilePanel);
             this.outputPage.Controls.Add(this.outputPathTextBox);
             this.outputPage.Controls.Add(this.fullBackupCheckBox);
@@ -413,16 +413,16 @@ namespace MySqlDatabaseConverter
             this.browseOutputButton.UseVisualStyleBackColor = true;
             this.browseOutputButton.Click += this.BrowseOutput;
             // 
-            // hostLabel
+            // outputFolderLabel
             // 
-            this.hostLabel.AutoSize = true;
-            this.hostLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
-            this.hostLabel.ForeColor = System.Drawing.Color.Black;
-            this.hostLabel.Location = new System.Drawing.Point(26, 144);
-            this.hostLabel.Name = "hostLabel";
-            this.hostLabel.Size = new System.Drawing.Size(221, 20);
-            this.hostLabel.TabIndex = 6;
-            this.hostLabel.Text = "MySQLDump location...";
+            this.outputFolderLabel.AutoSize = true;
+            this.outputFolderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
+            this.outputFolderLabel.ForeColor = System.Drawing.Color.Black;
+            this.outputFolderLabel.Location = new System.Drawing.Point(26, 144);
+            this.outputFolderLabel.Name = "outputFolderLabel";
+            this.outputFolderLabel.Size = new System.Drawing.Size(221, 20);
+            this.outputFolderLabel.TabIndex = 6;
+            this.outputFolderLabel.Text = "MySQLDump location...";
             // 
             // accessFilePanel
             // 
@@ -510,17 +510,17 @@ namespace MySqlDatabaseConverter
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Percent, 76.87075F));
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Absolute, 78F));
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Absolute, 356F));
-            this.layoutPanel.Controls.Add(this.stepOnePicture, 2, 2);
-            this.layoutPanel.Controls.Add(this.stepTwoPicture, 2, 1);
+            this.layoutPanel.Controls.Add(this.sqlFilesTargetPicture, 2, 2);
+            this.layoutPanel.Controls.Add(this.sqlServerTargetPicture, 2, 1);
             this.layoutPanel.Controls.Add(this.sqlServerTargetRadio, 3, 1);
             this.layoutPanel.Controls.Add(this.xmlTargetRadio, 1, 2);
-            this.layoutPanel.Controls.Add(this.stepThreePicture, 2, 0);
+            this.layoutPanel.Controls.Add(this.accessTargetPicture, 2, 0);
             this.layoutPanel.Controls.Add(this.sqlFilesTargetRadio, 3, 2);
             this.layoutPanel.Controls.Add(this.accessTargetRadio, 3, 0);
-            this.layoutPanel.Controls.Add(this.stepFivePicture, 0, 1);
+            this.layoutPanel.Controls.Add(this.excelTargetPicture, 0, 1);
             this.layoutPanel.Controls.Add(this.excelTargetRadio, 1, 1);
-            this.layoutPanel.Controls.Add(this.stepFourPicture, 0, 2);
-            this.layoutPanel.Controls.Add(this.logoPicture, 0, 0);
+            this.layoutPanel.Controls.Add(this.xmlTargetPicture, 0, 2);
+            this.layoutPanel.Controls.Add(this.mdbTargetPicture, 0, 0);
             this.layoutPanel.Controls.Add(this.mdbTargetRadio, 1, 0);
             this.layoutPanel.ForeColor = System.Drawing.Color.Black;
             this.layoutPanel.Location = new System.Drawing.Point(26, 113);
@@ -532,27 +532,27 @@ namespace MySqlDatabaseConverter
             this.layoutPanel.Size = new System.Drawing.Size(661, 214);
             this.layoutPanel.TabIndex = 13;
             // 
-            // stepOnePicture
+            // sqlFilesTargetPicture
             // 
-            this.stepOnePicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepOnePicture.Image = ((System.Drawing.Image)(resources.GetObject("stepOnePicture.Image")));
-            this.stepOnePicture.Location = new System.Drawing.Point(227, 140);
-            this.stepOnePicture.Name = "stepOnePicture";
-            this.stepOnePicture.Size = new System.Drawing.Size(72, 70);
-            this.stepOnePicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.stepOnePicture.TabIndex = 12;
-            this.stepOnePicture.TabStop = false;
+            this.sqlFilesTargetPicture.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sqlFilesTargetPicture.Image = ((System.Drawing.Image)(resources.GetObject("sqlFilesTargetPicture.Image")));
+            this.sqlFilesTargetPicture.Location = new System.Drawing.Point(227, 140);
+            this.sqlFilesTargetPicture.Name = "sqlFilesTargetPicture";
+            this.sqlFilesTargetPicture.Size = new System.Drawing.Size(72, 70);
+            this.sqlFilesTargetPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.sqlFilesTargetPicture.TabIndex = 12;
+            this.sqlFilesTargetPicture.TabStop = false;
             // 
-            // stepTwoPicture
+            // sqlServerTargetPicture
             // 
-            this.stepTwoPicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepTwoPicture.Image = ((System.Drawing.Image)(resources.GetObject("stepTwoPicture.Image")));
-            this.stepTwoPicture.Location = new System.Drawing.Point(227, 76);
-            this.stepTwoPicture.Name = "stepTwoPicture";
-            this.stepTwoPicture.Size = new System.Drawing.Size(72, 57);
-            this.stepTwoPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.stepTwoPicture.TabIndex = 11;
-            this.stepTwoPicture.TabStop = false;
+            this.sqlServerTargetPicture.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sqlServerTargetPicture.Image = ((System.Drawing.Image)(resources.GetObject("sqlServerTargetPicture.Image")));
+            this.sqlServerTargetPicture.Location = new System.Drawing.Point(227, 76);
+            this.sqlServerTargetPicture.Name = "sqlServerTargetPicture";
+            this.sqlServerTargetPicture.Size = new System.Drawing.Size(72, 57);
+            this.sqlServerTargetPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.sqlServerTargetPicture.TabIndex = 11;
+            this.sqlServerTargetPicture.TabStop = false;
             // 
             // sqlServerTargetRadio
             // 
@@ -578,16 +578,16 @@ namespace MySqlDatabaseConverter
             this.xmlTargetRadio.UseVisualStyleBackColor = true;
             this.xmlTargetRadio.CheckedChanged += this.OnXmlTargetSelected;
             // 
-            // stepThreePicture
+            // accessTargetPicture
             // 
-            this.stepThreePicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepThreePicture.Image = ((System.Drawing.Image)(resources.GetObject("stepThreePicture.Image")));
-            this.stepThreePicture.Location = new System.Drawing.Point(227, 4);
-            this.stepThreePicture.Name = "stepThreePicture";
-            this.stepThreePicture.Size = new System.Drawing.Size(72, 65);
-            this.stepThreePicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.stepThreePicture.TabIndex = 10;
-            this.stepThreePicture.TabStop = false;
+            this.accessTargetPicture.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.accessTargetPicture.Image = ((System.Drawing.Image)(resources.GetObject("accessTargetPicture.Image")));
+            this.accessTargetPicture.Location = new System.Drawing.Point(227, 4);
+            this.accessTargetPicture.Name = "accessTargetPicture";
+            this.accessTargetPicture.Size = new System.Drawing.Size(72, 65);
+            this.accessTargetPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.accessTargetPicture.TabIndex = 10;
+            this.accessTargetPicture.TabStop = false;
             // 
             // sqlFilesTargetRadio
             // 
@@ -613,16 +613,16 @@ namespace MySqlDatabaseConverter
             this.accessTargetRadio.UseVisualStyleBackColor = true;
             this.accessTargetRadio.CheckedChanged += this.OnAccessTargetSelected;
             // 
-            // stepFivePicture
+            // excelTargetPicture
             // 
-            this.stepFivePicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepFivePicture.Image = ((System.Drawing.Image)(resources.GetObject("stepFivePicture.Image")));
-            this.stepFivePicture.Location = new System.Drawing.Point(4, 76);
-            this.stepFivePicture.Name = "stepFivePicture";
-            this.stepFivePicture.Size = new System.Drawing.Size(45, 57);
-            this.stepFivePicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.stepFivePicture.TabIndex = 8;
-            this.stepFivePicture.TabStop = false;
+            this.excelTargetPicture.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.excelTargetPicture.Image = ((System.Drawing.Image)(resources.GetObject("excelTargetPicture.Image")));
+            this.excelTargetPicture.Location = new System.Drawing.Point(4, 76);
+            this.excelTargetPicture.Name = "excelTargetPicture";
+            this.excelTargetPicture.Size = new System.Drawing.Size(45, 57);
+            this.excelTargetPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.excelTargetPicture.TabIndex = 8;
+            this.excelTargetPicture.TabStop = false;
             // 
             // excelTargetRadio
             // 
@@ -636,27 +636,27 @@ namespace MySqlDatabaseConverter
             this.excelTargetRadio.UseVisualStyleBackColor = true;
             this.excelTargetRadio.CheckedChanged += this.OnExcelTargetSelected;
             // 
-            // stepFourPicture
+            // xmlTargetPicture
             // 
-            this.stepFourPicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.stepFourPicture.Image = ((System.Drawing.Image)(resources.GetObject("stepFourPicture.Image")));
-            this.stepFourPicture.Location = new System.Drawing.Point(4, 140);
-            this.stepFourPicture.Name = "stepFourPicture";
-            this.stepFourPicture.Size = new System.Drawing.Size(45, 70);
-            this.stepFourPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.stepFourPicture.TabIndex = 9;
-            this.stepFourPicture.TabStop = false;
+            this.xmlTargetPicture.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xmlTargetPicture.Image = ((System.Drawing.Image)(resources.GetObject("xmlTargetPicture.Image")));
+            this.xmlTargetPicture.Location = new System.Drawing.Point(4, 140);
+            this.xmlTargetPicture.Name = "xmlTargetPicture";
+            this.xmlTargetPicture.Size = new System.Drawing.Size(45, 70);
+            this.xmlTargetPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.xmlTargetPicture.TabIndex = 9;
+            this.xmlTargetPicture.TabStop = false;
             // 
-            // logoPicture
+            // mdbTargetPicture
             // 
-            this.logoPicture.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.logoPicture.Image = ((System.Drawing.Image)(resources.GetObject("logoPicture.Image")));
-            this.logoPicture.Location = new System.Drawing.Point(4, 4);
-            this.logoPicture.Name = "logoPicture";
-            this.logoPicture.Size = new System.Drawing.Size(45, 65);
-            this.logoPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.logoPicture.TabIndex = 7;
-            this.logoPicture.TabStop = false;
+            this.mdbTargetPicture.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mdbTargetPicture.Image = ((System.Drawing.Image)(resources.GetObject("mdbTargetPicture.Image")));
+            this.mdbTargetPicture.Location = new System.Drawing.Point(4, 4);
+            this.mdbTargetPicture.Name = "mdbTargetPicture";
+            this.mdbTargetPicture.Size = new System.Drawing.Size(45, 65);
+            this.mdbTargetPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.mdbTargetPicture.TabIndex = 7;
+            this.mdbTargetPicture.TabStop = false;
             // 
             // mdbTargetRadio
             // 
@@ -796,13 +796,13 @@ namespace MySqlDatabaseConverter
             this.progressPage.Controls.Add(this.spinnerPanel);
             this.progressPage.Controls.Add(this.outputPathLabel);
             this.progressPage.Controls.Add(this.databaseLabel);
-            this.progressPage.Controls.Add(this.frameworkLabel);
-            this.progressPage.Controls.Add(this.copyrightLabel);
+            this.progressPage.Controls.Add(this.outputPathCaptionLabel);
+            this.progressPage.Controls.Add(this.databaseCaptionLabel);
             this.progressPage.Controls.Add(this.progressCountLabel);
             this.progressPage.Controls.Add(this.currentTableLabel);
             this.progressPage.Controls.Add(this.conversionProgress);
-            this.progressPage.Controls.Add(this.rowCountLabel);
-            this.progressPage.Controls.Add(this.percentLabel);
+            this.progressPage.Controls.Add(this.progressCountCaptionLabel);
+            this.progressPage.Controls.Add(this.currentTableCaptionLabel);
             this.progressPage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.progressPage.ForeColor = System.Drawing.Color.Black;
             this.progressPage.Header = true;
@@ -878,25 +878,25 @@ namespace MySqlDatabaseConverter
             this.databaseLabel.TabIndex = 8;
             this.databaseLabel.Text = "N/A";
             // 
-            // frameworkLabel
+            // outputPathCaptionLabel
             // 
-            this.frameworkLabel.AutoSize = true;
-            this.frameworkLabel.ForeColor = System.Drawing.Color.Black;
-            this.frameworkLabel.Location = new System.Drawing.Point(60, 141);
-            this.frameworkLabel.Name = "frameworkLabel";
-            this.frameworkLabel.Size = new System.Drawing.Size(145, 13);
-            this.frameworkLabel.TabIndex = 7;
-            this.frameworkLabel.Text = ".Net Framework Runtime Components";
+            this.outputPathCaptionLabel.AutoSize = true;
+            this.outputPathCaptionLabel.ForeColor = System.Drawing.Color.Black;
+            this.outputPathCaptionLabel.Location = new System.Drawing.Point(60, 141);
+            this.outputPathCaptionLabel.Name = "outputPathCaptionLabel";
+            this.outputPathCaptionLabel.Size = new System.Drawing.Size(145, 13);
+            this.outputPathCaptionLabel.TabIndex = 7;
+            this.outputPathCaptionLabel.Text = ".Net Framework Runtime Components";
             // 
-            // copyrightLabel
+            // databaseCaptionLabel
             // 
-            this.copyrightLabel.AutoSize = true;
-            this.copyrightLabel.ForeColor = System.Drawing.Color.Black;
-            this.copyrightLabel.Location = new System.Drawing.Point(57, 97);
-            this.copyrightLabel.Name = "copyrightLabel";
-            this.copyrightLabel.Size = new System.Drawing.Size(69, 13);
-            this.copyrightLabel.TabIndex = 6;
-            this.copyrightLabel.Text = "Mysql Foundation";
+            this.databaseCaptionLabel.AutoSize = true;
+            this.databaseCaptionLabel.ForeColor = System.Drawing.Color.Black;
+            this.databaseCaptionLabel.Location = new System.Drawing.Point(57, 97);
+            this.databaseCaptionLabel.Name = "databaseCaptionLabel";
+            this.databaseCaptionLabel.Size = new System.Drawing.Size(69, 13);
+            this.databaseCaptionLabel.TabIndex = 6;
+            this.databaseCaptionLabel.Text = "Mysql Foundation";
             // 
             // progressCountLabel
             // 
@@ -928,25 +928,25 @@ namespace MySqlDatabaseConverter
             this.conversionProgress.Size = new System.Drawing.Size(604, 21);
             this.conversionProgress.TabIndex = 2;
             // 
-            // rowCountLabel
+            // progressCountCaptionLabel
             // 
-            this.rowCountLabel.AutoSize = true;
-            this.rowCountLabel.ForeColor = System.Drawing.Color.Black;
-            this.rowCountLabel.Location = new System.Drawing.Point(60, 231);
-            this.rowCountLabel.Name = "rowCountLabel";
-            this.rowCountLabel.Size = new System.Drawing.Size(46, 13);
-            this.rowCountLabel.TabIndex = 3;
-            this.rowCountLabel.Text = "MS Sql";
+            this.progressCountCaptionLabel.AutoSize = true;
+            this.progressCountCaptionLabel.ForeColor = System.Drawing.Color.Black;
+            this.progressCountCaptionLabel.Location = new System.Drawing.Point(60, 231);
+            this.progressCountCaptionLabel.Name = "progressCountCaptionLabel";
+            this.progressCountCaptionLabel.Size = new System.Drawing.Size(46, 13);
+            this.progressCountCaptionLabel.TabIndex = 3;
+            this.progressCountCaptionLabel.Text = "MS Sql";
             // 
-            // percentLabel
+            // currentTableCaptionLabel
             // 
-            this.percentLabel.AutoSize = true;
-            this.percentLabel.ForeColor = System.Drawing.Color.Black;
-            this.percentLabel.Location = new System.Drawing.Point(57, 187);
-            this.percentLabel.Name = "percentLabel";
-            this.percentLabel.Size = new System.Drawing.Size(74, 13);
-            this.percentLabel.TabIndex = 1;
-            this.percentLabel.Text = "MS Compiler 8";
+            this.currentTableCaptionLabel.AutoSize = true;
+            this.currentTableCaptionLabel.ForeColor = System.Drawing.Color.Black;
+            this.currentTableCaptionLabel.Location = new System.Drawing.Point(57, 187);
+            this.currentTableCaptionLabel.Name = "currentTableCaptionLabel";
+            this.currentTableCaptionLabel.Size = new System.Drawing.Size(74, 13);
+            this.currentTableCaptionLabel.TabIndex = 1;
+            this.currentTableCaptionLabel.Text = "MS Compiler 8";
             // 
             // sourceFilePage
             // 
@@ -1047,7 +1047,7 @@ namespace MySqlDatabaseConverter
             // 
             // serverPage
             // 
-            this.serverPage.Controls.Add(this.suffixLabel);
+            this.serverPage.Controls.Add(this.sqlConnectionStatusLabel);
             this.serverPage.Controls.Add(this.noteLabel);
             this.serverPage.Controls.Add(this.sqlConnectionStringPanel);
             this.serverPage.Controls.Add(this.sqlConnectionStringRadio);
@@ -1068,16 +1068,16 @@ namespace MySqlDatabaseConverter
             this.serverPage.SubTitleFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.serverPage.TabIndex = 8;
             // 
-            // suffixLabel
+            // sqlConnectionStatusLabel
             // 
-            this.suffixLabel.AutoSize = true;
-            this.suffixLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
-            this.suffixLabel.ForeColor = System.Drawing.Color.DarkBlue;
-            this.suffixLabel.Location = new System.Drawing.Point(578, 78);
-            this.suffixLabel.Name = "suffixLabel";
-            this.suffixLabel.Size = new System.Drawing.Size(140, 16);
-            this.suffixLabel.TabIndex = 17;
-            this.suffixLabel.Text = "( Leave blank for root )";
+            this.sqlConnectionStatusLabel.AutoSize = true;
+            this.sqlConnectionStatusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
+            this.sqlConnectionStatusLabel.ForeColor = System.Drawing.Color.DarkBlue;
+            this.sqlConnectionStatusLabel.Location = new System.Drawing.Point(578, 78);
+            this.sqlConnectionStatusLabel.Name = "sqlConnectionStatusLabel";
+            this.sqlConnectionStatusLabel.Size = new System.Drawing.Size(140, 16);
+            this.sqlConnectionStatusLabel.TabIndex = 17;
+            this.sqlConnectionStatusLabel.Text = "( Leave blank for root )";
             this.noteLabel.AutoSize = true;
             this.noteLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
             this.noteLabel.ForeColor = System.Drawing.Color.DarkBlue;
@@ -1140,10 +1140,10 @@ namespace MySqlDatabaseConverter
             this.sqlServerFieldsPanel.Controls.Add(this.sqlDatabaseTextBox);
             this.sqlServerFieldsPanel.Controls.Add(this.sqlUserTextBox);
             this.sqlServerFieldsPanel.Controls.Add(this.sqlServerTextBox);
-            this.sqlServerFieldsPanel.Controls.Add(this.sourceLabel);
-            this.sqlServerFieldsPanel.Controls.Add(this.destinationLabel);
-            this.sqlServerFieldsPanel.Controls.Add(this.filterLabel);
-            this.sqlServerFieldsPanel.Controls.Add(this.prefixLabel);
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlPasswordLabel);
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlDatabaseLabel);
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlUserLabel);
+            this.sqlServerFieldsPanel.Controls.Add(this.sqlServerLabel);
             this.sqlServerFieldsPanel.Location = new System.Drawing.Point(15, 129);
             this.sqlServerFieldsPanel.Name = "sqlServerFieldsPanel";
             this.sqlServerFieldsPanel.Size = new System.Drawing.Size(351, 232);
@@ -1177,41 +1177,41 @@ namespace MySqlDatabaseConverter
             this.sqlServerTextBox.Size = new System.Drawing.Size(310, 20);
             this.sqlServerTextBox.TabIndex = 4;
             // 
-            // sourceLabel
+            // sqlPasswordLabel
             // 
-            this.sourceLabel.AutoSize = true;
-            this.sourceLabel.Location = new System.Drawing.Point(16, 171);
-            this.sourceLabel.Name = "sourceLabel";
-            this.sourceLabel.Size = new System.Drawing.Size(59, 13);
-            this.sourceLabel.TabIndex = 3;
-            this.sourceLabel.Text = "Import DB :";
+            this.sqlPasswordLabel.AutoSize = true;
+            this.sqlPasswordLabel.Location = new System.Drawing.Point(16, 171);
+            this.sqlPasswordLabel.Name = "sqlPasswordLabel";
+            this.sqlPasswordLabel.Size = new System.Drawing.Size(59, 13);
+            this.sqlPasswordLabel.TabIndex = 3;
+            this.sqlPasswordLabel.Text = "Import DB :";
             // 
-            // destinationLabel
+            // sqlDatabaseLabel
             // 
-            this.destinationLabel.AutoSize = true;
-            this.destinationLabel.Location = new System.Drawing.Point(16, 123);
-            this.destinationLabel.Name = "destinationLabel";
-            this.destinationLabel.Size = new System.Drawing.Size(49, 13);
-            this.destinationLabel.TabIndex = 2;
-            this.destinationLabel.Text = "Password";
+            this.sqlDatabaseLabel.AutoSize = true;
+            this.sqlDatabaseLabel.Location = new System.Drawing.Point(16, 123);
+            this.sqlDatabaseLabel.Name = "sqlDatabaseLabel";
+            this.sqlDatabaseLabel.Size = new System.Drawing.Size(49, 13);
+            this.sqlDatabaseLabel.TabIndex = 2;
+            this.sqlDatabaseLabel.Text = "Password";
             // 
-            // filterLabel
+            // sqlUserLabel
             // 
-            this.filterLabel.AutoSize = true;
-            this.filterLabel.Location = new System.Drawing.Point(16, 70);
-            this.filterLabel.Name = "filterLabel";
-            this.filterLabel.Size = new System.Drawing.Size(158, 13);
-            this.filterLabel.TabIndex = 1;
-            this.filterLabel.Text = "Directory where MySQL stores";
+            this.sqlUserLabel.AutoSize = true;
+            this.sqlUserLabel.Location = new System.Drawing.Point(16, 70);
+            this.sqlUserLabel.Name = "sqlUserLabel";
+            this.sqlUserLabel.Size = new System.Drawing.Size(158, 13);
+            this.sqlUserLabel.TabIndex = 1;
+            this.sqlUserLabel.Text = "Directory where MySQL stores";
             // 
-            // prefixLabel
+            // sqlServerLabel
             // 
-            this.prefixLabel.AutoSize = true;
-            this.prefixLabel.Location = new System.Drawing.Point(16, 18);
-            this.prefixLabel.Name = "prefixLabel";
-            this.prefixLabel.Size = new System.Drawing.Size(73, 13);
-            this.prefixLabel.TabIndex = 0;
-            this.prefixLabel.Text = "ADO Username";
+            this.sqlServerLabel.AutoSize = true;
+            this.sqlServerLabel.Location = new System.Drawing.Point(16, 18);
+            this.sqlServerLabel.Name = "sqlServerLabel";
+            this.sqlServerLabel.Size = new System.Drawing.Size(73, 13);
+            this.sqlServerLabel.TabIndex = 0;
+            this.sqlServerLabel.Text = "ADO Username";
             // 
             // loadingLabel
             // 
@@ -1358,18 +1358,18 @@ namespace MySqlDatabaseConverter
             this.destinationPanel.Size = new System.Drawing.Size(719, 1);
             this.destinationPanel.TabIndex = 10;
             // 
-            // warningLabel
+            // copyrightNoticeLabel
             // 
-            this.warningLabel.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.warningLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.warningLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
-            this.warningLabel.ForeColor = System.Drawing.Color.Blue;
-            this.warningLabel.Location = new System.Drawing.Point(0, 619);
-            this.warningLabel.Name = "warningLabel";
-            this.warningLabel.Size = new System.Drawing.Size(726, 28);
-            this.warningLabel.TabIndex = 11;
-            this.warningLabel.Text = "🅯 Lansato Solutions 2014";
-            this.warningLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.copyrightNoticeLabel.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.copyrightNoticeLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.copyrightNoticeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(254)));
+            this.copyrightNoticeLabel.ForeColor = System.Drawing.Color.Blue;
+            this.copyrightNoticeLabel.Location = new System.Drawing.Point(0, 619);
+            this.copyrightNoticeLabel.Name = "copyrightNoticeLabel";
+            this.copyrightNoticeLabel.Size = new System.Drawing.Size(726, 28);
+            this.copyrightNoticeLabel.TabIndex = 11;
+            this.copyrightNoticeLabel.Text = "🅯 Lansato Solutions 2014";
+            this.copyrightNoticeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Form1
             // 
@@ -1377,7 +1377,7 @@ namespace MySqlDatabaseConverter
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(726, 647);
-            this.Controls.Add(this.warningLabel);
+            this.Controls.Add(this.copyrightNoticeLabel);
             this.Controls.Add(this.loadingLabel);
             this.Controls.Add(this.destinationPanel);
             this.Controls.Add(this.sourcePanel);
@@ -1403,12 +1403,12 @@ namespace MySqlDatabaseConverter
             this.targetPage.ResumeLayout(false);
             this.layoutPanel.ResumeLayout(false);
             this.layoutPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.stepOnePicture)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepTwoPicture)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepThreePicture)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepFivePicture)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stepFourPicture)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.logoPicture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sqlFilesTargetPicture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sqlServerTargetPicture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.accessTargetPicture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.excelTargetPicture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xmlTargetPicture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mdbTargetPicture)).EndInit();
             this.tablesPage.ResumeLayout(false);
             this.optionsPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tableList)).EndInit();

@@ -436,7 +436,7 @@ namespace MySqlDatabaseConverter
 
                 if (mySqlConnected)
                 {
-                    timeLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
+                    connectionStatusLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
                     e.AllowPageChange = true;
                 }
                 else
@@ -506,7 +506,7 @@ namespace MySqlDatabaseConverter
                     {
                         MessageBox.Show(Resources.MainForm_NoConnectionToMySQL, product.pd_title);
                     }
-                    suffixLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
+                    sqlConnectionStatusLabel.Text = Resources.Source_DatabaseConnectionSuccessful;
                     e.AllowPageChange = true;
 
                     if (sqlServerConnected)
