@@ -30,7 +30,7 @@ namespace MySqlDatabaseConverter.Tests
                 using (Form1 form = Program1.Start())
                 {
                     AdvancedWizard wizard = Program1.ToTargetPage(form);
-                    Assert.Equal(Resources.MainForm_ucSource_rbSource_Create_CsharpClasses, Program1.Get<string>(form, "targetMode"));
+                    Assert.Equal(Resources.Target_MdbFile, Program1.Get<string>(form, "targetMode"));
                     Assert.Equal("CreateFile", Program1.Get<string>(form, "accessFileMode"));
 
                     Program1.Get<RadioButton>(form, "sqlServerTargetRadio").Checked = true;

@@ -101,31 +101,31 @@ namespace MySqlDatabaseConverter
                 wizard.FinishButtonEnabled = false;
             }
 
-            if (targetMode == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
+            if (targetMode == Resources.Target_MdbFile)
             {
                 ExportTablesToNewAccessDatabase();
             }
-            else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
+            else if (targetMode == Resources.Target_Access)
             {
                 ExportToAccess();
             }
-            else if (targetMode == Resources.Source_rbSource_DatavaultCoreToMssql)
+            else if (targetMode == Resources.Target_Excel)
             {
                 ExportTablesToExcel();
             }
-            else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
+            else if (targetMode == Resources.Target_AccdbFile)
             {
                 ExportTablesToAccess();
             }
-            else if (targetMode == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
+            else if (targetMode == Resources.Target_Xml)
             {
                 ExportToXml();
             }
-            else if (targetMode == Resources.Source_rbSource_Export_Mssql_All_Databases)
+            else if (targetMode == Resources.Target_SqlServer)
             {
                 ExportToSqlServer();
             }
-            else if (targetMode == Resources.MainForm_ucSource_rbSource_MySql_Backup)
+            else if (targetMode == Resources.Target_SqlFiles)
             {
                 ExportTablesToSqlFiles();
             }
@@ -232,7 +232,7 @@ namespace MySqlDatabaseConverter
             selectedItem = sender;
 
             string currentPageName = wizard.WizardPages[e.CurrentPageIndex].Name;
-            if (currentPageName == Resources.MainForm_OriginalMySql_FirmName)
+            if (currentPageName == Resources.SourceFilePageName)
             {
                 wizard.FinishButtonEnabled = false;
 
@@ -252,12 +252,12 @@ namespace MySqlDatabaseConverter
                 }
                 else
                 {
-                    MessageBox.Show(Resources.MainForm_NoDatavaultCore, product.pd_title);
+                    MessageBox.Show(Resources.MainForm_NoSourceFile, product.pd_title);
                     e.AllowPageChange = false;
                 }
 
             }
-            else if (currentPageName == Resources.MainForm_ucSelectTable_Firmname)
+            else if (currentPageName == Resources.TablesPageName)
             {
                 wizard.FinishButtonEnabled = false;
                 if (tableItems.Count == 0)
@@ -271,7 +271,7 @@ namespace MySqlDatabaseConverter
                 }
 
             }
-            else if (currentPageName == Resources.MainForm_ucSource_Firmname)
+            else if (currentPageName == Resources.TargetPageName)
             {
                 wizard.FinishButtonEnabled = false;
                 if (targetMode == "")
@@ -280,7 +280,7 @@ namespace MySqlDatabaseConverter
                     e.AllowPageChange = false;
                     return;
                 }
-                else if (targetMode == Resources.MainForm_ucSource_rbSource_Create_CsharpClasses)
+                else if (targetMode == Resources.Target_MdbFile)
                 {
                     wizard.WizardPages.Clear();
 
@@ -293,7 +293,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(donePage);
 
                 }
-                else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMSSql)
+                else if (targetMode == Resources.Target_Access)
                 {
                     accessFilePanel.Visible = true;
                     wizard.WizardPages.Clear();
@@ -306,7 +306,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(progressPage);
                     wizard.WizardPages.Add(donePage);
                 }
-                else if (targetMode == Resources.Source_rbSource_DatavaultCoreToMssql)
+                else if (targetMode == Resources.Target_Excel)
                 {
                     wizard.WizardPages.Clear();
 
@@ -318,7 +318,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(progressPage);
                     wizard.WizardPages.Add(donePage);
                 }
-                else if (targetMode == Resources.MainForm_ucSource_rbSource_Migrate_MySqlToMySql)
+                else if (targetMode == Resources.Target_AccdbFile)
                 {
                     wizard.WizardPages.Clear();
 
@@ -330,7 +330,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(progressPage);
                     wizard.WizardPages.Add(donePage);
                 }
-                else if (targetMode == Resources.MainForm_ucSource_rbSource_CreateMsSqlScript)
+                else if (targetMode == Resources.Target_Xml)
                 {
                     if (activationState == Resources.MainForm_ActivationState_Restricted)
                     {
@@ -349,7 +349,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(progressPage);
                     wizard.WizardPages.Add(donePage);
                 }
-                else if (targetMode == Resources.MainForm_ucSource_rbSource_MySql_Backup)
+                else if (targetMode == Resources.Target_SqlFiles)
                 {
                     fullBackupCheckBox.Visible = true;
                     wizard.WizardPages.Clear();
@@ -362,7 +362,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(progressPage);
                     wizard.WizardPages.Add(donePage);
                 }
-                else if (targetMode == Resources.Source_rbSource_MsSql_Backup)
+                else if (targetMode == Resources.Target_SqlServerBackup)
                 {
                     wizard.WizardPages.Clear();
 
@@ -374,7 +374,7 @@ namespace MySqlDatabaseConverter
                     wizard.WizardPages.Add(progressPage);
                     wizard.WizardPages.Add(donePage);
                 }
-                else if (targetMode == Resources.Source_rbSource_Export_Mssql_All_Databases)
+                else if (targetMode == Resources.Target_SqlServer)
                 {
                     wizard.WizardPages.Clear();
 
@@ -390,7 +390,7 @@ namespace MySqlDatabaseConverter
 
                 e.AllowPageChange = true;
             }
-            else if (currentPageName == Resources.MainForm_ucCustomConnection_Firmname)
+            else if (currentPageName == Resources.ConnectionPageName)
             {
                 wizard.FinishButtonEnabled = false;
                 if (string.IsNullOrEmpty(serverTextBox.Text))
@@ -449,7 +449,7 @@ namespace MySqlDatabaseConverter
 
 
             }
-            else if (currentPageName == Resources.MainForm_ucSqlCustomConnection_FirmName)
+            else if (currentPageName == Resources.ServerPageName)
             {
                 wizard.FinishButtonEnabled = false;
                 if (sqlServerFieldsRadio.Checked)
@@ -527,7 +527,7 @@ namespace MySqlDatabaseConverter
 
 
             }
-            else if (currentPageName == Resources.MainForm_ucProcessing_FirmName)
+            else if (currentPageName == Resources.OutputPageName)
             {
                 wizard.FinishButtonEnabled = false;
 
@@ -552,7 +552,7 @@ namespace MySqlDatabaseConverter
                     e.AllowPageChange = false;
                 }
             }
-            else if (currentPageName == Resources.MainForm_ucFinish_Firmname)
+            else if (currentPageName == Resources.ProgressPageName)
             {
                 wizard.FinishButtonEnabled = true;
                 readyToConvert = true;

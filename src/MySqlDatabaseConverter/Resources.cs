@@ -6,30 +6,30 @@ namespace MySqlDatabaseConverter
     internal static class Resources
     {
         // Page names (the Name of the page each branch of OnWizardNext serves)
-        internal const string MainForm_OriginalMySql_FirmName = "sourceFilePage";
-        internal const string MainForm_ucCustomConnection_Firmname = "connectionPage";
-        internal const string MainForm_ucSelectTable_Firmname = "tablesPage";
-        internal const string MainForm_ucSource_Firmname = "targetPage";
-        internal const string MainForm_ucSqlCustomConnection_FirmName = "serverPage";
-        internal const string MainForm_ucProcessing_FirmName = "outputPage";
-        internal const string MainForm_ucFinish_Firmname = "progressPage";
+        internal const string SourceFilePageName = "sourceFilePage";
+        internal const string ConnectionPageName = "connectionPage";
+        internal const string TablesPageName = "tablesPage";
+        internal const string TargetPageName = "targetPage";
+        internal const string ServerPageName = "serverPage";
+        internal const string OutputPageName = "outputPage";
+        internal const string ProgressPageName = "progressPage";
 
         // Targets (the values the targetPage radios set)
-        internal const string MainForm_ucSource_rbSource_Create_CsharpClasses = "Western (Windows-1252)";
-        internal const string Source_rbSource_DatavaultCoreToMssql = "Unicode (UTF-8)";
-        internal const string MainForm_ucSource_rbSource_CreateMsSqlScript = "Unicode (UTF-7)";
-        internal const string MainForm_ucSource_rbSource_Migrate_MySqlToMSSql = "Access";
-        internal const string Source_rbSource_Export_Mssql_All_Databases = "Unicode (Big-Endian";
-        internal const string MainForm_ucSource_rbSource_MySql_Backup = "US-ASCII";
-        internal const string MainForm_ucSource_rbSource_Migrate_MySqlToMySql = "Access (ACCDB)";
-        internal const string Source_rbSource_MsSql_Backup = "MS SQL Server backup";
+        internal const string Target_MdbFile = "Western (Windows-1252)";
+        internal const string Target_Excel = "Unicode (UTF-8)";
+        internal const string Target_Xml = "Unicode (UTF-7)";
+        internal const string Target_Access = "Access";
+        internal const string Target_SqlServer = "Unicode (Big-Endian";
+        internal const string Target_SqlFiles = "US-ASCII";
+        internal const string Target_AccdbFile = "Access (ACCDB)";
+        internal const string Target_SqlServerBackup = "MS SQL Server backup";
 
         // The state that the evaluation branch of the licence check sets
         internal const string MainForm_ActivationState_Restricted = "evalution";
 
         internal const string MainForm_Loading_Tables = "Getting tables information...";
         internal const string MainForm_Error = "Destination:";
-        internal const string MainForm_NoDatavaultCore = "Please choose a database file first.";
+        internal const string MainForm_NoSourceFile = "Please choose a database file first.";
         internal const string MainForm_NoTableSelected = "No tables were loaded: there is nothing to convert.";
         internal const string MainForm_NoChoiceChecked = "Please choose a target.";
         internal const string MainForm_NoConnectionToMySQL = "This is the evaluation version: each table is converted up to its first 30 rows only, and the XML target is not available. Activate the program to lift these limits.";
